@@ -1,0 +1,22 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    
+    public partial class ELMEVIOVendTransStaging
+    {
+        /// <summary>
+        /// A 64-bit reference, not text. Unboxing to long throws if the stored value is null.
+        /// </summary>
+        public long RemittanceAddress
+        {
+            get
+            {
+                return (long)this.Field(__k_RemittanceAddress_ID);
+            }
+            set
+            {
+                this.FieldSet(value, __k_RemittanceAddress_ID);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.Dev;
+    using Microsoft.Dynamics.AX.Xpp.Support;
+    using Microsoft.Dynamics.AX.Xpp.AxShared;
+    using Dynamics.AX.Application;
+    using Microsoft.Dynamics.AX.Xpp.Misc;
+
+    public partial class ELMEVIO_CustSettlementEntity
+    {
+        /// <summary>
+        /// Holds no members; the static constructor is empty and does nothing at type load.
+        /// </summary>
+        public class ELMEVIO_CustSettlementEntityCoCHelper
+        {
+            static ELMEVIO_CustSettlementEntityCoCHelper()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class ELMEVIO_InventProductSiteSpecificOrderSettingsEntity : Common
+    {
+        private partial class __Persister__ : SysDataEntityPersister
+        {
+            protected override bool validateDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                bool publisherScopeEntered = false;
+                try
+                {
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
+                    if (_dataSourceCtx.id() == 1)
+                    {
+                        return validateDataSource_DS1(_entityCtx, (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)_entityCtx.getEntityRecord().GetMapTable(), _dataSourceCtx, (InventProductSiteSpecificOrderSettingsEntity)_dataSourceCtx.getBuffer());
+                    }
+                    else
+                    {
+                        return validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
+                    }
+                }
+                finally
+                {
+                    if (publisherScopeEntered)
+                    {
+                        ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
+                    }
+                }
+            }
+
+            private void mapToMatchingRecord_DS1(DataEntityDataSourceRuntimeContext _dataSourceCtx, InventProductSiteSpecificOrderSettingsEntity _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity _matchingRecord)
+            {
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_AreInventoryDefaultOrderSettingsOverridden_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_AreInventoryDefaultOrderSettingsOverridden_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_AreProcurementDefaultOrderSettingsOverridden_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_AreProcurementDefaultOrderSettingsOverridden_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_AreSalesDefaultOrderSettingsOverridden_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_AreSalesDefaultOrderSettingsOverridden_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPBackwardDemandTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPBackwardDemandTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPBackwardSupplyTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPBackwardSupplyTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPDelayedDemandOffsetDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPDelayedDemandOffsetDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPDelayedSupplyOffsetDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPDelayedSupplyOffsetDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryATPTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryLeadTimeDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryLeadTimeDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryOrderPromisingMethod_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryOrderPromisingMethod_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryQuantityMultiples_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryQuantityMultiples_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryWarehouseId_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_InventoryWarehouseId_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryATPIncludingPlannedOrders_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryATPIncludingPlannedOrders_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryProcessingStopped_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryProcessingStopped_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryUsingWorkingDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryUsingWorkingDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryWarehouseMandatory_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsInventoryWarehouseMandatory_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementProcessingstopped_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementProcessingstopped_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementUsingWorkingDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementUsingWorkingDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementWarehouseMandatory_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsProcurementWarehouseMandatory_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesATPIncludingPlannedOrders_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesATPIncludingPlannedOrders_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesProcessingStopped_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesProcessingStopped_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesWarehouseMandatory_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_IsSalesWarehouseMandatory_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_ItemNumber_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_ItemNumber_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumInventoryOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumInventoryOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumProcurementOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumProcurementOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumSalesOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MaximumSalesOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumInventoryOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumInventoryOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumProcurementOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumProcurementOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumSalesOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_MinimumSalesOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_OperationalSiteId_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_OperationalSiteId_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementLeadTimeDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementLeadTimeDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementQuantityMultiples_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementQuantityMultiples_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementWarehouseId_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_ProcurementWarehouseId_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPBackwardDemandTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPBackwardDemandTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPBackwardSupplyTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPBackwardSupplyTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPDelayedDemandOffsetDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPDelayedDemandOffsetDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPDelayedSupplyOffsetDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPDelayedSupplyOffsetDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPTimeFenceDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesATPTimeFenceDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesLeadTimeDays_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesLeadTimeDays_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesOrderPromisingMethod_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesOrderPromisingMethod_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesQuantityMultiples_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesQuantityMultiples_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_SalesWarehouseId_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_SalesWarehouseId_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_StandardInventoryOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_StandardInventoryOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_StandardProcurementOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_StandardProcurementOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, InventProductSiteSpecificOrderSettingsEntity.__k_StandardSalesOrderQuantity_ID, _matchingRecord, InventProductSiteSpecificOrderSettingsEntity.__k_StandardSalesOrderQuantity_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("InventProductSiteSpecificOrderSettingsEntity"), "InventItemInventSetupCreatedDateTime"), _matchingRecord, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("InventProductSiteSpecificOrderSettingsEntity"), "InventItemInventSetupCreatedDateTime"), 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventProductSiteSpecificOrderSettingsEntity, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("InventProductSiteSpecificOrderSettingsEntity"), "InventItemInventSetupModifiedDateTime"), _matchingRecord, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("InventProductSiteSpecificOrderSettingsEntity"), "InventItemInventSetupModifiedDateTime"), 1);
+                mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_InventProductSiteSpecificOrderSettingsEntity", _inventProductSiteSpecificOrderSettingsEntity, _matchingRecord);
+            }
+        }
+    }
+}

@@ -1,0 +1,183 @@
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+public partial class ELMEVIO_InventTransOriginEntity : Microsoft.Dynamics.Ax.Xpp.Common
+{
+    [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+    static ELMEVIO_InventTransOriginEntity()
+    {
+        try
+        {
+            ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId = PredefinedFunctions.Tablename2id("ELMEVIO_InventTransOriginEntity");
+            ReflectionCallHelper.InitializeXppType("ELMEVIO_InventTransOriginEntity");
+            ELMEVIO_InventTransOriginEntity.__k_InventTransId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventTransId");
+            ELMEVIO_InventTransOriginEntity.__k_IsExcludedFromInventoryValue_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "IsExcludedFromInventoryValue");
+            ELMEVIO_InventTransOriginEntity.__k_Party_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Party");
+            ELMEVIO_InventTransOriginEntity.__k_ReferenceCategory_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ReferenceCategory");
+            ELMEVIO_InventTransOriginEntity.__k_ReferenceId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ReferenceId");
+            ELMEVIO_InventTransOriginEntity.__k_InstanceRelationType_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InstanceRelationType");
+            ELMEVIO_InventTransOriginEntity.__k_KnownAs_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "KnownAs");
+            ELMEVIO_InventTransOriginEntity.__k_LanguageId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "LanguageId");
+            ELMEVIO_InventTransOriginEntity.__k_Name_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Name");
+            ELMEVIO_InventTransOriginEntity.__k_NameAlias_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "NameAlias");
+            ELMEVIO_InventTransOriginEntity.__k_PartyNumber_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PartyNumber");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryAddressLocation_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryAddressLocation");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactEmail_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactEmail");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactFacebook_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactFacebook");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactFax_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactFax");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactLinkedIn_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactLinkedIn");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactPhone_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactPhone");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactTelex_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactTelex");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactTwitter_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactTwitter");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryContactURL_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryContactURL");
+            ELMEVIO_InventTransOriginEntity.__k_configId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "configId");
+            ELMEVIO_InventTransOriginEntity.__k_inventBatchId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "inventBatchId");
+            ELMEVIO_InventTransOriginEntity.__k_InventColorId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventColorId");
+            ELMEVIO_InventTransOriginEntity.__k_inventDimId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "inventDimId");
+            ELMEVIO_InventTransOriginEntity.__k_InventGtdId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventGtdId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_InventLocationId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventLocationId");
+            ELMEVIO_InventTransOriginEntity.__k_InventOwnerId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventOwnerId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_InventProfileId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventProfileId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_inventSerialId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "inventSerialId");
+            ELMEVIO_InventTransOriginEntity.__k_InventSiteId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventSiteId");
+            ELMEVIO_InventTransOriginEntity.__k_InventSizeId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventSizeId");
+            ELMEVIO_InventTransOriginEntity.__k_InventStatusId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventStatusId");
+            ELMEVIO_InventTransOriginEntity.__k_InventStyleId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventStyleId");
+            ELMEVIO_InventTransOriginEntity.__k_LicensePlateId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "LicensePlateId");
+            ELMEVIO_InventTransOriginEntity.__k_wMSLocationId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "wMSLocationId");
+            ELMEVIO_InventTransOriginEntity.__k_wMSPalletId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "wMSPalletId");
+            ELMEVIO_InventTransOriginEntity.__k_ABCContributionMargin_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ABCContributionMargin");
+            ELMEVIO_InventTransOriginEntity.__k_ABCRevenue_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ABCRevenue");
+            ELMEVIO_InventTransOriginEntity.__k_ABCTieUp_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ABCTieUp");
+            ELMEVIO_InventTransOriginEntity.__k_ABCValue_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ABCValue");
+            ELMEVIO_InventTransOriginEntity.__k_AlcoholManufacturerId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AlcoholManufacturerId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_AlcoholProductionTypeId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AlcoholProductionTypeId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_AlcoholStrength_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AlcoholStrength_RU");
+            ELMEVIO_InventTransOriginEntity.__k_AltConfigId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AltConfigId");
+            ELMEVIO_InventTransOriginEntity.__k_AltInventColorId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AltInventColorId");
+            ELMEVIO_InventTransOriginEntity.__k_AltInventSizeId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AltInventSizeId");
+            ELMEVIO_InventTransOriginEntity.__k_AltInventStyleId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AltInventStyleId");
+            ELMEVIO_InventTransOriginEntity.__k_AltItemId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AltItemId");
+            ELMEVIO_InventTransOriginEntity.__k_ApproxTaxValue_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ApproxTaxValue_BR");
+            ELMEVIO_InventTransOriginEntity.__k_AssetGroupId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AssetGroupId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_AssetId_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AssetId_RU");
+            ELMEVIO_InventTransOriginEntity.__k_AutoReportFinished_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "AutoReportFinished");
+            ELMEVIO_InventTransOriginEntity.__k_BatchMergeDateCalculationMethod_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BatchMergeDateCalculationMethod");
+            ELMEVIO_InventTransOriginEntity.__k_BatchNumGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BatchNumGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_BOMCalcGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BOMCalcGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_BOMLevel_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BOMLevel");
+            ELMEVIO_InventTransOriginEntity.__k_BOMManualReceipt_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BOMManualReceipt");
+            ELMEVIO_InventTransOriginEntity.__k_BOMUnitId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "BOMUnitId");
+            ELMEVIO_InventTransOriginEntity.__k_CommissionGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "CommissionGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_CostGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "CostGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_CostModel_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "CostModel");
+            ELMEVIO_InventTransOriginEntity.__k_CustomsExportTariffCodeTable_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "CustomsExportTariffCodeTable_IN");
+            ELMEVIO_InventTransOriginEntity.__k_CustomsImportTariffCodeTable_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "CustomsImportTariffCodeTable_IN");
+            ELMEVIO_InventTransOriginEntity.__k_Density_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Density");
+            ELMEVIO_InventTransOriginEntity.__k_Depth_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Depth");
+            ELMEVIO_InventTransOriginEntity.__k_DSA_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "DSA_IN");
+            ELMEVIO_InventTransOriginEntity.__k_ExceptionCode_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ExceptionCode_BR");
+            ELMEVIO_InventTransOriginEntity.__k_ExciseRecordType_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ExciseRecordType_IN");
+            ELMEVIO_InventTransOriginEntity.__k_ExciseTariffCodes_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ExciseTariffCodes_IN");
+            ELMEVIO_InventTransOriginEntity.__k_EximProductGroupTable_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "EximProductGroupTable_IN");
+            ELMEVIO_InventTransOriginEntity.__k_FiscalLIFOAvoidCalc_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "FiscalLIFOAvoidCalc");
+            ELMEVIO_InventTransOriginEntity.__k_FiscalLIFONormalValue_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "FiscalLIFONormalValue");
+            ELMEVIO_InventTransOriginEntity.__k_FiscalLIFONormalValueCalc_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "FiscalLIFONormalValueCalc");
+            ELMEVIO_InventTransOriginEntity.__k_ForecastDMPInclude_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ForecastDMPInclude");
+            ELMEVIO_InventTransOriginEntity.__k_grossDepth_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "grossDepth");
+            ELMEVIO_InventTransOriginEntity.__k_grossHeight_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "grossHeight");
+            ELMEVIO_InventTransOriginEntity.__k_grossWidth_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "grossWidth");
+            ELMEVIO_InventTransOriginEntity.__k_Height_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Height");
+            ELMEVIO_InventTransOriginEntity.__k_ICMSOnService_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ICMSOnService_BR");
+            ELMEVIO_InventTransOriginEntity.__k_Intracode_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Intracode");
+            ELMEVIO_InventTransOriginEntity.__k_IntrastatCommodity_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "IntrastatCommodity");
+            ELMEVIO_InventTransOriginEntity.__k_IntrastatExclude_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "IntrastatExclude");
+            ELMEVIO_InventTransOriginEntity.__k_IntrastatProcId_CZ_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "IntrastatProcId_CZ");
+            ELMEVIO_InventTransOriginEntity.__k_InventFiscalLIFOGroup_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventFiscalLIFOGroup");
+            ELMEVIO_InventTransOriginEntity.__k_InventProductType_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventProductType_BR");
+            ELMEVIO_InventTransOriginEntity.__k_ItemBuyerGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ItemBuyerGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_ItemDimCostPrice_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ItemDimCostPrice");
+            ELMEVIO_InventTransOriginEntity.__k_ItemId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ItemId");
+            ELMEVIO_InventTransOriginEntity.__k_ItemPriceToleranceGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ItemPriceToleranceGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_MarkupCode_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "MarkupCode_RU");
+            ELMEVIO_InventTransOriginEntity.__k_MatchingPolicy_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "MatchingPolicy");
+            ELMEVIO_InventTransOriginEntity.__k_MCRPackedExtensions_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "MCRPackedExtensions");
+            ELMEVIO_InventTransOriginEntity.__k_MinimumPalletQuantity_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "MinimumPalletQuantity");
+            ELMEVIO_InventTransOriginEntity.__k_ItemNameAlias_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ItemNameAlias");
+            ELMEVIO_InventTransOriginEntity.__k_NetWeight_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "NetWeight");
+            ELMEVIO_InventTransOriginEntity.__k_NGPCodesTable_FR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "NGPCodesTable_FR");
+            ELMEVIO_InventTransOriginEntity.__k_NRTaxGroup_LV_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "NRTaxGroup_LV");
+            ELMEVIO_InventTransOriginEntity.__k_OrigCountryRegionId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "OrigCountryRegionId");
+            ELMEVIO_InventTransOriginEntity.__k_OrigCountyId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "OrigCountyId");
+            ELMEVIO_InventTransOriginEntity.__k_OrigStateId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "OrigStateId");
+            ELMEVIO_InventTransOriginEntity.__k_PackagingGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PackagingGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_Packing_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Packing_RU");
+            ELMEVIO_InventTransOriginEntity.__k_PDSBaseAttributeId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PDSBaseAttributeId");
+            ELMEVIO_InventTransOriginEntity.__k_PdsBestBefore_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsBestBefore");
+            ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSMinimumPalletQty_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsCWWMSMinimumPalletQty");
+            ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSQtyPerLayer_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsCWWMSQtyPerLayer");
+            ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSStandardPalletQty_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsCWWMSStandardPalletQty");
+            ELMEVIO_InventTransOriginEntity.__k_PdsFreightAllocationGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsFreightAllocationGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_PdsItemRebateGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsItemRebateGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_PDSPotencyAttribRecording_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PDSPotencyAttribRecording");
+            ELMEVIO_InventTransOriginEntity.__k_PdsShelfAdvice_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsShelfAdvice");
+            ELMEVIO_InventTransOriginEntity.__k_PdsShelfLife_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsShelfLife");
+            ELMEVIO_InventTransOriginEntity.__k_PDSTargetFactor_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PDSTargetFactor");
+            ELMEVIO_InventTransOriginEntity.__k_PdsVendorCheckItem_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PdsVendorCheckItem");
+            ELMEVIO_InventTransOriginEntity.__k_Phantom_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Phantom");
+            ELMEVIO_InventTransOriginEntity.__k_PKWiUCode_PL_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PKWiUCode_PL");
+            ELMEVIO_InventTransOriginEntity.__k_PmfPlanningItemId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PmfPlanningItemId");
+            ELMEVIO_InventTransOriginEntity.__k_PmfProductType_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PmfProductType");
+            ELMEVIO_InventTransOriginEntity.__k_PmfYieldPct_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PmfYieldPct");
+            ELMEVIO_InventTransOriginEntity.__k_PrimaryVendorId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PrimaryVendorId");
+            ELMEVIO_InventTransOriginEntity.__k_ProdFlushingPrincip_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ProdFlushingPrincip");
+            ELMEVIO_InventTransOriginEntity.__k_ProdGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ProdGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_ProdPoolId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ProdPoolId");
+            ELMEVIO_InventTransOriginEntity.__k_Product_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Product");
+            ELMEVIO_InventTransOriginEntity.__k_projCategoryId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "projCategoryId");
+            ELMEVIO_InventTransOriginEntity.__k_PropertyId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PropertyId");
+            ELMEVIO_InventTransOriginEntity.__k_PurchModel_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "PurchModel");
+            ELMEVIO_InventTransOriginEntity.__k_qtyPerLayer_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "qtyPerLayer");
+            ELMEVIO_InventTransOriginEntity.__k_ReqGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ReqGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_SADRateCode_PL_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SADRateCode_PL");
+            ELMEVIO_InventTransOriginEntity.__k_SalesContributionRatio_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SalesContributionRatio");
+            ELMEVIO_InventTransOriginEntity.__k_SalesModel_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SalesModel");
+            ELMEVIO_InventTransOriginEntity.__k_SalesPercentMarkup_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SalesPercentMarkup");
+            ELMEVIO_InventTransOriginEntity.__k_SalesPriceModelBasic_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SalesPriceModelBasic");
+            ELMEVIO_InventTransOriginEntity.__k_ScrapConst_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ScrapConst");
+            ELMEVIO_InventTransOriginEntity.__k_ScrapVar_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ScrapVar");
+            ELMEVIO_InventTransOriginEntity.__k_SerialNumGroupId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SerialNumGroupId");
+            ELMEVIO_InventTransOriginEntity.__k_ServiceCodeTable_IN_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "ServiceCodeTable_IN");
+            ELMEVIO_InventTransOriginEntity.__k_SkipIntraCompanySync_RU_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "SkipIntraCompanySync_RU");
+            ELMEVIO_InventTransOriginEntity.__k_sortCode_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "sortCode");
+            ELMEVIO_InventTransOriginEntity.__k_StandardConfigId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "StandardConfigId");
+            ELMEVIO_InventTransOriginEntity.__k_StandardInventColorId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "StandardInventColorId");
+            ELMEVIO_InventTransOriginEntity.__k_StandardInventSizeId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "StandardInventSizeId");
+            ELMEVIO_InventTransOriginEntity.__k_StandardInventStyleId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "StandardInventStyleId");
+            ELMEVIO_InventTransOriginEntity.__k_standardPalletQuantity_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "standardPalletQuantity");
+            ELMEVIO_InventTransOriginEntity.__k_StatisticsFactor_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "StatisticsFactor");
+            ELMEVIO_InventTransOriginEntity.__k_TaraWeight_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "TaraWeight");
+            ELMEVIO_InventTransOriginEntity.__k_TaxationOrigin_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "TaxationOrigin_BR");
+            ELMEVIO_InventTransOriginEntity.__k_TaxFiscalClassification_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "TaxFiscalClassification_BR");
+            ELMEVIO_InventTransOriginEntity.__k_TaxPackagingQty_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "TaxPackagingQty");
+            ELMEVIO_InventTransOriginEntity.__k_TaxServiceCode_BR_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "TaxServiceCode_BR");
+            ELMEVIO_InventTransOriginEntity.__k_UnitVolume_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "UnitVolume");
+            ELMEVIO_InventTransOriginEntity.__k_UseAltItemId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "UseAltItemId");
+            ELMEVIO_InventTransOriginEntity.__k_Width_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "Width");
+            ELMEVIO_InventTransOriginEntity.__k_WMSArrivalHandlingTime_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "WMSArrivalHandlingTime");
+            ELMEVIO_InventTransOriginEntity.__k_WMSPalletTypeId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "WMSPalletTypeId");
+            ELMEVIO_InventTransOriginEntity.__k_WMSPickingQtyTime_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "WMSPickingQtyTime");
+            ELMEVIO_InventTransOriginEntity.__k_DefaultDimension_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "DefaultDimension");
+            ELMEVIO_InventTransOriginEntity.__k_InventTransOriginRecId_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventTransOriginRecId");
+            ELMEVIO_InventTransOriginEntity.__k_InventTransOriginCreatedDateTime_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventTransOriginCreatedDateTime");
+            ELMEVIO_InventTransOriginEntity.__k_InventTransOriginModifiedDateTime_ID = PredefinedFunctions.Fieldname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "InventTransOriginModifiedDateTime");
+            ELMEVIO_InventTransOriginEntity.__k_EntityKey_Idx_ID = PredefinedFunctions.Indexname2id(ELMEVIO_InventTransOriginEntity.__k_ELMEVIO_InventTransOriginEntityId, "EntityKey");
+        }
+        catch (System.Exception ex)
+        {
+            throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+        }
+    }
+}
+}

@@ -1,0 +1,833 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.Xpp.Support;
+    using System;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Serializable, CompilerTypeAttribute((CompilerElementType)2), DebuggerTypeProxy(typeof(ELMEVIO_TaxTransEntityDebuggerProxy))]
+    public partial class ELMEVIO_TaxTransEntity : Common
+    {
+        public Microsoft.Dynamics.Ax.Xpp.NoYes ReverseCharge_W
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes) this.Field(ELMEVIO_TaxTransEntity.__k_ReverseCharge_W_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_ReverseCharge_W_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxModuleType Source
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxModuleType) this.Field(ELMEVIO_TaxTransEntity.__k_Source_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_Source_ID);
+            }
+        }
+
+        public decimal SourceBaseAmountCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_SourceBaseAmountCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceBaseAmountCur_ID);
+            }
+        }
+
+        public decimal SourceBaseAmountCurRegulated
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_SourceBaseAmountCurRegulated_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceBaseAmountCurRegulated_ID);
+            }
+        }
+
+        public string SourceCurrencyCode
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_SourceCurrencyCode_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceCurrencyCode_ID);
+            }
+        }
+
+        public long SourceDocumentLine
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_SourceDocumentLine_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceDocumentLine_ID);
+            }
+        }
+
+        public long SourceRecId
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_SourceRecId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceRecId_ID);
+            }
+        }
+
+        public decimal SourceRegulateAmountCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_SourceRegulateAmountCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceRegulateAmountCur_ID);
+            }
+        }
+
+        public int SourceTableId
+        {
+            get
+            {
+                return (int) this.Field(ELMEVIO_TaxTransEntity.__k_SourceTableId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceTableId_ID);
+            }
+        }
+
+        public decimal SourceTaxAmountCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_SourceTaxAmountCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_SourceTaxAmountCur_ID);
+            }
+        }
+
+        public string statementId
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_statementId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_statementId_ID);
+            }
+        }
+
+        public decimal TaxAmount
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxAmount_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxAmount_ID);
+            }
+        }
+
+        public decimal TaxAmountCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxAmountCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxAmountCur_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes TaxAutogenerated
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes) this.Field(ELMEVIO_TaxTransEntity.__k_TaxAutogenerated_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxAutogenerated_ID);
+            }
+        }
+
+        public decimal TaxBaseAmount
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxBaseAmount_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxBaseAmount_ID);
+            }
+        }
+
+        public decimal TaxBaseAmountCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxBaseAmountCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxBaseAmountCur_ID);
+            }
+        }
+
+        public decimal TaxBaseQty
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxBaseQty_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxBaseQty_ID);
+            }
+        }
+
+        public long TaxBook
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_TaxBook_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxBook_ID);
+            }
+        }
+
+        public long TaxBookSection
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_TaxBookSection_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxBookSection_ID);
+            }
+        }
+
+        public string TaxCode
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_TaxCode_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxCode_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxDirection TaxDirection
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxDirection) this.Field(ELMEVIO_TaxTransEntity.__k_TaxDirection_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxDirection_ID);
+            }
+        }
+
+        public string TaxGroup
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_TaxGroup_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxGroup_ID);
+            }
+        }
+
+        public decimal TaxInCostPrice
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxInCostPrice_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxInCostPrice_ID);
+            }
+        }
+
+        public decimal TaxInCostPriceCur
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxInCostPriceCur_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxInCostPriceCur_ID);
+            }
+        }
+
+        public decimal TaxInCostPriceMST
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxInCostPriceMST_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxInCostPriceMST_ID);
+            }
+        }
+
+        public decimal TaxInCostPriceRegulated
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxInCostPriceRegulated_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxInCostPriceRegulated_ID);
+            }
+        }
+
+        public string TaxItemGroup
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_TaxItemGroup_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxItemGroup_ID);
+            }
+        }
+
+        public string TaxJurisdictionCode
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_TaxJurisdictionCode_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxJurisdictionCode_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxObligationCompany TaxObligationCompany
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxObligationCompany) this.Field(ELMEVIO_TaxTransEntity.__k_TaxObligationCompany_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxObligationCompany_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxOrigin TaxOrigin
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxOrigin) this.Field(ELMEVIO_TaxTransEntity.__k_TaxOrigin_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxOrigin_ID);
+            }
+        }
+
+        public string TaxPeriod
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_TaxPeriod_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxPeriod_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxPrintDetail TaxPrintDetail
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxPrintDetail) this.Field(ELMEVIO_TaxTransEntity.__k_TaxPrintDetail_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxPrintDetail_ID);
+            }
+        }
+
+        public int TaxRepCounter
+        {
+            get
+            {
+                return (int) this.Field(ELMEVIO_TaxTransEntity.__k_TaxRepCounter_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxRepCounter_ID);
+            }
+        }
+
+        public long TaxTransRefRecId
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_TaxTransRefRecId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxTransRefRecId_ID);
+            }
+        }
+
+        public Dynamics.AX.Application.TaxType_MX TaxType_MX
+        {
+            get
+            {
+                return (Dynamics.AX.Application.TaxType_MX) this.Field(ELMEVIO_TaxTransEntity.__k_TaxType_MX_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxType_MX_ID);
+            }
+        }
+
+        public decimal TaxValue
+        {
+            get
+            {
+                return (decimal) this.Field(ELMEVIO_TaxTransEntity.__k_TaxValue_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxValue_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.Date TransDate
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.AxShared.Date) this.Field(ELMEVIO_TaxTransEntity.__k_TransDate_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TransDate_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes UnrealizedTax
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes) this.Field(ELMEVIO_TaxTransEntity.__k_UnrealizedTax_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_UnrealizedTax_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.NoYes UnrealizedTaxExt
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.NoYes) this.Field(ELMEVIO_TaxTransEntity.__k_UnrealizedTaxExt_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_UnrealizedTaxExt_ID);
+            }
+        }
+
+        public string Voucher
+        {
+            get
+            {
+                return (string) this.Field(ELMEVIO_TaxTransEntity.__k_Voucher_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_Voucher_ID);
+            }
+        }
+
+        public long RecordId
+        {
+            get
+            {
+                return (long) this.Field(ELMEVIO_TaxTransEntity.__k_RecordId_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_RecordId_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime TaxTransCreatedDateTime
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime) this.Field(ELMEVIO_TaxTransEntity.__k_TaxTransCreatedDateTime_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxTransCreatedDateTime_ID);
+            }
+        }
+
+        public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime TaxTransModifiedDateTime
+        {
+            get
+            {
+                return (Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime) this.Field(ELMEVIO_TaxTransEntity.__k_TaxTransModifiedDateTime_ID);
+            }
+            set
+            {
+                this.FieldSet(value, ELMEVIO_TaxTransEntity.__k_TaxTransModifiedDateTime_ID);
+            }
+        }
+
+        public override int __tablehandle()
+        {
+            return ELMEVIO_TaxTransEntity.__k_ELMEVIO_TaxTransEntityId;
+        }
+
+        public ELMEVIO_TaxTransEntity orig()
+        {
+            Common common = base.orig();
+            ELMEVIO_TaxTransEntity d;
+            if (common.GetType() != typeof(Common))
+            {
+                d = (ELMEVIO_TaxTransEntity) common.GetMapTable();
+            }
+            else
+            {
+                d = new ELMEVIO_TaxTransEntity();
+                d.SetNullCursor();
+            }
+            return d;
+        }
+
+        public ELMEVIO_TaxTransEntity data()
+        {
+            Common common = base.data();
+            ELMEVIO_TaxTransEntity d;
+            if (common.GetType() != typeof(Common))
+            {
+                d = (ELMEVIO_TaxTransEntity) common.GetMapTable();
+            }
+            else
+            {
+                d = new ELMEVIO_TaxTransEntity();
+                d.SetNullCursor();
+            }
+            return d;
+        }
+
+        public ELMEVIO_TaxTransEntity data(Common _buf)
+        {
+            Common common = base.data(_buf);
+            ELMEVIO_TaxTransEntity d;
+            if (common.GetType() != typeof(Common))
+            {
+                d = (ELMEVIO_TaxTransEntity) common.GetMapTable();
+            }
+            else
+            {
+                d = new ELMEVIO_TaxTransEntity();
+                d.SetNullCursor();
+            }
+            return d;
+        }
+
+        public override void __doDelete()
+        {
+            bool localFrameDidEnterScope = false;
+            XppPrePostArgs args = null;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doDelete", 0x24);
+                localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doDelete", 90, "SelviZa");
+                if ((this.er != null) || (this.eq != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (this.eq != null)
+                    {
+                        this.eq(args);
+                    }
+                }
+                DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (ELMEVIO_TaxTransEntity.__Persister__) new ELMEVIO_TaxTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                context.setCustomProperty("__HasDimensionDataSources__", false);
+                context.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(context);
+                if (this.er != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    this.er(args);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doDelete", 0x24);
+                if (localFrameDidEnterScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_TaxTransEntity.__doDelete", 90, "SelviZa");
+                }
+            }
+        }
+
+        public override void __doInsert()
+        {
+            bool localFrameDidEnterScope = false;
+            XppPrePostArgs args = null;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doInsert", 13);
+                localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doInsert", 90, "SelviZa");
+                if ((this.en != null) || (this.em != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (this.em != null)
+                    {
+                        this.em(args);
+                    }
+                }
+                this.trackFieldExternallySet(false);
+                DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (ELMEVIO_TaxTransEntity.__Persister__) new ELMEVIO_TaxTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                context.setCustomProperty("__HasDimensionDataSources__", false);
+                context.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(context);
+                if (this.en != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    this.en(args);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doInsert", 13);
+                if (localFrameDidEnterScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_TaxTransEntity.__doInsert", 90, "SelviZa");
+                }
+            }
+        }
+
+        public override void __doUpdate()
+        {
+            bool localFrameDidEnterScope = false;
+            XppPrePostArgs args = null;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doUpdate", 0x1a);
+                localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doUpdate", 90, "SelviZa");
+                if ((this.ep != null) || (this.eo != null))
+                {
+                    args = new XppPrePostArgs(this);
+                    if (this.eo != null)
+                    {
+                        this.eo(args);
+                    }
+                }
+                this.trackFieldExternallySet(false);
+                DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (ELMEVIO_TaxTransEntity.__Persister__) new ELMEVIO_TaxTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                context.setCustomProperty("__HasDimensionDataSources__", false);
+                context.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(context);
+                if (this.ep != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    this.ep(args);
+                }
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doUpdate", 0x1a);
+                if (localFrameDidEnterScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_TaxTransEntity.__doUpdate", 90, "SelviZa");
+                }
+            }
+        }
+
+        protected override string getDataEntityWritableDataSourceIds()
+        {
+            bool localFrameDidEnterScope = false;
+            string str;
+            try
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::getDataEntityWritableDataSourceIds", 0x29);
+                localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.getDataEntityWritableDataSourceIds", 90, "SelviZa");
+                str = "1";
+            }
+            finally
+            {
+                global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::getDataEntityWritableDataSourceIds", 0x29);
+                if (localFrameDidEnterScope)
+                {
+                    global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_TaxTransEntity.getDataEntityWritableDataSourceIds", 90, "SelviZa");
+                }
+            }
+            return str;
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(ELMEVIO_TaxTransEntity), this);
+            }
+        }
+
+        private partial class __Persister__ : SysDataEntityPersister
+        {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public static readonly int __k___Persister__Id;
+            public Dynamics.AX.Application.TaxTrans m_TaxTrans;
+
+            public __Persister__()
+            {
+                this.__InitFields();
+            }
+
+            private void __InitFields()
+            {
+                this.m_TaxTrans = new Dynamics.AX.Application.TaxTrans();
+            }
+
+            protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                bool localFrameDidEnterScope = false;
+                bool flag;
+                try
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::deleteDataSources", 0x45);
+                    localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "SelviZa");
+                    bool shouldReturn = true;
+                    DataEntityDataSourceRuntimeContext context = null;
+                    if (!this.preSaveDataSource(_entityCtx, "TaxTrans"))
+                    {
+                        return false;
+                    }
+                    context = _entityCtx.getRuntimeContextByName("TaxTrans");
+                    if (!base.saveDataSource(_entityCtx, context))
+                    {
+                        return false;
+                    }
+                    this.postSaveDataSource();
+                    this.preSaveDataSource(_entityCtx, "");
+                    flag = shouldReturn;
+                }
+                finally
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::deleteDataSources", 0x45);
+                    if (localFrameDidEnterScope)
+                    {
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "SelviZa");
+                    }
+                }
+                return flag;
+            }
+
+            protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                bool localFrameDidEnterScope = false;
+                try
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::mapEntityToDataSources", 0x13);
+                    localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "SelviZa");
+                    this.validateFieldFailed = false;
+                    base.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("TaxTrans"));
+                    this.mapEntityToDataSourcesExtensions(_entityCtx);
+                    if (this.validateFieldFailed)
+                    {
+                        throw XppExceptions.Throw(0x12);
+                    }
+                }
+                finally
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::mapEntityToDataSources", 0x13);
+                    if (localFrameDidEnterScope)
+                    {
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "SelviZa");
+                    }
+                }
+            }
+
+            protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                bool localFrameDidEnterScope = false;
+                bool flag;
+                try
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::saveDataSources", 0x2d);
+                    localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "SelviZa");
+                    bool shouldReturn = true;
+                    DataEntityDataSourceRuntimeContext context = null;
+                    if (!this.preSaveDataSource(_entityCtx, "TaxTrans"))
+                    {
+                        return false;
+                    }
+                    context = _entityCtx.getRuntimeContextByName("TaxTrans");
+                    this.foreignKeyPropagationExtensions(_entityCtx, context);
+                    if (!base.saveDataSource(_entityCtx, context))
+                    {
+                        return false;
+                    }
+                    this.postSaveDataSource();
+                    this.preSaveDataSource(_entityCtx, "");
+                    flag = shouldReturn;
+                }
+                finally
+                {
+                    global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::saveDataSources", 0x2d);
+                    if (localFrameDidEnterScope)
+                    {
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "SelviZa");
+                    }
+                }
+                return flag;
+            }
+        }
+    }
+}

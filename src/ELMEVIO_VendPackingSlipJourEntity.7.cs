@@ -1,0 +1,171 @@
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public partial class ELMEVIO_VendPackingSlipJourEntity : Common
+    {
+        private partial class __Persister__ : SysDataEntityPersister
+        {
+            private const int DataSourceId_VendPackingSlipJour = 1;
+            private const int DataSourceId_VendTable = 2;
+            private const int DataSourceId_DirPartyTableInvoice = 3;
+            private const int DataSourceId_VendTableOrder = 4;
+            private const int DataSourceId_DirPartyTable = 5;
+
+            private static T toBuffer<T>(Common _buffer) where T : Common, new()
+            {
+                // A null buffer or a plain Common with no concrete table behind it means the data
+                // source returned nothing; hand back an empty typed buffer so the cast below never
+                // runs on it.
+                if (_buffer == null || _buffer.GetType() == typeof(Common))
+                {
+                    T emptyBuffer = new T();
+                    // Mark the fresh buffer as a null cursor so the mapper gets a typed record
+                    // that reads as "no row" instead of a real empty row.
+                    emptyBuffer.SetNullCursor();
+                    return emptyBuffer;
+                }
+                // GetMapTable resolves the runtime table behind the Common reference; the double
+                // cast through object compiles for any T, so a wrong T fails only at run time.
+                return (T)(object)_buffer.GetMapTable();
+            }
+
+            /// <summary>
+            /// Used for DirPartyTable sources, where the row may be an organization, company, team,
+            /// unit or person.
+            /// </summary>
+            private static T toConcreteBuffer<T>(Common _buffer) where T : Common, new()
+            {
+                if (_buffer == null || _buffer.GetType() == typeof(Common))
+                {
+                    T emptyBuffer = new T();
+                    emptyBuffer.SetNullCursor();
+                    return emptyBuffer;
+                }
+                // Unlike toBuffer, this resolves down to the most derived table, so a party row
+                // arrives as its concrete subtype and the 'as' checks in the mappers can match it.
+                return (T)(object)_buffer.GetMapTable().GetConcreteTable();
+            }
+
+            private void mapFromDataSource_DS5(
+                [In] DataEntityDataSourceRuntimeContext _dataSourceCtx,
+                [In] DirPartyTable _dirPartyTableOrder,
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity)
+            {
+                this.mapDataSourceFieldToEntityField(_dirPartyTableOrder, DirPartyTable.__k_Name_ID, _elmeVio_VendPackingSlipJourEntity, ELMEVIO_VendPackingSlipJourEntity.__k_VendOrderName_ID, false);
+                this.mapFromDataSourceExtensions(_dataSourceCtx, _dirPartyTableOrder, _elmeVio_VendPackingSlipJourEntity);
+
+                // Each concrete party type gets its own extension mapping pass, so fields added on
+                // subtypes reach the entity.
+                DirOrganizationBase dirOrganizationBase = _dirPartyTableOrder.GetConcreteTable() as DirOrganizationBase;
+                if (dirOrganizationBase != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, dirOrganizationBase, _elmeVio_VendPackingSlipJourEntity);
+                }
+                // A row can match several of these checks at once, since the types form an
+                // inheritance chain, and every match runs its own pass.
+                DirOrganization dirOrganization = _dirPartyTableOrder.GetConcreteTable() as DirOrganization;
+                if (dirOrganization != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, dirOrganization, _elmeVio_VendPackingSlipJourEntity);
+                }
+                OMInternalOrganization internalOrganization = _dirPartyTableOrder.GetConcreteTable() as OMInternalOrganization;
+                if (internalOrganization != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, internalOrganization, _elmeVio_VendPackingSlipJourEntity);
+                }
+                CompanyInfo companyInfo = _dirPartyTableOrder.GetConcreteTable() as CompanyInfo;
+                if (companyInfo != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, companyInfo, _elmeVio_VendPackingSlipJourEntity);
+                }
+                OMOperatingUnit operatingUnit = _dirPartyTableOrder.GetConcreteTable() as OMOperatingUnit;
+                if (operatingUnit != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, operatingUnit, _elmeVio_VendPackingSlipJourEntity);
+                }
+                OMTeam team = _dirPartyTableOrder.GetConcreteTable() as OMTeam;
+                if (team != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, team, _elmeVio_VendPackingSlipJourEntity);
+                }
+                DirPerson dirPerson = _dirPartyTableOrder.GetConcreteTable() as DirPerson;
+                if (dirPerson != null)
+                {
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, dirPerson, _elmeVio_VendPackingSlipJourEntity);
+                }
+                // Runs after all extension passes, so it sees the entity after name and subtype
+                // fields are set.
+                _elmeVio_VendPackingSlipJourEntity.fromViewDataSource(_dataSourceCtx.id(), _dirPartyTableOrder);
+            }
+
+            protected override void doMapDataSourceToEntity(
+                [In] DataEntityRuntimeContext _entityCtx,
+                [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                // The ids are the fixed data source numbers declared at the top of the class; they
+                // must match the ids the runtime context reports.
+                switch (_dataSourceCtx.id())
+                {
+                    case DataSourceId_VendPackingSlipJour:
+                        this.mapFromDataSource_DS1(_dataSourceCtx, toBuffer<VendPackingSlipJour>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
+                        break;
+                    case DataSourceId_VendTable:
+                        this.mapFromDataSource_DS2(_dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
+                        break;
+                    case DataSourceId_DirPartyTableInvoice:
+                        // Both party data sources go through toConcreteBuffer; the journal and
+                        // vendor sources do not.
+                        this.mapFromDataSource_DS3(_dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
+                        break;
+                    case DataSourceId_VendTableOrder:
+                        this.mapFromDataSource_DS4(_dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
+                        break;
+                    case DataSourceId_DirPartyTable:
+                        this.mapFromDataSource_DS5(_dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
+                        break;
+                    // Any id not listed here goes to extension code, so added data sources map
+                    // without editing this switch.
+                    default:
+                        this.doMapDataSourceToEntityExtensions(_entityCtx, _dataSourceCtx);
+                        break;
+                }
+            }
+
+            protected override Common doFindDataSource(
+                [In] DataEntityRuntimeContext _entityCtx,
+                [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                // Start from a null-cursor Common so the method still returns a buffer that reads
+                // as "not found" if nothing assigns a match.
+                Common emptyBuffer = new Common();
+                emptyBuffer.SetNullCursor();
+                Common foundBuffer = emptyBuffer;
+                switch (_dataSourceCtx.id())
+                {
+                    case DataSourceId_VendPackingSlipJour:
+                        foundBuffer = this.LookForUniqueKeyMatch_DS1(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toBuffer<VendPackingSlipJour>(_dataSourceCtx.getBuffer()));
+                        break;
+                    case DataSourceId_VendTable:
+                        foundBuffer = this.LookForUniqueKeyMatch_DS2(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
+                        break;
+                    case DataSourceId_DirPartyTableInvoice:
+                        foundBuffer = this.LookForUniqueKeyMatch_DS3(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
+                        break;
+                    case DataSourceId_VendTableOrder:
+                        foundBuffer = this.LookForUniqueKeyMatch_DS4(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
+                        break;
+                    case DataSourceId_DirPartyTable:
+                        foundBuffer = this.LookForUniqueKeyMatch_DS5(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
+                        break;
+                    default:
+                        // Data sources added by extensions resolve their own unique key lookup.
+                        foundBuffer = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                        break;
+                }
+                return foundBuffer;
+            }
+        }
+    }
+}
