@@ -1098,31 +1098,38 @@ namespace Dynamics.AX.Application
                 new[] { __k_wMSPalletId_ID, InventDim.__k_wMSPalletId_ID },
             };
         }
-        // The dimension combination of the map's fields: the InventDim row holding these values, or a new one,
-        // whose id is its RecId.
+        // The dimension combination of the map's fields: the InventDim row with these values, found by the hash of
+        // the values (its SHA1HashHex key), or a new one whose id is its RecId.
         public InventDim resolveInventDim()
         {
             InventDim inventDim = new InventDim();
-            inventDim.Find();
-            exprNode where = null;
             foreach (int[] dimension in Dimensions())
             {
-                binNode equal = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(inventDim, dimension[1]), new valueNode(this.Field(dimension[0])), 18);
-                where = where == null ? equal : PredefinedFunctions.newBinNode(where, equal, 13);
+                inventDim.FieldSet(this.Field(dimension[0]), dimension[1]);
             }
-            PredefinedFunctions.Where(where, inventDim);
-            inventDim.EndFind();
-            if (inventDim.RecId == 0L)
+            string hash = Hash(inventDim);
+            InventDim found = new InventDim();
+            found.Find();
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(found, InventDim.__k_SHA1HashHex_ID), new valueNode(hash), 18), found);
+            found.EndFind();
+            if (found.RecId != 0L)
             {
-                foreach (int[] dimension in Dimensions())
-                {
-                    inventDim.FieldSet(this.Field(dimension[0]), dimension[1]);
-                }
-                inventDim.insert();
-                inventDim.inventDimId = inventDim.RecId.ToString(System.Globalization.CultureInfo.InvariantCulture);
-                inventDim.update();
+                return found;
             }
+            inventDim.SHA1HashHex = hash;
+            inventDim.insert();
+            inventDim.inventDimId = inventDim.RecId.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            inventDim.update();
             return inventDim;
+        }
+        private static string Hash(InventDim _inventDim)
+        {
+            System.Text.StringBuilder values = new System.Text.StringBuilder();
+            foreach (int[] dimension in Dimensions())
+            {
+                values.Append(System.Convert.ToString(_inventDim.Field(dimension[1]), System.Globalization.CultureInfo.InvariantCulture).ToUpperInvariant()).Append('~');
+            }
+            return System.Convert.ToHexString(System.Security.Cryptography.SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(values.ToString())));
         }
         public string resolveInventDimId()
         {
