@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
                     {
                         _dataSourceCtx.setDataSaved(true);
                     }
-                    _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.Default);
+                    _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     ((DataEntityPersister)(this)).saveDataSource(_entityCtx, _dataSourceCtx);
                     this.postSaveDataSource();
                     if (!(this.preSaveDataSource(_entityCtx, "AccountingDistribution")))
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application
                     }
                     _dataSourceCtx = _entityCtx.getRuntimeContextByName("AccountingLegalEntity");
                     _dataSourceCtx.setDataSaved(true);
-                    _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.Default);
+                    _dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     ((DataEntityPersister)(this)).saveDataSource(_entityCtx, _dataSourceCtx);
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, "");
@@ -1038,7 +1038,7 @@ namespace Dynamics.AX.Application
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool _useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey = null, [In()] bool _useDefaultDisabledConfigKey = true)
             {
                 bool __xppObservabilityStarted = false;
                 try
@@ -1143,7 +1143,7 @@ namespace Dynamics.AX.Application
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool _useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey = null, [In()] bool _useDefaultDisabledConfigKey = true)
             {
                 bool __xppObservabilityStarted = false;
                 try
@@ -1431,7 +1431,7 @@ namespace Dynamics.AX.Application
                     _qAccountingDistribution.Find(_qAccountingDistribution.__tablehandle());
                     _qAccountingDistribution.ForUpdate();
                     _qAccountingDistribution.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, AccountingDistribution.__k_SourceDocumentLine_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.SourceDocumentLine), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, AccountingDistribution.__k_Number_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.Number), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), Microsoft.Dynamics.Ax.Xpp.BinOp.LogAnd), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, PredefinedFunctions.Fieldname2id(_qAccountingDistribution.__tablehandle(), "Partition")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.Partition), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), Microsoft.Dynamics.Ax.Xpp.BinOp.LogAnd), _qAccountingDistribution);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, AccountingDistribution.__k_SourceDocumentLine_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.SourceDocumentLine), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, AccountingDistribution.__k_Number_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.Number), 18), 13), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingDistribution, PredefinedFunctions.Fieldname2id(_qAccountingDistribution.__tablehandle(), "Partition")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingDistribution.Partition), 18), 13), _qAccountingDistribution);
                     _qAccountingDistribution.EndFind();
                     if (TrueFalseHelper.TrueFalse(_qAccountingDistribution))
                     {
@@ -1459,7 +1459,7 @@ namespace Dynamics.AX.Application
                     _qAccountingLegalEntityAggregationList.Add(PredefinedFunctions.Fieldname2id(_qAccountingLegalEntity.__tablehandle(), "RecId"), 0);
                     _qAccountingLegalEntity.AggregationList(_qAccountingLegalEntityAggregationList);
                     _qAccountingLegalEntity.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingLegalEntity, CompanyInfo.__k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingLegalEntity.DataArea), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), _qAccountingLegalEntity);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingLegalEntity, CompanyInfo.__k_DataArea_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingLegalEntity.DataArea), 18), _qAccountingLegalEntity);
                     _qAccountingLegalEntity.EndFind();
                     if (TrueFalseHelper.TrueFalse(_qAccountingLegalEntity))
                     {
@@ -1472,7 +1472,7 @@ namespace Dynamics.AX.Application
                     _qAccountingLegalEntityAggregationList.Add(PredefinedFunctions.Fieldname2id(_qAccountingLegalEntity.__tablehandle(), "RecId"), 0);
                     _qAccountingLegalEntity.AggregationList(_qAccountingLegalEntityAggregationList);
                     _qAccountingLegalEntity.FirstOnly();
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingLegalEntity, DirPartyTable.__k_PartyNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingLegalEntity.PartyNumber), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal), _qAccountingLegalEntity);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_qAccountingLegalEntity, DirPartyTable.__k_PartyNumber_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_accountingLegalEntity.PartyNumber), 18), _qAccountingLegalEntity);
                     _qAccountingLegalEntity.EndFind();
                     if (TrueFalseHelper.TrueFalse(_qAccountingLegalEntity))
                     {

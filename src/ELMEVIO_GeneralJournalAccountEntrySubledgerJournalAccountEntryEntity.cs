@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                 this.persistEntity(entityCtx);
                 if (OnInserted != null)
                 {
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     OnInserted(xppPrePostArg);
                 }
             }
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                 this.persistEntity(entityCtx);
                 if (OnUpdated != null)
                 {
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     OnUpdated(xppPrePostArg);
                 }
             }
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 this.persistEntity(entityCtx);
                 if (OnDeleted != null)
                 {
-                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.PostCalled);
+                    xppPrePostArg.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     OnDeleted(xppPrePostArg);
                 }
             }
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool _includeConfigurationEnabled)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, [In] string disabledConfigKey = null, [In] bool _includeConfigurationEnabled = true)
             {
                 bool flag = false;
                 bool flag1;

@@ -7,7 +7,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Dynamics.AX.Application.Attributes;
 
     [Serializable]
     [DebuggerTypeProxy(typeof(ELMEVIO_NumberSequenceTableEntity.ELMEVIO_NumberSequenceTableEntityDebuggerProxy))]
@@ -575,7 +574,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_NumberSequenceTableEntity _elmeVio_NumberSequenceTableEntity, string disabledConfigKey, [DefaultParameterValue(true)] bool _resetDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_NumberSequenceTableEntity _elmeVio_NumberSequenceTableEntity, string disabledConfigKey = null, bool _resetDisabledConfigKey = true)
             {
                 // Unless the caller asks to keep it, the disabled configuration key is dropped
                 // before extension fields are checked.
@@ -601,7 +600,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_NumberSequenceTableEntity _elmeVio_NumberSequenceTableEntity, string disabledConfigKey, [DefaultParameterValue(true)] bool _resetDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_NumberSequenceTableEntity _elmeVio_NumberSequenceTableEntity, string disabledConfigKey = null, bool _resetDisabledConfigKey = true)
             {
                 if (_resetDisabledConfigKey)
                 {
