@@ -1,13 +1,11 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using System;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Serializable, CompilerTypeAttribute((CompilerElementType)2), DebuggerTypeProxy(typeof(ELMEVIO_TaxTransEntityDebuggerProxy))]
     public partial class ELMEVIO_TaxTransEntity : Common
     {
         public Microsoft.Dynamics.Ax.Xpp.NoYes ReverseCharge_W
@@ -587,22 +585,22 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doDelete", 0x24);
                 localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doDelete", 90, "SelviZa");
-                if ((this.er != null) || (this.eq != null))
+                if ((er != null) || (eq != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.eq != null)
+                    if (eq != null)
                     {
-                        this.eq(args);
+                        eq(args);
                     }
                 }
                 DataEntityRuntimeContext context = (DataEntityRuntimeContext) new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (ELMEVIO_TaxTransEntity.__Persister__) new ELMEVIO_TaxTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 context.setCustomProperty("__HasDimensionDataSources__", false);
                 context.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(context);
-                if (this.er != null)
+                if (er != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.er(args);
+                    er(args);
                 }
             }
             finally
@@ -623,12 +621,12 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doInsert", 13);
                 localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doInsert", 90, "SelviZa");
-                if ((this.en != null) || (this.em != null))
+                if ((en != null) || (em != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.em != null)
+                    if (em != null)
                     {
-                        this.em(args);
+                        em(args);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -636,10 +634,10 @@ namespace Dynamics.AX.Application
                 context.setCustomProperty("__HasDimensionDataSources__", false);
                 context.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(context);
-                if (this.en != null)
+                if (en != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.en(args);
+                    en(args);
                 }
             }
             finally
@@ -660,12 +658,12 @@ namespace Dynamics.AX.Application
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_TaxTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_TaxTransEntity::__doUpdate", 0x1a);
                 localFrameDidEnterScope = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_TaxTransEntity.__doUpdate", 90, "SelviZa");
-                if ((this.ep != null) || (this.eo != null))
+                if ((ep != null) || (eo != null))
                 {
                     args = new XppPrePostArgs(this);
-                    if (this.eo != null)
+                    if (eo != null)
                     {
-                        this.eo(args);
+                        eo(args);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -673,10 +671,10 @@ namespace Dynamics.AX.Application
                 context.setCustomProperty("__HasDimensionDataSources__", false);
                 context.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(context);
-                if (this.ep != null)
+                if (ep != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.ep(args);
+                    ep(args);
                 }
             }
             finally

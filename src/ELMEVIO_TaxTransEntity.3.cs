@@ -2,8 +2,6 @@ namespace Dynamics.AX.Application
 {
     #region Imports
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.EventHandlerSupport;
-    using Microsoft.Dynamics.Ax.Xpp.ExecutionContext;
     #endregion
     /// <summary>The <c>ELMEVIO_TaxTransEntity</c> class.</summary>
     public partial class ELMEVIO_TaxTransEntity : Microsoft.Dynamics.Ax.Xpp.Common

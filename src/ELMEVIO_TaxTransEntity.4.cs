@@ -1,21 +1,8 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.Ax.Metadata.Core;
-using Microsoft.Dynamics.Ax.Metadata.MetaModel;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.ModelQuery;
-using Microsoft.Dynamics.ServiceModel.Runtime.CrosscuttingServices;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Dynamics.AX.Calendar;
-using Dynamics.AX.Dimensions;
-using Dynamics.AX.ApplicationSuite;
-using Dynamics.AX.Tax;
-using Dynamics.AX.FiscalBooks;
-using Dynamics.AX.ApplicationPlatform;
-using Dynamics.AX.Retail;
-using Dynamics.AX.BankTypes;
-using Microsoft.Dynamics.Ax.Xpp.Gen;
 
 namespace Dynamics.AX.Application
 {

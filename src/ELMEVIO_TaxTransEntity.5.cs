@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
 						[System.Runtime.InteropServices.In()] ELMEVIO_TaxTransEntity _elmeVio_TaxTransEntity,
-						[System.Runtime.InteropServices.In()] string disabledConfigKey,
-						[System.Runtime.InteropServices.In(), System.Runtime.InteropServices.DefaultParameterValue(true)] bool _check)
+						[System.Runtime.InteropServices.In()] string disabledConfigKey = null,
+						[System.Runtime.InteropServices.In()] bool _check = true)
 			{
 				bool publisherScopeEntered = false;
 				bool result;

@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [SerializableAttribute()]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_TaxTransEntity.ELMEVIO_TaxTransEntityDebuggerProxy))]
     public partial class ELMEVIO_TaxTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

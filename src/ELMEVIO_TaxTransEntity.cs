@@ -2,14 +2,12 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Microsoft.Dynamics.AX.Framework.Tables;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Microsoft.Dynamics.Ax.Xpp.Support.Common;
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxTable)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(Dynamics.AX.Application.ELMEVIO_TaxTransEntity.ELMEVIO_TaxTransEntityDebuggerProxy))]
     [System.SerializableAttribute()]
     public partial class ELMEVIO_TaxTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
