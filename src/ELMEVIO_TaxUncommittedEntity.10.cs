@@ -2,19 +2,7 @@
 namespace Dynamics.AX.Application
 {
 	using Microsoft.Dynamics.Ax.Xpp;
-	using Microsoft.Dynamics.Ax.Xpp.Fields;
-	using Microsoft.Dynamics.Ax.Xpp.TableSupport;
-	using Microsoft.Dynamics.Ax.Xpp.Reflection;
-	using Microsoft.Dynamics.Ax.Xpp.Connection;
-	using Microsoft.Dynamics.Ax.Xpp.Query;
-	using Microsoft.Dynamics.AX.Xpp.ExtensionSupport;
-	using Microsoft.Dynamics.AX.Xpp.ExtensionSupport.Attributes;
 	using Microsoft.Dynamics.AX.XppExecutionTraces;
-	using Microsoft.Dynamics.Ax.Xpp.SysOperation;
-	using Microsoft.Dynamics.Ax.Xpp.ReportBase.Interactive;
-	using Microsoft.Dynamics.Ax.Xpp.ReportBase;
-	using Microsoft.Dynamics.Ax.Xpp.Report;
-	using Microsoft.Dynamics.Ax.Xpp.Interactive;
 	using System.Runtime.CompilerServices;
 	using System.Diagnostics;
 	using System.Runtime.InteropServices;
@@ -178,7 +166,7 @@ namespace Dynamics.AX.Application
 					// RecId is unique, so taking only the first row loses nothing and stops after
 					// a single fetch.
 					l__TaxUncommitted.FirstOnly();
-					global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(l__TaxUncommitted, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(l__TaxUncommitted.__tablehandle(), "RecId")), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_taxUncommitted.RecId), global::Microsoft.Dynamics.Ax.Xpp.BinExprType.EQ), l__TaxUncommitted);
+					global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(l__TaxUncommitted, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(l__TaxUncommitted.__tablehandle(), "RecId")), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_taxUncommitted.RecId), 18), l__TaxUncommitted);
 					l__TaxUncommitted.EndFind();
 					// When nothing matches, the buffer is returned empty and not as null, so
 					// callers should check the RecId of the result rather than testing it for

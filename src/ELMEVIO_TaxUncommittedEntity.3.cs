@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        partial class __Persister__ : SysDataEntityPersister
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int __k___Persister__Id;

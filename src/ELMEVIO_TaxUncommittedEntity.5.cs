@@ -5,9 +5,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [DebuggerTypeProxy(typeof(ELMEVIO_TaxUncommittedEntity.ELMEVIO_TaxUncommittedEntityDebuggerProxy))]
-    [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType) 2)]
-    [Serializable]
     public partial class ELMEVIO_TaxUncommittedEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [Serializable]
-    [CompilerType(CompilerElementType.Table)]
+    [CompilerType(CompilerElementType.DataEntityView)]
     [DebuggerTypeProxy(typeof(ELMEVIO_TaxUncommittedEntity.ELMEVIO_TaxUncommittedEntityDebuggerProxy))]
     public partial class ELMEVIO_TaxUncommittedEntity : Common
     {
