@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application
                     mapEntityToDataSourcesExtensions(_entityCtx);
                     if (validateFieldFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.AX.Metadata.Runtime.SysExceptionType.ValidateFieldFailed);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
                 
                 }
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application
                     }
                     if (validationFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.AX.Metadata.Runtime.SysExceptionType.ValidateFieldFailed);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
                 
                 }

@@ -7,8 +7,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[Serializable]
-	[DebuggerTypeProxy(typeof(ELMEVIO_AssetTransEntity.ELMEVIO_AssetTransEntityDebuggerProxy))]
 	public partial class ELMEVIO_AssetTransEntity : Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

@@ -2,9 +2,6 @@ using System;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
-	[CompilerTypeAttribute(CompilerElementType.View)]
-	[Serializable]
-	[System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_AssetTransEntity.ELMEVIO_AssetTransEntityDebuggerProxy))]
 	public partial class ELMEVIO_AssetTransEntity : Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister
