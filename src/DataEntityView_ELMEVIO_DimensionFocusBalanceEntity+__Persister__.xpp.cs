@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     

@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
 					#endregion
 					// The entity's Company field is written to the Ledger Name field. It is the
 					// only field mapped to this data source.
-					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),_elmeVio_DimensionFocusBalanceEntity,ELMEVIO_DimensionFocusBalanceEntity.__k_Company_ID, _ledger,Ledger.__k_Name_ID,1);
+					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),_elmeVio_DimensionFocusBalanceEntity,ELMEVIO_DimensionFocusBalanceEntity.__k_Company_ID, _ledger,Dynamics.AX.Application.Ledger.__k_Name_ID,1);
 					mapToDataSourceExtensions(_dataSourceCtx,_ledger,_elmeVio_DimensionFocusBalanceEntity);
 					// Runs after the extension hook, as in the balance mapping.
 					_ledger.trackFieldExternallySet(false);

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application {
                     // Only Name is copied for the ledger, and the direction is from the data
                     // source into the entity, so the matching record supplies the value rather
                     // than receiving it.
-                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _ledger, Dynamics.AX.Application.Ledger.__k_Name_ID, _matchingRecord, Dynamics.AX.Application.Ledger.__k_Name_ID, Microsoft.Dynamics.Ax.Xpp.MapDirection.FromDatasourceToEntityField);
+                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _ledger, Dynamics.AX.Application.Ledger.__k_Name_ID, _matchingRecord, Dynamics.AX.Application.Ledger.__k_Name_ID, 1);
 					// Extensions run after the built-in mapping so they can read or override the
 					// fields just copied.
 					mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_DimensionFocusBalanceEntity", _ledger, _matchingRecord);
@@ -34,12 +34,12 @@ namespace Dynamics.AX.Application {
                     // MainAccount has no generated field-id constant here, so its id is resolved
                     // by table and field name at runtime; a renamed field would yield an invalid
                     // id rather than a compile error.
-                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(@"DimensionCombinationEntity"), @"MainAccount"), _matchingRecord, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(@"DimensionCombinationEntity"), @"MainAccount"), Microsoft.Dynamics.Ax.Xpp.MapDirection.FromDatasourceToEntityField);
-                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, DimensionCombinationEntity.__k_DisplayValue_ID, _matchingRecord, DimensionCombinationEntity.__k_DisplayValue_ID, Microsoft.Dynamics.Ax.Xpp.MapDirection.FromDatasourceToEntityField);
+                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(@"DimensionCombinationEntity"), @"MainAccount"), _matchingRecord, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id(@"DimensionCombinationEntity"), @"MainAccount"), 1);
+                    mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, DimensionCombinationEntity.__k_DisplayValue_ID, _matchingRecord, DimensionCombinationEntity.__k_DisplayValue_ID, 1);
 					mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_DimensionFocusBalanceEntity", _dimensionCombinationEntity, _matchingRecord);
 					// RecordId is mapped after the extension hook, so the copied record id is the
 					// last value written, even if an extension also sets RecordId.
-					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, DimensionCombinationEntity.__k_RecordId_ID, _matchingRecord, DimensionCombinationEntity.__k_RecordId_ID, Microsoft.Dynamics.Ax.Xpp.MapDirection.FromDatasourceToEntityField);
+					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dimensionCombinationEntity, DimensionCombinationEntity.__k_RecordId_ID, _matchingRecord, DimensionCombinationEntity.__k_RecordId_ID, 1);
                 }
                 finally {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::mapToMatchingRecord_DS4", 682);

@@ -1,33 +1,8 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Cts;
-    using Microsoft.Dynamics.Ax.Xpp.Data.QueryBuildDataSource;
-    using Microsoft.Dynamics.Ax.Xpp.Dictionary;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata.Core.MetadataTypes;
-    using Microsoft.Dynamics.Ax.Xpp.Data;
-    using Microsoft.Dynamics.Ax.Xpp.Storage;
-    using Microsoft.Dynamics.Ax.Xpp.Services;
-    using Microsoft.Dynamics.Ax.Xpp.Support;
     using System;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Microsoft.Dynamics.Ax.Xpp.ApplicationFoundation;
-    using Microsoft.Dynamics.Ax.Xpp.BankTypes;
-    using Microsoft.Dynamics.Ax.Xpp.Calendar;
-    using Microsoft.Dynamics.Ax.Xpp.Directory;
-    using Microsoft.Dynamics.Ax.Xpp.Dimensions;
-    using Microsoft.Dynamics.Ax.Xpp.FiscalBooks;
-    using Microsoft.Dynamics.Ax.Xpp.GeneralLedger;
-    using Microsoft.Dynamics.Ax.Xpp.Ledger;
-    using Microsoft.Dynamics.Ax.Xpp.PersonnelCore;
-    using Microsoft.Dynamics.Ax.Xpp.RecordEvaluator;
-    using Microsoft.Dynamics.Ax.Xpp.ApplicationPlatform;
-    using Microsoft.Dynamics.Ax.Xpp.Retail;
-    using Microsoft.Dynamics.Ax.Xpp.RunbaseSupport;
-    using Microsoft.Dynamics.Ax.Xpp.SourceDocumentation;
-    using Microsoft.Dynamics.Ax.Xpp.SourceDocumentationTypes;
-    using Microsoft.Dynamics.Ax.Xpp.Subledger;
-    using Microsoft.Dynamics.Ax.Xpp.Tax;
     
     
     public partial class ELMEVIO_DimensionFocusBalanceEntity : Microsoft.Dynamics.Ax.Xpp.Common
