@@ -3,9 +3,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    [CompilerTypeAttribute((CompilerElementType)2)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.ELMEVIO_SubledgerJournalAccountEntryDistributionEntityDebuggerProxy))]
     public partial class ELMEVIO_SubledgerJournalAccountEntryDistributionEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
 	using System;
 	using System.Runtime.InteropServices;
 	using Microsoft.Dynamics.Ax.Xpp;
-	using Microsoft.Dynamics.AX.Xpp.Support;
 	
 	public partial class ELMEVIO_SubledgerJournalAccountEntryDistributionEntity : Microsoft.Dynamics.Ax.Xpp.Common
 	{

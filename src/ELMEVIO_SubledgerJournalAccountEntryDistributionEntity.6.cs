@@ -56,29 +56,29 @@
                             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::mapToMatchingRecord_DS2", 566u);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRate1_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate1_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRate1_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate1_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRate2_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate2_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRate2_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate2_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID, 1);
                             // GeneralJournalAccountEntry is resolved by table and field name at
                             // run time rather than through a generated field-id constant. A
                             // renamed field shows up only when this runs, not at compile time.
@@ -89,64 +89,64 @@
                                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("Subledgerjournalaccountentry"), "GeneralJournalAccountEntry"), 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_IsCorrection_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsCorrection_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_IsCorrection_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsCorrection_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_PostingType_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_PostingType_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_PostingType_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_PostingType_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_Side_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_Side_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_Side_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_Side_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_TransactionCurrency_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrency_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_TransactionCurrency_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrency_ID, 1);
                             mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                     _subledgerjournalaccountentry as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID,
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID,
                                     _matchingRecord as Microsoft.Dynamics.Ax.Xpp.Common,
-                                    SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID, 1);
+                                    Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID, 1);
                             // Extension mappings run after the generated ones, so they see, and
                             // may overwrite, the values copied above.
                             mapToMatchingRecordExtensions(_dataSourceCtx, 

@@ -592,5 +592,351 @@ namespace Dynamics.AX.Application
                 }
             }
         }
+
+        public class ELMEVIO_SubledgerJournalAccountEntryDistributionEntityDebuggerProxy
+        {
+            private Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity debuggedObject;
+            
+            public ELMEVIO_SubledgerJournalAccountEntryDistributionEntityDebuggerProxy(Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+        
+            public decimal? AccountingCurrencyAmount
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("AccountingCurrencyAmount"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("AccountingCurrencyAmount", value);
+                }
+            }
+        
+            public object AccountingDistribution
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("AccountingDistribution");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("AccountingDistribution", value);
+                }
+            }
+        
+            public object ParentDistribution
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("ParentDistribution");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("ParentDistribution", value);
+                }
+            }
+        
+            public decimal? ReportingCurrencyAmount
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("ReportingCurrencyAmount"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ReportingCurrencyAmount", value);
+                }
+            }
+        
+            public object SubledgerJournalAccountEntry
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("SubledgerJournalAccountEntry");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("SubledgerJournalAccountEntry", value);
+                }
+            }
+        
+            public Dynamics.AX.Application.SubledgerJournalAccountEntryEventRole? AccountEntryEventRole
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("AccountEntryEventRole");
+                    return  displayValue != null ? (Dynamics.AX.Application.SubledgerJournalAccountEntryEventRole?)((Dynamics.AX.Application.SubledgerJournalAccountEntryEventRole)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("AccountEntryEventRole", value);
+                }
+            }
+        
+            public decimal? SubLedgerJournalAccEntry_AccCurrencyAmt
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("SubLedgerJournalAccEntry_AccCurrencyAmt"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubLedgerJournalAccEntry_AccCurrencyAmt", value);
+                }
+            }
+        
+            public decimal? ExchangeRate1
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("ExchangeRate1"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ExchangeRate1", value);
+                }
+            }
+        
+            public decimal? ExchangeRate2
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("ExchangeRate2"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ExchangeRate2", value);
+                }
+            }
+        
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date? ExchangeRateDate
+            {
+                get
+                {
+                    return  ((Microsoft.Dynamics.Ax.Xpp.AxShared.Date?)debuggedObject.GetDebuggerDisplay("ExchangeRateDate"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ExchangeRateDate", value);
+                }
+            }
+        
+            public object GeneralJournalAccountEntry
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("GeneralJournalAccountEntry");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("GeneralJournalAccountEntry", value);
+                }
+            }
+        
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.Date? HistoricalExchangeRateDate
+            {
+                get
+                {
+                    return  ((Microsoft.Dynamics.Ax.Xpp.AxShared.Date?)debuggedObject.GetDebuggerDisplay("HistoricalExchangeRateDate"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("HistoricalExchangeRateDate", value);
+                }
+            }
+        
+            public Microsoft.Dynamics.Ax.Xpp.NoYes? IsCorrection
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("IsCorrection");
+                    return  displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes?)((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("IsCorrection", value);
+                }
+            }
+        
+            public Dynamics.AX.Application.TransferPolicy? IsTransferredInDetail
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("IsTransferredInDetail");
+                    return  displayValue != null ? (Dynamics.AX.Application.TransferPolicy?)((Dynamics.AX.Application.TransferPolicy)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("IsTransferredInDetail", value);
+                }
+            }
+        
+            public Dynamics.AX.Application.TransferPolicy? OriginalTransferPolicy
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("OriginalTransferPolicy");
+                    return  displayValue != null ? (Dynamics.AX.Application.TransferPolicy?)((Dynamics.AX.Application.TransferPolicy)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("OriginalTransferPolicy", value);
+                }
+            }
+        
+            public Dynamics.AX.Application.LedgerPostingType? PostingType
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("PostingType");
+                    return  displayValue != null ? (Dynamics.AX.Application.LedgerPostingType?)((Dynamics.AX.Application.LedgerPostingType)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("PostingType", value);
+                }
+            }
+        
+            public decimal? SubLedgerJournalAccEntry_ReportingCurrencyAmt
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("SubLedgerJournalAccEntry_ReportingCurrencyAmt"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubLedgerJournalAccEntry_ReportingCurrencyAmt", value);
+                }
+            }
+        
+            public decimal? SubLedgerJournalAccEntry_ReportingExchangeRate1
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("SubLedgerJournalAccEntry_ReportingExchangeRate1"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubLedgerJournalAccEntry_ReportingExchangeRate1", value);
+                }
+            }
+        
+            public decimal? SubLedgerJournalAccEntry_ReportingExchangeRate2
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("SubLedgerJournalAccEntry_ReportingExchangeRate2"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubLedgerJournalAccEntry_ReportingExchangeRate2", value);
+                }
+            }
+        
+            public Dynamics.AX.Application.DebitCredit? Side
+            {
+                get
+                {
+                    object displayValue = debuggedObject.GetDebuggerDisplay("Side");
+                    return  displayValue != null ? (Dynamics.AX.Application.DebitCredit?)((Dynamics.AX.Application.DebitCredit)(int)displayValue) : null;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Side", value);
+                }
+            }
+        
+            public object SubledgerJournalEntry
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("SubledgerJournalEntry");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("SubledgerJournalEntry", value);
+                }
+            }
+        
+            public string TransactionCurrency
+            {
+                get
+                {
+                    return  ((string)debuggedObject.GetDebuggerDisplay("TransactionCurrency"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TransactionCurrency", value);
+                }
+            }
+        
+            public decimal? TransactionCurrencyAmount
+            {
+                get
+                {
+                    return  ((decimal?)debuggedObject.GetDebuggerDisplay("TransactionCurrencyAmount"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TransactionCurrencyAmount", value);
+                }
+            }
+        
+            public object LedgerDimension
+            {
+                get
+                {
+                    return  debuggedObject.GetDebuggerDisplay("LedgerDimension");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("LedgerDimension", value);
+                }
+            }
+        
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime? SubledgerJournalAccEntryDistributionCreatedDateTime
+            {
+                get
+                {
+                    return  ((Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime?)debuggedObject.GetDebuggerDisplay("SubledgerJournalAccEntryDistributionCreatedDateTime"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubledgerJournalAccEntryDistributionCreatedDateTime", value);
+                }
+            }
+        
+            public Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime? SubledgerJournalAccEntryDistributionModifiedDateTime
+            {
+                get
+                {
+                    return  ((Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime?)debuggedObject.GetDebuggerDisplay("SubledgerJournalAccEntryDistributionModifiedDateTime"));
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("SubledgerJournalAccEntryDistributionModifiedDateTime", value);
+                }
+            }
+        
+            public object Base_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields __tableSystemFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
+                    return __tableSystemFields;
+                }
+            }
+        
+            public object Extension_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields __tableExtensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
+                    return __tableExtensionFields;
+                }
+            }
+        }
     }
 }

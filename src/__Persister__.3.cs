@@ -10,7 +10,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable, CompilerTypeAttribute(CompilerElementType.DataEntityViewPersistnceMethods), DebuggerTypeProxyAttribute(typeof(ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.ELMEVIO_SubledgerJournalAccountEntryDistributionEntityDebuggerProxy))]
     public partial class ELMEVIO_SubledgerJournalAccountEntryDistributionEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -30,34 +29,34 @@ namespace Dynamics.AX.Application
                 // Each call copies one source field into one entity field. The target names do not
                 // always match the source, for example AccountingCurrencyAmount is written to
                 // SubLedgerJournalAccEntry_AccCurrencyAmt.
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_AccountEntryEventRole_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountEntryEventRole_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_AccountEntryEventRole_ID, false);
                 // The entity field for this amount is separate from the entity's
                 // AccountingCurrencyAmount field that isAnyMappedDataSourceFieldSet_DS1 checks for
                 // the distribution source, so the two data sources do not write to the same
                 // column.
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_AccCurrencyAmt_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ExchangeRate1_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRate1_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ExchangeRate2_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRate2_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRateDate_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_AccountingCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_AccCurrencyAmt_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate1_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRate1_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRate2_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRate2_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ExchangeRateDate_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_ExchangeRateDate_ID, false);
                 // This field id is looked up by table and field name at run time rather than taken
                 // from a constant. If the field or table is renamed, the lookup no longer finds
                 // it, while the constant-based lines would still compile.
                 mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id("Subledgerjournalaccountentry"), "GeneralJournalAccountEntry"), _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_GeneralJournalAccountEntry_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_HistoricalExchangeRateDate_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_IsCorrection_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_IsCorrection_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_IsTransferredInDetail_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_OriginalTransferPolicy_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_PostingType_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_PostingType_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_HistoricalExchangeRateDate_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_HistoricalExchangeRateDate_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsCorrection_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_IsCorrection_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_IsTransferredInDetail_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_IsTransferredInDetail_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_OriginalTransferPolicy_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_OriginalTransferPolicy_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_PostingType_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_PostingType_ID, false);
                 // The reporting currency amount and the reporting exchange rates are written to
                 // SubLedgerJournalAccEntry_ prefixed fields, which keeps them apart from the
                 // distribution's reporting amount.
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingCurrencyAmt_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingExchangeRate1_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingExchangeRate2_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_Side_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_Side_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubledgerJournalEntry_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_TransactionCurrency_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_TransactionCurrency_ID, false);
-                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_TransactionCurrencyAmount_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingCurrencyAmt_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate1_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingExchangeRate1_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_ReportingExchangeRate2_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubLedgerJournalAccEntry_ReportingExchangeRate2_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_Side_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_Side_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_SubledgerJournalEntry_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_SubledgerJournalEntry_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrency_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_TransactionCurrency_ID, false);
+                mapDataSourceFieldToEntityField(_subledgerjournalaccountentry, Dynamics.AX.Application.SubledgerJournalAccountEntry.__k_TransactionCurrencyAmount_ID, _elmeVio_SubledgerJournalAccountEntryDistributionEntity, ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__k_TransactionCurrencyAmount_ID, false);
                 // Extension mappings run after the built-in fields, so anything an extension
                 // writes can override a value copied above.
                 mapFromDataSourceExtensions(_dataSourceCtx, _subledgerjournalaccountentry, _elmeVio_SubledgerJournalAccountEntryDistributionEntity);
@@ -315,7 +314,7 @@ namespace Dynamics.AX.Application
             /// The caller can use this to decide whether that source needs to be written at all.
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool __GENERATED_DEFAULT_PARAM)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] string disabledConfigKey = null, [In] bool __GENERATED_DEFAULT_PARAM = true)
             {
                 bool elmevioCODECOVERAGESetVariable = false;
                 bool ret_val = false;
@@ -386,6 +385,72 @@ namespace Dynamics.AX.Application
                 if (elmevioCODECOVERAGESetVariable)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", (int)90, @"Example Publisher");
+                }
+                }
+                #endregion
+            }
+            /// <summary>
+            /// Finds the stored distribution by its record id, the key this data source is read by.
+            /// When nothing matches, the result is an empty record with a null cursor.
+            /// </summary>
+            private SubledgerJournalAccountEntryDistribution LookForUniqueKeyMatch_DS1([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] SubledgerJournalAccountEntryDistribution _subledgerJournalAccountEntryDistribution)
+            {
+                bool elmevioCODECOVERAGESetVariable = false;
+                #region Execution Tracing
+                try
+                {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 362);
+                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS1", (int)90, @"Example Publisher");
+                #endregion
+                SubledgerJournalAccountEntryDistribution _subledgerJournalAccountEntryDistributionUK = new SubledgerJournalAccountEntryDistribution();
+                _subledgerJournalAccountEntryDistributionUK.SetNullCursor();
+                _subledgerJournalAccountEntryDistributionUK.Find(_subledgerJournalAccountEntryDistributionUK.__tablehandle());
+                _subledgerJournalAccountEntryDistributionUK.ForUpdate();
+                _subledgerJournalAccountEntryDistributionUK.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_subledgerJournalAccountEntryDistributionUK, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_subledgerJournalAccountEntryDistributionUK.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_subledgerJournalAccountEntryDistribution.RecId), 18), _subledgerJournalAccountEntryDistributionUK);
+                _subledgerJournalAccountEntryDistributionUK.EndFind();
+                return _subledgerJournalAccountEntryDistributionUK;
+                #region Execution Tracing
+                }
+                finally
+                {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 362);
+                if (elmevioCODECOVERAGESetVariable)
+                {
+                Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS1", (int)90, @"Example Publisher");
+                }
+                }
+                #endregion
+            }
+            /// <summary>
+            /// Finds the stored account entry by its record id, the key that the distribution refers to it by.
+            /// When nothing matches, the result is an empty record with a null cursor.
+            /// </summary>
+            private SubledgerJournalAccountEntry LookForUniqueKeyMatch_DS2([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] SubledgerJournalAccountEntry _subledgerjournalaccountentry)
+            {
+                bool elmevioCODECOVERAGESetVariable = false;
+                #region Execution Tracing
+                try
+                {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 372);
+                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS2", (int)90, @"Example Publisher");
+                #endregion
+                SubledgerJournalAccountEntry _subledgerjournalaccountentryUK = new SubledgerJournalAccountEntry();
+                _subledgerjournalaccountentryUK.SetNullCursor();
+                _subledgerjournalaccountentryUK.Find(_subledgerjournalaccountentryUK.__tablehandle());
+                _subledgerjournalaccountentryUK.ForUpdate();
+                _subledgerjournalaccountentryUK.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_subledgerjournalaccountentryUK, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(_subledgerjournalaccountentryUK.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_subledgerjournalaccountentry.RecId), 18), _subledgerjournalaccountentryUK);
+                _subledgerjournalaccountentryUK.EndFind();
+                return _subledgerjournalaccountentryUK;
+                #region Execution Tracing
+                }
+                finally
+                {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 372);
+                if (elmevioCODECOVERAGESetVariable)
+                {
+                Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS2", (int)90, @"Example Publisher");
                 }
                 }
                 #endregion
