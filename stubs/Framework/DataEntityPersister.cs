@@ -37,13 +37,14 @@ namespace Dynamics.AX.Application
             if (operation == DataEntityDatabaseOperation.Update || operation == DataEntityDatabaseOperation.Delete)
             {
                 // The rows the entity was read from or last written to identify what to update
-                // or delete.
+                // or delete: each buffer starts as that row (RecId and keys, also those that
+                // foreign-key propagation wrote), and the mapping lays the entity's set fields on it.
                 foreach (DataEntityDataSourceRuntimeContext dataSource in dataSources)
                 {
                     Common row = entity.ViewDataSource(dataSource.id());
                     if (row != null && row.RecId != 0 && dataSource.getBuffer() != null)
                     {
-                        dataSource.getBuffer().values[SystemFields.RecId] = row.RecId;
+                        dataSource.getBuffer().values = new Dictionary<int, object>(row.values);
                     }
                 }
             }
