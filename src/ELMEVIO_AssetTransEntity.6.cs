@@ -219,6 +219,260 @@ namespace Dynamics.AX.Application
 			}
 
 			/// <summary>
+			/// Tells the base whether the entity sets any field mapped onto the data source, so that
+			/// a source with nothing set is neither looked up nor written. Ids 1, 3 and 4 go to the
+			/// per-source checks; any other id goes to the extension check.
+			/// </summary>
+			protected override bool isAnyMappedDataSourceFieldSet(
+				[In] DataEntityRuntimeContext _entityCtx,
+				[In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+			{
+				bool inPublisherScope = false;
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 690u);
+
+					inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "SelviZa");
+
+					ELMEVIO_AssetTransEntity _elmeVio_AssetTransEntity = toMapTable<ELMEVIO_AssetTransEntity>(_entityCtx.getEntityRecord());
+					switch (_dataSourceCtx.id())
+					{
+						case 1:
+							return this.isAnyMappedDataSourceFieldSet_DS1(_elmeVio_AssetTransEntity);
+						case 3:
+							return this.isAnyMappedDataSourceFieldSet_DS3(_elmeVio_AssetTransEntity);
+						case 4:
+							return this.isAnyMappedDataSourceFieldSet_DS4(_elmeVio_AssetTransEntity);
+						default:
+							return this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+					}
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 690u);
+					if (inPublisherScope)
+					{
+						ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "SelviZa");
+					}
+				}
+			}
+
+			/// <summary>
+			/// Reports whether the entity sets any field that maps onto AssetTrans.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
+				[In] ELMEVIO_AssetTransEntity _elmeVio_AssetTransEntity,
+				[In] string disabledConfigKey = null,
+				[In] bool _resetDisabledConfigKey = true)
+			{
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 648u);
+
+					if (_resetDisabledConfigKey)
+					{
+						disabledConfigKey = null;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AmountCur_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AmountMST_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_Approver_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetGroup_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_CashDiscBaseAmountMST_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_CashDiscBaseTransId_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_ConsumptionQty_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_CurrencyCode_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_DefaultDimension_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_DocumentDate_W_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_DocumentNum_W_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_IsPriorYear_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_LowValuePoolType_AU_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_LVPTransferId_AU_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_PostingProfile_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_ReasonRefRecId_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_Reclassification_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_ReserveTransferDone_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_ReserveTransId_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_RevaluationAmount_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_RevaluationDone_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_RevaluationTrans_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_RevaluedTransID_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_TransDate_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_TransType_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_Txt_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_Voucher_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetTransCreatedDateTime_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetTransModifiedDateTime_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetTransRecId_ID))
+					{
+						return true;
+					}
+					return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_AssetTransEntity, "AssetTrans", disabledConfigKey);
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 648u);
+				}
+			}
+
+			/// <summary>
+			/// Reports whether the entity sets any field that maps onto AssetTable.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS3(
+				[In] ELMEVIO_AssetTransEntity _elmeVio_AssetTransEntity,
+				[In] string disabledConfigKey = null,
+				[In] bool _resetDisabledConfigKey = true)
+			{
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 672u);
+
+					if (_resetDisabledConfigKey)
+					{
+						disabledConfigKey = null;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetIdForName_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetName_ID))
+					{
+						return true;
+					}
+					return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_AssetTransEntity, "AssetTable", disabledConfigKey);
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 672u);
+				}
+			}
+
+			/// <summary>
+			/// Reports whether the entity sets any field that maps onto AssetBook.
+			/// </summary>
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS4(
+				[In] ELMEVIO_AssetTransEntity _elmeVio_AssetTransEntity,
+				[In] string disabledConfigKey = null,
+				[In] bool _resetDisabledConfigKey = true)
+			{
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 681u);
+
+					if (_resetDisabledConfigKey)
+					{
+						disabledConfigKey = null;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AssetId_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_AcquisitionDate_ID))
+					{
+						return true;
+					}
+					if (_elmeVio_AssetTransEntity.isFieldSet(ELMEVIO_AssetTransEntity.__k_BookId_ID))
+					{
+						return true;
+					}
+					return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_AssetTransEntity, "AssetBook", disabledConfigKey);
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 681u);
+				}
+			}
+
+			/// <summary>
 			/// Finds the AssetTrans row by the RecId of the incoming transaction, reading the field
 			/// id by name at run time. The result is selected for update and limited to one row;
 			/// with no match the returned buffer is empty.
