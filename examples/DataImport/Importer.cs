@@ -83,6 +83,7 @@ namespace DataImport
             if (operation == "insert")
             {
                 entity = (Common)Activator.CreateInstance(entityType);
+                inserted.Add(entity);
             }
             else if (operation == "update" || operation == "delete")
             {
@@ -166,7 +167,6 @@ namespace DataImport
                 {
                     case "insert":
                         entity.insert();
-                        inserted.Add(entity);
                         break;
                     case "update":
                         entity.update();
