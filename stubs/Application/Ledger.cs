@@ -570,6 +570,12 @@ namespace Dynamics.AX.Application
             get { return (long)this.Field(__k_SubledgerJournalEntry_ID); }
             set { this.FieldSet(value, __k_SubledgerJournalEntry_ID); }
         }
+        // Read by name only (getFieldValue, Fieldname2id); the property gives the field its type.
+        public long GeneralJournalAccountEntry
+        {
+            get { return (long)this.getFieldValue("GeneralJournalAccountEntry"); }
+            set { this.SetInt64FieldValue("GeneralJournalAccountEntry", value); }
+        }
         public decimal TransactionCurrencyAmount
         {
             get { return (decimal)this.Field(__k_TransactionCurrencyAmount_ID); }
