@@ -3,28 +3,9 @@ namespace Dynamics.AX.Application
     using System.Runtime;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime.DataSynchronization;
-    using Microsoft.Dynamics.Ax.Xpp.Allocation;
     using System;
     using System.Diagnostics;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Xpp.Collection;
-    using Microsoft.Dynamics.Ax.Xpp.Dependency;
-    using Microsoft.Dynamics.Ax.Xpp.Delegates;
-    using Microsoft.Dynamics.Ax.Xpp.DocumentingAttributes;
-    using Microsoft.Dynamics.Ax.Xpp.KernelManagedApi;
-    using Microsoft.Dynamics.Ax.Xpp.MultiThreadingDebug;
-    using Microsoft.Dynamics.Ax.Xpp.Preprocessor;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Server;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Context;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Runtime;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Runtime.ModuleOperations;
-    using Microsoft.Dynamics.Ax.Xpp.Transactions;
-    using Microsoft.Dynamics.Ax.Xpp.Trial;
-    using Microsoft.Dynamics.Ax.Xpp.Xml;
-    using Currency = Microsoft.Dynamics.Ax.Xpp.Currency;
     [CompilerTypeAttribute(CompilerElementType.View)]
     [DebuggerTypeProxyAttribute( typeof(ELMEVIO_CustTransOpenEntity.ELMEVIO_CustTransOpenEntityDebuggerProxy) )]
     [Serializable]

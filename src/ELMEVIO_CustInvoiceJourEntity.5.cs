@@ -7,8 +7,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Xpp.Support;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.ManagedInterop;
-    using Microsoft.Dynamics.Ax.Metadata.MetaModel;
 
     public partial class ELMEVIO_CustInvoiceJourEntity : Common
     {

@@ -4,13 +4,7 @@
 #region Imports
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Variant;
-using Microsoft.Dynamics.Ax.Xpp.BaseModule.Interop;
-using Microsoft.Dynamics.Ax.Xpp.CompilerServices;
-using Microsoft.Dynamics.Ax.Xpp.DataModel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.xInfrastructure;
-using Microsoft.Dynamics.Ax.Xpp.DataModel.Interop.DataEntityRuntime;
 #endregion
 
 namespace Dynamics.AX.Application

@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
     
     
     public partial class ELMEVIO_CustInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common

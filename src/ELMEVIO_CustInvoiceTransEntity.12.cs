@@ -2,10 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.CompilerHints;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.LanguageIntegrated;
-    using Microsoft.Dynamics.Ax.Xpp.CompilerTypes;
     
     #pragma warning disable 162, 219, 612, 618, 1591
     public partial class ELMEVIO_CustInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common

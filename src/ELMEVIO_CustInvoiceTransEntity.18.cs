@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.MetadataSupport;
     
     
     public partial class ELMEVIO_CustInvoiceTransEntity

@@ -1,25 +1,6 @@
 namespace Dynamics.AX.Application
 {
 	using Microsoft.Dynamics.Ax.Xpp;
-    using Dynamics.AX.Application.Properties;
-    using Microsoft.Dynamics.AX.AxSL;
-    using Microsoft.Dynamics.AX.Data.Query.Tree;
-    using Microsoft.Dynamics.Ax.Xpp.AsyncFramework;
-    using Microsoft.Dynamics.Ax.Xpp.Compatibility;
-    using Microsoft.Dynamics.Ax.Xpp.DataCore;
-    using Microsoft.Dynamics.Ax.Xpp.DataCore.Queries;
-    using Microsoft.Dynamics.Ax.Xpp.Diagnostics;
-    using Microsoft.Dynamics.Ax.Xpp.IO;
-    using Microsoft.Dynamics.Ax.Xpp.IO.Channels;
-    using Microsoft.Dynamics.Ax.Xpp.Input;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Session;
-    using Microsoft.Dynamics.Ax.Xpp.SqlTracing;
-    using Microsoft.Dynamics.Ax.Xpp.Storage;
-    using Microsoft.Dynamics.Ax.Xpp.SYS;
-    using Microsoft.Dynamics.Ax.Xpp.TL;
-    using Microsoft.Dynamics.Ax.Xpp.Transactions;
-    using Microsoft.Dynamics.Ax.Xpp.UI;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;

@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Xml.Serialization;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Framework.Extensibility.ComponentModel;
     
     public partial class ELMEVIO_CustInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata.DataEntities;
 
     public partial class ELMEVIO_CustSettlementEntity : Common
     {

@@ -1,5 +1,4 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
 using System;
 using System.Diagnostics;
 

@@ -1,11 +1,8 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Dev;
     using Microsoft.Dynamics.AX.Xpp.Support;
-    using Microsoft.Dynamics.AX.Xpp.AxShared;
     using Dynamics.AX.Application;
-    using Microsoft.Dynamics.AX.Xpp.Misc;
 
     public partial class ELMEVIO_CustSettlementEntity
     {

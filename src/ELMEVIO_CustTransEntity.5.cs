@@ -1,32 +1,6 @@
 using System.Runtime.Versioning;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.EventHandler;
-using Microsoft.Dynamics.Ax.Xpp.Preconditions;
-using Microsoft.Dynamics.Ax.Xpp.Collections;
-using Microsoft.Dynamics.Ax.Xpp.Utility;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Dynamics.AX.SourceDocumentationTypes;
-using Microsoft.Dynamics.AX.MetadataProviders;
-using Microsoft.Dynamics.Ax.Xpp.Collections.Queryable;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.FiscalBooks;
-using Microsoft.Dynamics.Ax.Security;
-using Dynamics.AX.Retail;
-using Microsoft.Dynamics.AX.Data.Core;
-using Microsoft.Dynamics.AX.Data.Core.Plugin;
-using Microsoft.Dynamics.AX.Metadata.MetaModel;
-using Microsoft.Dynamics.AX.Data.Core.DataEntity;
-using Microsoft.Dynamics.AX.Data.Core.Query;
-using Microsoft.Dynamics.AX.Data.Core.Security;
-using Microsoft.Dynamics.AX.Data.Core.Serialization;
-using Microsoft.Dynamics.AX.Data.Core.TransactionScope;
-using Microsoft.Dynamics.Ax.Xpp.Query;
-using Microsoft.Dynamics.AX.Application;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.SSRS.Data;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.SSRS.Util;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.SSRS.Contracts;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.SSRS.Parameters;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.SSRS.Proxy;
 namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_CustTransEntity : Microsoft.Dynamics.Ax.Xpp.Common

@@ -1,6 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
