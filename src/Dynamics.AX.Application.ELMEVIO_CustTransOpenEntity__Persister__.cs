@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    [CompilerTypeAttribute(CompilerElementType.View)]
-    [DebuggerTypeProxyAttribute( typeof(ELMEVIO_CustTransOpenEntity.ELMEVIO_CustTransOpenEntityDebuggerProxy) )]
-    [Serializable]
     public partial class ELMEVIO_CustTransOpenEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         #region Persister Class

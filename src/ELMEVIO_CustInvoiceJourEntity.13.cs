@@ -10,9 +10,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Data entity view source code.
     /// </summary>
-    [Serializable]
-    [CompilerTypeAttribute((CompilerElementType)2)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceJourEntity.ELMEVIO_CustInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceJourEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -5,9 +5,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [CompilerType(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceJourEntity.ELMEVIO_CustInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceJourEntity : Common
     {
         public partial class ELMEVIO_CustInvoiceJourEntityDebuggerProxy

@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                     // With the key disabled, nothing happens to the sales table buffer. No field
                     // is mapped, no extension runs, and tracking is not reset. Callers must not
                     // expect a sales id to be persisted in that case.
-                    if (global::Global.isConfigurationkeyEnabled((global::Global.configurationKeyName2Id("LogisticsBasic"))))
+                    if (Global.isConfigurationkeyEnabled((Global.configurationKeyName2Id("LogisticsBasic"))))
                     {
                         mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceJourEntity, ELMEVIO_CustInvoiceJourEntity.__k_SalesId_ID, _salesTable, SalesTable.__k_SalesId_ID, 1); 
                         mapToDataSourceExtensions(_dataSourceCtx, _salesTable, _elmeVio_CustInvoiceJourEntity); 

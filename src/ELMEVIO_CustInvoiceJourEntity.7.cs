@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
 
-    [Serializable, System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceJourEntity.ELMEVIO_CustInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceJourEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceJourEntity.ELMEVIO_CustInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceJourEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

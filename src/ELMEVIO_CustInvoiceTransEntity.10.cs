@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using System.Runtime.InteropServices;
     
-    [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

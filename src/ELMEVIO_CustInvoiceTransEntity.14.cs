@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.ClassDataEntityView)]
-    [Serializable]
     public partial class ELMEVIO_CustInvoiceTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

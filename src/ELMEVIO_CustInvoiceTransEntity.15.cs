@@ -4,8 +4,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application {
     
     #region Metadata
     
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         public Microsoft.Dynamics.Ax.Xpp.AxShared.Date InvoiceDate { get { return ((Microsoft.Dynamics.Ax.Xpp.AxShared.Date) base.Field(__k_InvoiceDate_ID)); } set { base.FieldSet(value, __k_InvoiceDate_ID); } }

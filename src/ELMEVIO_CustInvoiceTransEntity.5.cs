@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Composite entity for customer invoice lines: Contains a denormalized set of fields from the invoice journal header, customer invoice transactions, and related data sources.
     /// </summary>
-    [CompilerTypeAttribute(CompilerElementType.AxTable)]
-    [DebuggerTypeProxy("Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+ELMEVIO_CustInvoiceTransEntityDebuggerProxy")]
-    [Serializable]
     public partial class ELMEVIO_CustInvoiceTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

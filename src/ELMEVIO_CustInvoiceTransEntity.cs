@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     
     
-    [CompilerTypeAttribute(CompilerElementType.TABLE)]
+    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
     [DebuggerTypeProxyAttribute(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
     [SerializableAttribute()]
     public partial class ELMEVIO_CustInvoiceTransEntity : Common

@@ -9,9 +9,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.TableEntityView)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_CustSettlementEntity.ELMEVIO_CustSettlementEntityDebuggerProxy))]
     public partial class ELMEVIO_CustSettlementEntity : Common
     {
         /// <summary>

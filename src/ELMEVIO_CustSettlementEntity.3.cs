@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     ///  </summary>
     public partial class ELMEVIO_CustSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             protected override void doMapEntityToDataSource(
                 [System.Runtime.InteropServices.In()] Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx,

@@ -5,7 +5,8 @@ using System.Diagnostics;
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustSettlementEntityDebuggerProxy))]
+    [CompilerType(CompilerElementType.DataEntityView)]
+    [DebuggerTypeProxy(typeof(ELMEVIO_CustSettlementEntity.ELMEVIO_CustSettlementEntityDebuggerProxy))]
     public partial class ELMEVIO_CustSettlementEntity : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The ELMEVIO_CustTransEntity class is the run-time implementation of a data entity view.
     /// </summary>
-    [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_CustTransEntity.ELMEVIO_CustTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

@@ -5,7 +5,6 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table), System.SerializableAttribute, System.Diagnostics.DebuggerTypeProxyAttribute(typeof(Dynamics.AX.Application.ELMEVIO_CustTransEntity.ELMEVIO_CustTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     
     public partial class ELMEVIO_CustTransEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Looks up the existing transaction for an incoming entity row by RecId alone, so a

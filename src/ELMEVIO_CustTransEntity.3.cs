@@ -3,8 +3,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    [System.Diagnostics.DebuggerTypeProxy( typeof( Dynamics.AX.Application.ELMEVIO_CustTransEntity.ELMEVIO_CustTransEntityDebuggerProxy ) )]
-    [System.SerializableAttribute(), CompilerTypeAttribute(CompilerElementType.Table)]
     public partial class ELMEVIO_CustTransEntity : Common
     {
         /// <summary>

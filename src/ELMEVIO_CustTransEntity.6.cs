@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         private partial class __Persister__ : SysDataEntityPersister
         {
             private void mapFromDataSource_DS1(
-            [In] global::Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx,
+            [In] DataEntityDataSourceRuntimeContext _dataSourceCtx,
             [In] global::Dynamics.AX.Application.CustTrans _custTrans,
             [In] global::Dynamics.AX.Application.ELMEVIO_CustTransEntity _elmeVio_CustTransEntity)
             {
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
                 }
             }
             private void mapFromDataSource_DS3(
-            [In] global::Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx,
+            [In] DataEntityDataSourceRuntimeContext _dataSourceCtx,
             [In] global::Dynamics.AX.Application.CustTable _custTable,
             [In] global::Dynamics.AX.Application.ELMEVIO_CustTransEntity _elmeVio_CustTransEntity)
             {

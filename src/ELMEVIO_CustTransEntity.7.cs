@@ -4,9 +4,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustTransEntity.ELMEVIO_CustTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

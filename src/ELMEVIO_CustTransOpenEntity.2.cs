@@ -129,7 +129,7 @@ namespace Dynamics.AX.Application
                 return Microsoft.Dynamics.Ax.Xpp.ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity), this);
             }
         }
-        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public static readonly int __k___Persister__Id;

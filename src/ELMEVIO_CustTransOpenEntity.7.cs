@@ -6,9 +6,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.FormDataSource)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustTransOpenEntity.ELMEVIO_CustTransOpenEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransOpenEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
