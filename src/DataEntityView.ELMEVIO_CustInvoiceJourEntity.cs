@@ -19,8 +19,8 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS4(
                 [In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                [In] string disabledConfigKey,
-                [In, DefaultParameterValue(true)] bool _recursive
+                [In] string disabledConfigKey = null,
+                [In] bool _recursive = true
             )
             {
                 // Tracks whether the scope was actually entered, so the finally block leaves it
@@ -87,8 +87,8 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS5(
                 [In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                [In] string disabledConfigKey,
-                [In, DefaultParameterValue(true)] bool _recursive
+                [In] string disabledConfigKey = null,
+                [In] bool _recursive = true
             )
             {
                 bool publisherScopeEntered = false;
@@ -135,8 +135,8 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS6(
                 [In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                [In] string disabledConfigKey,
-                [In, DefaultParameterValue(true)] bool _recursive
+                [In] string disabledConfigKey = null,
+                [In] bool _recursive = true
             )
             {
                 bool publisherScopeEntered = false;

@@ -17,8 +17,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethodAttribute]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                                                             [System.Runtime.InteropServices.In] string disabledConfigKey,
-                                                             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+                                                             [System.Runtime.InteropServices.In] string disabledConfigKey = null,
+                                                             [System.Runtime.InteropServices.In] bool useDefaultConfigKey = true)
             {
                 // Starts false so that if the enter trace throws before EnterPublisherScope runs,
                 // the finally block does not leave a scope this call never entered.
@@ -644,8 +644,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethodAttribute]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2([System.Runtime.InteropServices.In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                                                             [System.Runtime.InteropServices.In] string disabledConfigKey,
-                                                             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+                                                             [System.Runtime.InteropServices.In] string disabledConfigKey = null,
+                                                             [System.Runtime.InteropServices.In] bool useDefaultConfigKey = true)
             {
                 // Starts false for the same reason as in the first method: the finally block must
                 // not leave a scope that was never entered.
@@ -707,8 +707,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethodAttribute]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3([System.Runtime.InteropServices.In] ELMEVIO_CustInvoiceJourEntity _elmeVio_CustInvoiceJourEntity,
-                                                             [System.Runtime.InteropServices.In] string disabledConfigKey,
-                                                             [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+                                                             [System.Runtime.InteropServices.In] string disabledConfigKey = null,
+                                                             [System.Runtime.InteropServices.In] bool useDefaultConfigKey = true)
             {
                 // Starts false so the finally block does not leave a scope that this call never
                 // entered.

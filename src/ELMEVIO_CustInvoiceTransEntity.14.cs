@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             /// record that sets only that field is reported as untouched.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 // Starts false so that an exception thrown before the scope is entered does not
                 // cause a leave call in the finally block.
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             /// none of them is set, the result comes from the extension field check for that table.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool flag = false;
                 bool flag2;
@@ -494,7 +494,7 @@ namespace Dynamics.AX.Application
             /// mapped field. Otherwise the answer depends on its extension fields alone.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool flag = false;
                 bool flag2;
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             /// that table is left out of the save.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool flag = false;
                 bool flag2;

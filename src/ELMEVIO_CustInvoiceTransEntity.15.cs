@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS5(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 // Stays false until EnterPublisherScope succeeds, so the finally block only leaves
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS6(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS7(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS8(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -246,7 +246,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS9(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS10(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;

@@ -74,7 +74,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool isMappedExtensionFieldSet;
 
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool isMappedExtensionFieldSet;
 
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_CustSettlementEntity _elmeVio_CustSettlementEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool isMappedExtensionFieldSet;
 

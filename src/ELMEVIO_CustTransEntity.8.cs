@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValue(true)] bool @as) {
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true) {
                 // This stays false unless EnterPublisherScope succeeds, so the finally block
                 // leaves the publisher scope only when it was actually entered. An exception
                 // thrown before scope entry therefore skips LeavePublisherScope but still writes
@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValue(true)] bool @as) {
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true) {
                 bool _traceEnabled = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 903);
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application {
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValue(true)] bool @as) {
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true) {
                 bool _traceEnabled = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 913);

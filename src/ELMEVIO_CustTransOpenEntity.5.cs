@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity, string disabledConfigKey, bool useDefaultDisabledConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 bool inPublisherScope = false;
                 try
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity, string disabledConfigKey, bool useDefaultDisabledConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 bool inPublisherScope = false;
                 try

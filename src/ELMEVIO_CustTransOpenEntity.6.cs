@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS4(
                 [In] ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity,
-                [In] string disabledConfigKey,
-                [In] [DefaultParameterValue(true)] bool useDefaultConfigKey)
+                [In] string disabledConfigKey = null,
+                [In] bool useDefaultConfigKey = true)
             {
                 if (useDefaultConfigKey)
                 {
@@ -47,8 +47,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS5(
                 [In] ELMEVIO_CustTransOpenEntity _elmeVio_CustTransOpenEntity,
-                [In] string disabledConfigKey,
-                [In] [DefaultParameterValue(true)] bool useDefaultConfigKey)
+                [In] string disabledConfigKey = null,
+                [In] bool useDefaultConfigKey = true)
             {
                 if (useDefaultConfigKey)
                 {
