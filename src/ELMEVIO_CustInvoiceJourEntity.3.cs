@@ -1540,12 +1540,12 @@ namespace Dynamics.AX.Application
                 // later check on lo depends on this. Whenever lo is non-null, this block has
                 // already created xppEventArgs, so the post step never sees a null argument
                 // object. Changing either condition on its own would break that pairing.
-                if (this.ln != null || this.lo != null)
+                if (ln != null || lo != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
                     // ln is invoked before persistEntity runs, while the record still holds the
                     // caller's values. Anything ln changes on this buffer is what gets written.
-                    if (this.ln != null) this.ln.Invoke(xppEventArgs);
+                    if (ln != null) ln.Invoke(xppEventArgs);
                 }
 
                 // Field tracking is switched off before the runtime context is built, so
@@ -1566,12 +1566,12 @@ namespace Dynamics.AX.Application
 
                 // This is reached only after persistEntity has returned normally. As a result, lo
                 // never runs for a write that failed.
-                if (this.lo != null)
+                if (lo != null)
                 {
                     // The same argument object given to ln is reused here, only switched to Post.
                     // Anything ln placed on it is still visible to lo.
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.lo.Invoke(xppEventArgs);
+                    lo.Invoke(xppEventArgs);
                 }
             }
             finally
@@ -1609,12 +1609,12 @@ namespace Dynamics.AX.Application
                 // This follows the same pattern as insert, with lp and lq. The argument object
                 // exists only if one of them is set, and lq being set guarantees it was created
                 // here.
-                if (this.lp != null || this.lq != null)
+                if (lp != null || lq != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
                     // lp runs before persistence, so its changes to this buffer are part of the
                     // update that is written.
-                    if (this.lp != null) this.lp.Invoke(xppEventArgs);
+                    if (lp != null) lp.Invoke(xppEventArgs);
                 }
 
                 // Tracking is turned off before the update is persisted, just as for insert.
@@ -1625,12 +1625,12 @@ namespace Dynamics.AX.Application
                 // An exception here skips lq but still runs the finally block.
                 persistEntity(runtimeContext);
 
-                if (this.lq != null)
+                if (lq != null)
                 {
                     // The argument object passed to lp is reused here and marked Post before lq
                     // runs.
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.lq.Invoke(xppEventArgs);
+                    lq.Invoke(xppEventArgs);
                 }
             }
             finally
@@ -1663,10 +1663,10 @@ namespace Dynamics.AX.Application
 
                 // Delete uses lr and ls in the same way. lr runs before persistence, and ls runs
                 // after it only on success.
-                if (this.lr != null || this.ls != null)
+                if (lr != null || ls != null)
                 {
                     xppEventArgs = new XppPrePostArgs(this);
-                    if (this.lr != null) this.lr.Invoke(xppEventArgs);
+                    if (lr != null) lr.Invoke(xppEventArgs);
                 }
 
                 // Unlike insert and update, delete does not call trackFieldExternallySet before
@@ -1677,11 +1677,11 @@ namespace Dynamics.AX.Application
                 // If the delete throws, ls is not invoked.
                 persistEntity(runtimeContext);
 
-                if (this.ls != null)
+                if (ls != null)
                 {
                     // The argument object seen by lr is reused here, now marked Post.
                     xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.ls.Invoke(xppEventArgs);
+                    ls.Invoke(xppEventArgs);
                 }
             }
             finally

@@ -147,57 +147,10 @@ namespace Dynamics.AX.Application
                 return !EqualHelper.Equal(_originalRecord.PersonnelNumber, _updatedRecord.PersonnelNumber);
             }
 
-            /// <summary>
-            /// When the context holds no entity record, a null-cursor Common stands in for it. This
-            /// lets the field checks read an empty record without a null reference.
-            /// </summary>
-            private static ELMEVIO_CustInvoiceTransEntity entityRecord(DataEntityRuntimeContext _entityCtx)
-            {
-                Common record = _entityCtx.getEntityRecord();
-                if (record == null)
-                {
-                    record = new Common();
-                    record.SetNullCursor();
-                }
-                return asTable<ELMEVIO_CustInvoiceTransEntity>(record);
-            }
-
             private static void throwDataSourceConfigKeyDisabled(string _dataSourceName, string _configKeyName)
             {
                 string message = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled");
                 throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(message, new object[] { _dataSourceName, _configKeyName })));
-            }
-
-            /// <summary>
-            /// A plain Common is the empty placeholder built by entityRecord, not a mapped table.
-            /// It gets a fresh null-cursor T instead of a cast, which would throw an
-            /// InvalidCastException.
-            /// </summary>
-            private static T asTable<T>(Common _record) where T : Common, new()
-            {
-                // This is an exact type test, so a subclass of Common goes to the cast branch.
-                if (_record.GetType() != typeof(Common))
-                {
-                    return (T)_record.GetMapTable();
-                }
-                T table = new T();
-                table.SetNullCursor();
-                return table;
-            }
-
-            /// <summary>
-            /// This follows the same placeholder rule as asTable, but the cast goes to the concrete
-            /// table behind the map.
-            /// </summary>
-            private static T asConcreteTable<T>(Common _record) where T : Common, new()
-            {
-                if (_record.GetType() != typeof(Common))
-                {
-                    return (T)_record.GetMapTable().GetConcreteTable();
-                }
-                T table = new T();
-                table.SetNullCursor();
-                return table;
             }
         }
     }

@@ -292,12 +292,12 @@ namespace Dynamics.AX.Application {
         		// The event args object is created only when at least one of the pre or post
         		// handlers is attached. The post branch below reuses that same args object, so the
         		// pre and post handlers see the same instance.
-        		if (((object)(__mcrEventHandlerStaticDelegate_1)) != null || ((object)(__mcrEventHandlerStaticDelegate_2)) != null)
+        		if (((object)(jv)) != null || ((object)(jw)) != null)
         		{
         			__xppEventArgs = new XppPrePostArgs(this);
-        			if (((object)(__mcrEventHandlerStaticDelegate_1)) != null)
+        			if (((object)(jv)) != null)
         			{
-        				__mcrEventHandlerStaticDelegate_1(__xppEventArgs);
+        				jv(__xppEventArgs);
         			}
         		}
         		// Tracking is switched off before the context is built, so field sets made while
@@ -317,12 +317,12 @@ namespace Dynamics.AX.Application {
         		this.persistEntity(__ctx);
         		// If delegate 2 is non-null, the outer check above was true, so __xppEventArgs was
         		// assigned there and is not the default value here.
-        		if (((object)(__mcrEventHandlerStaticDelegate_2)) != null)
+        		if (((object)(jw)) != null)
         		{
         			// The shared args object is switched to Post before the post handler gets it.
         			// The pre handler has already run with the args in their earlier state.
         			__xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        			__mcrEventHandlerStaticDelegate_2(__xppEventArgs);
+        			jw(__xppEventArgs);
         		}
         	}
         	finally
@@ -352,12 +352,12 @@ namespace Dynamics.AX.Application {
         		__wasPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustInvoiceTransEntity.__doUpdate", 90, "SelviZa");
         		// The args object is allocated only if the update pre or post handler is attached.
         		// The post call further down depends on that allocation having happened here.
-        		if (((object)(__mcrEventHandlerStaticDelegate_3)) != null || ((object)(__mcrEventHandlerStaticDelegate_4)) != null)
+        		if (((object)(jx)) != null || ((object)(jy)) != null)
         		{
         			__xppEventArgs = new XppPrePostArgs(this);
-        			if (((object)(__mcrEventHandlerStaticDelegate_3)) != null)
+        			if (((object)(jx)) != null)
         			{
-        				__mcrEventHandlerStaticDelegate_3(__xppEventArgs);
+        				jx(__xppEventArgs);
         			}
         		}
         		// External-field tracking is cleared here for update just as it is for insert.
@@ -367,10 +367,10 @@ namespace Dynamics.AX.Application {
         		__ctx.setCustomProperty("__HasDimensionDataSources__", true);
         		__ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
         		this.persistEntity(__ctx);
-        		if (((object)(__mcrEventHandlerStaticDelegate_4)) != null)
+        		if (((object)(jy)) != null)
         		{
         			__xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        			__mcrEventHandlerStaticDelegate_4(__xppEventArgs);
+        			jy(__xppEventArgs);
         		}
         	}
         	finally
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application {
         
         /// <summary>
         /// Delete follows the same pre, persist, post order using handler pair 5 and 6. It passes
-        /// DataEntityDatabaseOperation.Remove to the context and, unlike insert and update, leaves
+        /// DataEntityDatabaseOperation.Delete to the context and, unlike insert and update, leaves
         /// field tracking as it is.
         /// </summary>
         public override void __doDelete()
@@ -396,26 +396,26 @@ namespace Dynamics.AX.Application {
         	{
         		Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity::__doDelete", 36u);
         		__wasPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustInvoiceTransEntity.__doDelete", 90, "SelviZa");
-        		if (((object)(__mcrEventHandlerStaticDelegate_5)) != null || ((object)(__mcrEventHandlerStaticDelegate_6)) != null)
+        		if (((object)(jz)) != null || ((object)(ka)) != null)
         		{
         			__xppEventArgs = new XppPrePostArgs(this);
-        			if (((object)(__mcrEventHandlerStaticDelegate_5)) != null)
+        			if (((object)(jz)) != null)
         			{
-        				__mcrEventHandlerStaticDelegate_5(__xppEventArgs);
+        				jz(__xppEventArgs);
         			}
         		}
         		// A fresh persister is created for the delete. The delete context carries the same
         		// two custom properties as insert and update.
-        		DataEntityRuntimeContext __ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Remove, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+        		DataEntityRuntimeContext __ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
         		__ctx.setCustomProperty("__HasDimensionDataSources__", true);
         		__ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
         		this.persistEntity(__ctx);
-        		if (((object)(__mcrEventHandlerStaticDelegate_6)) != null)
+        		if (((object)(ka)) != null)
         		{
         			// As in the other operations, the post handler gets the args object already
         			// created for the pre phase, now marked Post.
         			__xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-        			__mcrEventHandlerStaticDelegate_6(__xppEventArgs);
+        			ka(__xppEventArgs);
         		}
         	}
         	finally
