@@ -1,4 +1,6 @@
 #pragma warning disable 0436 // Type 'identifier' conflicts with imported type
+using Microsoft.Dynamics.Ax.Xpp;
+
 namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_CustSettlementEntity : Common 
