@@ -62,6 +62,103 @@ namespace Dynamics.AX.Application
                 }
             }
 
+            /// <summary>
+            /// Finds the stored row of one data source that matches the entity, through that
+            /// source's unique-key lookup; ids outside 1 to 6 go to the extension hook.
+            /// </summary>
+            protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                switch (_dataSourceCtx.id())
+                {
+                    case 1:
+                    {
+                        return this.LookForUniqueKeyMatch_DS1(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<CustInvoiceJour>(_dataSourceCtx.getBuffer(), false));
+                    }
+
+                    case 2:
+                    {
+                        return this.LookForUniqueKeyMatch_DS2(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<CustTable>(_dataSourceCtx.getBuffer(), false));
+                    }
+
+                    case 3:
+                    {
+                        return this.LookForUniqueKeyMatch_DS3(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true));
+                    }
+
+                    case 4:
+                    {
+                        return this.LookForUniqueKeyMatch_DS4(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<SalesTable>(_dataSourceCtx.getBuffer(), false));
+                    }
+
+                    case 5:
+                    {
+                        return this.LookForUniqueKeyMatch_DS5(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer(), false));
+                    }
+
+                    case 6:
+                    {
+                        return this.LookForUniqueKeyMatch_DS6(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), asTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true));
+                    }
+
+                    default:
+                    {
+                        return this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Copies each saved data source row back into the entity by data source id; ids
+            /// outside 1 to 6 go to the extension hook.
+            /// </summary>
+            protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                switch (_dataSourceCtx.id())
+                {
+                    case 1:
+                    {
+                        this.mapFromDataSource_DS1(_dataSourceCtx, asTableBuffer<CustInvoiceJour>(_dataSourceCtx.getBuffer(), false), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    case 2:
+                    {
+                        this.mapFromDataSource_DS2(_dataSourceCtx, asTableBuffer<CustTable>(_dataSourceCtx.getBuffer(), false), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    case 3:
+                    {
+                        this.mapFromDataSource_DS3(_dataSourceCtx, asTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    case 4:
+                    {
+                        this.mapFromDataSource_DS4(_dataSourceCtx, asTableBuffer<SalesTable>(_dataSourceCtx.getBuffer(), false), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    case 5:
+                    {
+                        this.mapFromDataSource_DS5(_dataSourceCtx, asTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer(), false), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    case 6:
+                    {
+                        this.mapFromDataSource_DS6(_dataSourceCtx, asTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true), asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false));
+                        break;
+                    }
+
+                    default:
+                    {
+                        this.doMapDataSourceToEntityExtensions(_entityCtx, _dataSourceCtx);
+                        break;
+                    }
+                }
+            }
+
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
