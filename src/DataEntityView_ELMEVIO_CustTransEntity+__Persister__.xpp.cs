@@ -123,9 +123,8 @@ namespace Dynamics.AX.Application
             }
             
             /// <summary>
-            /// Deletes in reverse order, CustTrans, then CustTable, then DirPartyTable, so children
-            /// go before the records they point to. Any failed step returns false and the remaining
-            /// data sources are left alone.
+            /// Deletes the CustTrans row; CustTable and DirPartyTable are marked saved and kept.
+            /// Any failed step returns false and the remaining data sources are left alone.
             /// </summary>
             protected override bool deleteDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
@@ -141,8 +140,8 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"CustTrans");
-                    // CustTrans keeps whatever operation its context already holds; only the two
-                    // parent data sources are switched to Delete explicitly below.
+                    // CustTrans keeps whatever operation its context already holds; the two
+                    // parent data sources are marked saved with no operation below.
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
@@ -153,11 +152,10 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"CustTable");
-                    // Marks the data source as saved and sets the operation to Delete before
-                    // saveDataSource, so that call removes the customer record rather than writing
-                    // it.
+                    // Marks the data source as saved with no operation before saveDataSource, so
+                    // that call leaves the customer record alone.
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
@@ -168,10 +166,9 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
-                    // Same as for CustTable: the party record is flagged and set to Delete only
-                    // after the customer record has been removed.
+                    // Same as for CustTable: the party record is left alone.
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
