@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AmountCur_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AmountCur_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -51,7 +51,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AmountMST_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AmountMST_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_BankDiscNoticeDeadline_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_BankDiscNoticeDeadline_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_BankLCExportLine_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_BankLCExportLine_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_CashDiscDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_CashDiscDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_CashDiscountLedgerDimension_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_CashDiscountLedgerDimension_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_DueDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_DueDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ExchAdjUnrealized_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ExchAdjUnrealized_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -107,7 +107,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ExchAdjUnrealizedReporting_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ExchAdjUnrealizedReporting_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineAmount_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineAmount_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineAmountPaymCur_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineAmountPaymCur_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineCode_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineCode_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestAmount_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestAmount_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestAmountPaymCur_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestAmountPaymCur_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestCode_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestCode_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_LastInterestDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_LastInterestDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_PossibleCashDisc_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_PossibleCashDisc_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // RefRecId is copied as it stands. No lookup or translation of the referenced
                     // record happens here.
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_RefRecId_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_RefRecId_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ReportingCurrencyAmount_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ReportingCurrencyAmount_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettledLinePercent_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettledLinePercent_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettledTotalAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettledTotalAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettlementPriorityCashDiscDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettlementPriorityCashDiscDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -229,7 +229,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TCSAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TCSAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TDSAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TDSAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TransDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TransDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_UseCashDisc_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_UseCashDisc_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run after the amount, date and discount fields are copied but
                     // before AccountNum is mapped. A hook that reads AccountNum from the matching
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // This call repeats the AccountNum mapping with the same source, target and
                     // requirement level. The field therefore ends with the same value it had after
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
                 }
                 finally
                 {
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
                         CustTable.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTable.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run before Party is mapped. Party on the matching record still
                     // holds its previous value at this point, and a hook's change to Party is
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                         CustTable.__k_Party_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTable.__k_Party_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
                 }
                 finally
                 {
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
                         DirPartyTable.__k_Name_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         DirPartyTable.__k_Name_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The first hook call always receives the base DirPartyTable buffers, whatever
                     // the concrete type of the party is.
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Voucher_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Voucher_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The currency code is copied as text. No conversion of any amount takes place
                     // in this method.
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_CurrencyCode_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_CurrencyCode_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Invoice_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Invoice_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Txt_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Txt_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run after all four fields are copied, so they see the final
                     // Voucher, CurrencyCode, Invoice and Txt values and can override any of them.

@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
 					DataEntityDatabaseOperation DataEntityDatabaseOp_local = _entityCtx.getRuntimeContextByName(@"CustTable").getDatabaseOperation();
 					// Validates only the propagated field, using the database operation of the
 					// CustTable data source, not the one of the parent.
-					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustTable.Party", _custTable, CustTable.__k_Party_ID, false, false, false, DataSourceFieldMappingOptions.ValidateField))
+					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustTable.Party", _custTable, CustTable.__k_Party_ID, false, false, false, 1))
 					{
 						__isValidationFailed = true;
 					}
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
 					DataEntityDatabaseOperation DataEntityDatabaseOp_local = _entityCtx.getRuntimeContextByName(@"HCMWorker").getDatabaseOperation();
 					// Checked against the HCMWorker data source's own operation, and this runs
 					// after the assignment, so the value that was just written is the one checked.
-					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"HCMWorker.Person", _hCMWorker, HcmWorker.__k_Person_ID, false, false, false, DataSourceFieldMappingOptions.ValidateField))
+					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"HCMWorker.Person", _hCMWorker, HcmWorker.__k_Person_ID, false, false, false, 1))
 					{
 						__isValidationFailed = true;
 					}
@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
 					bool __isValidationFailed = false;
 
 					DataEntityDatabaseOperation DataEntityDatabaseOp_local = _entityCtx.getRuntimeContextByName(@"SalesTable").getDatabaseOperation();
-					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"SalesTable.WorkerSalesResponsible", _salesTable, SalesTable.__k_WorkerSalesResponsible_ID, false, false, false, DataSourceFieldMappingOptions.ValidateField))
+					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"SalesTable.WorkerSalesResponsible", _salesTable, SalesTable.__k_WorkerSalesResponsible_ID, false, false, false, 1))
 					{
 						__isValidationFailed = true;
 					}
@@ -413,13 +413,13 @@ namespace Dynamics.AX.Application
 					bool __isValidationFailed = false;
 
 					DataEntityDatabaseOperation DataEntityDatabaseOp_local = _entityCtx.getRuntimeContextByName(@"CustInvoiceJour").getDatabaseOperation();
-					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustInvoiceJour.OrderAccount", _custInvoiceJour, CustInvoiceJour.__k_OrderAccount_ID, false, false, false, DataSourceFieldMappingOptions.ValidateField))
+					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustInvoiceJour.OrderAccount", _custInvoiceJour, CustInvoiceJour.__k_OrderAccount_ID, false, false, false, 1))
 					{
 						__isValidationFailed = true;
 					}
 					// Checked even when OrderAccount has already failed, so that a single save
 					// reports every key error.
-					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustInvoiceJour.SalesId", _custInvoiceJour, CustInvoiceJour.__k_SalesId_ID, false, false, false, DataSourceFieldMappingOptions.ValidateField))
+					if (!validateDataSourceField(DataEntityDatabaseOp_local, @"CustInvoiceJour.SalesId", _custInvoiceJour, CustInvoiceJour.__k_SalesId_ID, false, false, false, 1))
 					{
 						__isValidationFailed = true;
 					}

@@ -5,7 +5,6 @@ namespace Dynamics.AX.Application
 {
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     public partial class ELMEVIO_CustInvoiceJourEntity : Common

@@ -24,16 +24,16 @@ namespace Dynamics.AX.Application
                     // Each call passes the current database operation, which lets the base mapper
                     // handle the field according to whether the record is being inserted or
                     // updated. The entity field and the table field are paired by their field ids.
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventDimId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventDimId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_configId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_configId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_inventBatchId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventBatchId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventColorId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventColorId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventLocationId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventLocationId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_inventSerialId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventSerialId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventSiteId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventSiteId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventSizeId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventSizeId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventStyleId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventStyleId_ID, FieldMappingType.DataSourceToEntity);
-                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_wMSLocationId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_wMSLocationId_ID, FieldMappingType.DataSourceToEntity);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventDimId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventDimId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_configId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_configId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_inventBatchId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventBatchId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventColorId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventColorId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventLocationId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventLocationId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_inventSerialId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_inventSerialId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventSiteId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventSiteId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventSizeId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventSizeId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_InventStyleId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_InventStyleId_ID, 1);
+                    base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_wMSLocationId_ID, _inventDim, Dynamics.AX.Application.InventDim.__k_wMSLocationId_ID, 1);
                     // Extension mappings run after the standard fields, so they see the standard
                     // values and can overwrite them on the same buffer.
                     base.mapToDataSourceExtensions(_dataSourceCtx, _inventDim, _elmeVio_CustInvoiceTransEntity);
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                     // tracking is left unchanged on the category record.
                     if (Dynamics.AX.Application.Global.isConfigurationkeyEnabled(Dynamics.AX.Application.Global.configurationKeyName2Id(@"LogisticsBasic")))
                     {
-                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemSalesCategory_ID, _ecoResCategory, Dynamics.AX.Application.EcoResCategory.__k_Name_ID, FieldMappingType.DataSourceToEntity);
+                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemSalesCategory_ID, _ecoResCategory, Dynamics.AX.Application.EcoResCategory.__k_Name_ID, 1);
                         base.mapToDataSourceExtensions(_dataSourceCtx, _ecoResCategory, _elmeVio_CustInvoiceTransEntity);
                         ((Dynamics.AX.Application.EcoResCategory)_ecoResCategory.GetConcreteTable()).trackFieldExternallySet(false);
                     }
@@ -107,10 +107,10 @@ namespace Dynamics.AX.Application
                     // disabled, both the field mapping and the extension mapping are skipped.
                     if (Dynamics.AX.Application.Global.isConfigurationkeyEnabled(Dynamics.AX.Application.Global.configurationKeyName2Id(@"LogisticsBasic")))
                     {
-                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemId_ID, _inventTable, Dynamics.AX.Application.InventTable.__k_ItemId_ID, FieldMappingType.DataSourceToEntity);
+                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemId_ID, _inventTable, Dynamics.AX.Application.InventTable.__k_ItemId_ID, 1);
                         // The entity's ItemName field is paired with NameAlias on InventTable, not
                         // with a field of the same name.
-                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemName_ID, _inventTable, Dynamics.AX.Application.InventTable.__k_NameAlias_ID, FieldMappingType.DataSourceToEntity);
+                        base.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceTransEntity, Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity.__k_ItemName_ID, _inventTable, Dynamics.AX.Application.InventTable.__k_NameAlias_ID, 1);
                         base.mapToDataSourceExtensions(_dataSourceCtx, _inventTable, _elmeVio_CustInvoiceTransEntity);
                         _inventTable.trackFieldExternallySet(false);
                     }

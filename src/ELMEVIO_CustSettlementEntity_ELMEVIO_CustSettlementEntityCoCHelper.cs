@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using Dynamics.AX.Application;
 
     public partial class ELMEVIO_CustSettlementEntity

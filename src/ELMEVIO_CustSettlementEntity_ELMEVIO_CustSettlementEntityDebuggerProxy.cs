@@ -2,7 +2,6 @@ using Dynamics.AX.Application;
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {

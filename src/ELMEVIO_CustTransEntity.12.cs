@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
         {
             /// <summary>
             /// Maps the CustTable data source (id 3) onto a matching record. Only AccountNum and
-            /// Party are mapped, both with OperationType.Insert. The extension hook runs between
+            /// Party are mapped. The extension hook runs between
             /// the two calls, so an extension sees AccountNum already mapped but Party not yet.
             /// </summary>
             private void mapToMatchingRecord_DS3(
@@ -28,11 +28,11 @@ namespace Dynamics.AX.Application
 
                     // AccountNum is mapped before the extension hook runs. Moving it below the
                     // hook would change what extensions see on the matching record.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, _matchingRecord, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, Dynamics.AX.Application.OperationType.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, _matchingRecord, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, 1);
                     this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_CustTransEntity", _custTable, _matchingRecord);
                     // Party is mapped after the extension hook. Any value an extension writes to
                     // Party on the matching record may be replaced here.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, Dynamics.AX.Application.CustTable.__k_Party_ID, _matchingRecord, Dynamics.AX.Application.CustTable.__k_Party_ID, Dynamics.AX.Application.OperationType.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, Dynamics.AX.Application.CustTable.__k_Party_ID, _matchingRecord, Dynamics.AX.Application.CustTable.__k_Party_ID, 1);
                 }
                 finally
                 {
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::mapToMatchingRecord_DS4", 1236u);
 
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dirPartyTable, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, _matchingRecord, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, Dynamics.AX.Application.OperationType.Insert);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _dirPartyTable, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, _matchingRecord, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, 1);
                     this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_CustTransEntity", _dirPartyTable, _matchingRecord);
                     // The checks below are independent ifs, not else-ifs. A buffer whose concrete
                     // type derives from several of these tables gets the hook once per matching

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                     custTrans.FirstOnly();
                     custTrans_1 = custTrans;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTrans_1, PredefinedFunctions.Fieldname2id(custTrans_1.__tablehandle(), @"RecId")), new valueNode(
-                        _custTrans.RecId), ExpressionOperator.Eq), custTrans);
+                        _custTrans.RecId), 18), custTrans);
                     // The select runs only when the statement is closed. After this line the
                     // buffer holds either the matching row or nothing.
                     custTrans.EndFind();
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     custTable.FirstOnly();
                     custTable_1 = custTable;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTable_1, CustTable.__k_AccountNum_ID), new valueNode(_custTable
-                        .AccountNum), ExpressionOperator.Eq), custTable);
+                        .AccountNum), 18), custTable);
                     custTable.EndFind();
                     if (TrueFalseHelper.TrueFalse(custTable))
                     {
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                         // The party reference is compared as given, so an incoming customer
                         // without a party matches only stored customers that also have none.
                         binNode partyNode = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTable_3, CustTable.__k_Party_ID), new valueNode(_custTable
-                            .Party), ExpressionOperator.Eq);
+                            .Party), 18);
                         CustTable custTable_4;
                         CustTable custTable_5;
                         custTable_5 = custTable;
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
                         // a customer in several companies. Adding dataAreaId limits the match to
                         // the incoming row's company.
                         PredefinedFunctions.Where(PredefinedFunctions.newBinNode(partyNode, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(custTable_4, PredefinedFunctions.Fieldname2id(custTable_4
-                                    .__tablehandle(), @"dataAreaId")), new valueNode(_custTable.dataAreaId), ExpressionOperator.Eq), ExpressionOperator.And), custTable);
+                                    .__tablehandle(), @"dataAreaId")), new valueNode(_custTable.dataAreaId), 18), 13), custTable);
                         custTable.EndFind();
                         // An empty buffer here means neither key matched, and the caller gets an
                         // empty customer rather than null.
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     dirPartyTable.FirstOnly();
                     dirPartyTable_1 = dirPartyTable;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyTable_1, DirPartyTable.__k_PartyNumber_ID), new valueNode(
-                        _dirPartyTable.PartyNumber), ExpressionOperator.Eq), dirPartyTable);
+                        _dirPartyTable.PartyNumber), 18), dirPartyTable);
                     dirPartyTable.EndFind();
                     if (TrueFalseHelper.TrueFalse(dirPartyTable))
                     {
