@@ -3,12 +3,9 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [global::System.Serializable()]
-    [global::Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [global::System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_BankAccountTransEntity.ELMEVIO_BankAccountTransEntityDebuggerProxy))]
     public partial class ELMEVIO_BankAccountTransEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : global::SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Writes the entity record into the buffer of one data source. The record is always

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax;
-using Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes;
-using Microsoft.Dynamics.Axapta.BaseTypes;
 
 
 namespace Dynamics.AX.Application

@@ -1,5 +1,4 @@
 using Dynamics.AX.Application;
-using Dynamics.AX.SourceDocumentation;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System.Diagnostics;

@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>ELMEVIO_BankAccountTransEntity</c> class.
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Entity)] 
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_BankAccountTransEntity.ELMEVIO_BankAccountTransEntityDebuggerProxy))] 
-    [Serializable] 
     public partial class ELMEVIO_BankAccountTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         #region Persister

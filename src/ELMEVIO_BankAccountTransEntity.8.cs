@@ -2,8 +2,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.Xpp.Support;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.AX.Data.Core;
-using Microsoft.Dynamics.AX.Server.Core;
 
 namespace Dynamics.AX.Application
 {
@@ -104,7 +102,7 @@ namespace Dynamics.AX.Application
             /// defaults to true when a caller omits it.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_BankAccountTransEntity _elmeVio_BankAccountTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool forUpsert)
+            protected virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_BankAccountTransEntity _elmeVio_BankAccountTransEntity, [In] string disabledConfigKey = null, [In] bool forUpsert = true)
             {
                 bool callstack = false;
                 try

@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 
-    [CompilerTypeAttribute((CompilerElementType)2)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_BankAccountTransEntity.ELMEVIO_BankAccountTransEntityDebuggerProxy))]
-    [Serializable]
     public partial class ELMEVIO_BankAccountTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -21,7 +18,7 @@ namespace Dynamics.AX.Application
             /// only when none of the listed fields is set.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute(), EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In]ELMEVIO_BankAccountTransEntity _elmeVio_BankAccountTransEntity, [In]string disabledConfigKey, [In]bool _raiseException = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In]ELMEVIO_BankAccountTransEntity _elmeVio_BankAccountTransEntity, [In]string disabledConfigKey = null, [In]bool _raiseException = true)
             {
                 // Records whether a publisher scope was actually entered, so the finally block
                 // leaves only a scope this call opened.

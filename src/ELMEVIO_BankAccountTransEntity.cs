@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
 
     [Serializable]
-    [CompilerTypeAttribute((CompilerElementType)2)]
+    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
     [DebuggerTypeProxy(typeof(ELMEVIO_BankAccountTransEntity.ELMEVIO_BankAccountTransEntityDebuggerProxy))]
     public partial class ELMEVIO_BankAccountTransEntity : Common
     {

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
 
     [Serializable]
-    [CompilerType(CompilerElementType.Table), DebuggerTypeProxy(typeof(ELMEVIO_ProjectAccountingDistributionEntity.ELMEVIO_ProjectAccountingDistributionEntityDebuggerProxy))]
+    [CompilerType(CompilerElementType.DataEntityView), DebuggerTypeProxy(typeof(ELMEVIO_ProjectAccountingDistributionEntity.ELMEVIO_ProjectAccountingDistributionEntityDebuggerProxy))]
     public partial class ELMEVIO_ProjectAccountingDistributionEntity : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -867,7 +867,7 @@ namespace Dynamics.AX.Application
             }
 
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectAccountingDistributionEntity _elmeVio_ProjectAccountingDistributionEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool _passDefaultParmsToExtensions)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectAccountingDistributionEntity _elmeVio_ProjectAccountingDistributionEntity, [In] string disabledConfigKey = null, [In] bool _passDefaultParmsToExtensions = true)
             {
                 bool flag = false;
                 try

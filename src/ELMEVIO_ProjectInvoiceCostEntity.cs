@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.Table)]
+    [CompilerType(CompilerElementType.DataEntityView)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceCostEntity.ELMEVIO_ProjectInvoiceCostEntityDebuggerProxy))]
     [Serializable]
     public class ELMEVIO_ProjectInvoiceCostEntity : Common
@@ -1048,7 +1048,7 @@ namespace Dynamics.AX.Application
                 }
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey, [In, DefaultParameterValueAttribute(true)] bool _optional__disabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey = null, [In] bool _optional__disabledConfigKey = true)
             {
                 bool entryPointTracing__1 = false;
                 try
@@ -1186,7 +1186,7 @@ namespace Dynamics.AX.Application
                 }
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey, [In, DefaultParameterValueAttribute(true)] bool _optional__disabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey = null, [In] bool _optional__disabledConfigKey = true)
             {
                 bool entryPointTracing__1 = false;
                 try

@@ -1152,7 +1152,7 @@ namespace Dynamics.AX.Application
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethod()]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectInvoiceEmplEntity _elmeVio_ProjectInvoiceEmplEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _callExtensions)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectInvoiceEmplEntity _elmeVio_ProjectInvoiceEmplEntity, [In] string disabledConfigKey = null, [In] bool _callExtensions = true)
 			{
 				bool publisherActive = false;
 				try
@@ -1299,7 +1299,7 @@ namespace Dynamics.AX.Application
 			
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethod()]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_ProjectInvoiceEmplEntity _elmeVio_ProjectInvoiceEmplEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _callExtensions)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_ProjectInvoiceEmplEntity _elmeVio_ProjectInvoiceEmplEntity, [In] string disabledConfigKey = null, [In] bool _callExtensions = true)
 			{
 				bool publisherActive = false;
 				try

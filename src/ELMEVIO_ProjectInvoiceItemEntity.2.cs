@@ -9,9 +9,6 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
-	[DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceItemEntity.ELMEVIO_ProjectInvoiceItemEntityDebuggerProxy))] 
-	[Serializable]
 	public partial class ELMEVIO_ProjectInvoiceItemEntity : Common
 	{
 		public Date DlvDate
@@ -761,17 +758,17 @@ namespace Dynamics.AX.Application
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
-				if (m__doInsert_Pre_Delegate != null
-				|| m__doInsert_Post_Delegate != null)
+				if (prePostHandler1 != null
+				|| prePostHandler2 != null)
 				{
 					// The args object is built only when at least one handler exists. If only a
 					// Post handler is registered it is still built here, since the Post call below
 					// relies on it.
 					__eventArgs = new XppPrePostArgs(this);
-					if (m__doInsert_Pre_Delegate != null)
+					if (prePostHandler1 != null)
 					{
 
-						m__doInsert_Pre_Delegate(__eventArgs);
+						prePostHandler1(__eventArgs);
 					}
 				}
 
@@ -789,12 +786,12 @@ namespace Dynamics.AX.Application
 
 				// Post handlers run only when persistEntity returns normally; an exception skips
 				// them, but the finally block still writes the exit trace.
-				if (m__doInsert_Post_Delegate != null)
+				if (prePostHandler2 != null)
 				{
 					// Post handlers get the same args object the Pre handler saw, now marked Post,
 					// so values a Pre handler stored there can be read afterwards.
 					__eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					m__doInsert_Post_Delegate(__eventArgs);
+					prePostHandler2(__eventArgs);
 				}
 			}
 			finally
@@ -825,14 +822,14 @@ namespace Dynamics.AX.Application
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
-				if (m__doUpdate_Pre_Delegate != null
-				|| m__doUpdate_Post_Delegate != null)
+				if (prePostHandler3 != null
+				|| prePostHandler4 != null)
 				{
 					__eventArgs = new XppPrePostArgs(this);
-					if (m__doUpdate_Pre_Delegate != null)
+					if (prePostHandler3 != null)
 					{
 
-						m__doUpdate_Pre_Delegate(__eventArgs);
+						prePostHandler3(__eventArgs);
 					}
 				}
 
@@ -843,10 +840,10 @@ namespace Dynamics.AX.Application
 				__dataEntityContext.setCustomProperty("__NeedsCountryRegionCode__", true);
 				persistEntity(__dataEntityContext);
 
-				if (m__doUpdate_Post_Delegate != null)
+				if (prePostHandler4 != null)
 				{
 					__eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					m__doUpdate_Post_Delegate(__eventArgs);
+					prePostHandler4(__eventArgs);
 				}
 			}
 			finally
@@ -875,14 +872,14 @@ namespace Dynamics.AX.Application
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
-				if (m__doDelete_Pre_Delegate != null
-				|| m__doDelete_Post_Delegate != null)
+				if (prePostHandler5 != null
+				|| prePostHandler6 != null)
 				{
 					__eventArgs = new XppPrePostArgs(this);
-					if (m__doDelete_Pre_Delegate != null)
+					if (prePostHandler5 != null)
 					{
 
-						m__doDelete_Pre_Delegate(__eventArgs);
+						prePostHandler5(__eventArgs);
 					}
 				}
 
@@ -891,10 +888,10 @@ namespace Dynamics.AX.Application
 				__dataEntityContext.setCustomProperty("__NeedsCountryRegionCode__", true);
 				persistEntity(__dataEntityContext);
 
-				if (m__doDelete_Post_Delegate != null)
+				if (prePostHandler6 != null)
 				{
 					__eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					m__doDelete_Post_Delegate(__eventArgs);
+					prePostHandler6(__eventArgs);
 				}
 			}
 			finally
@@ -923,7 +920,7 @@ namespace Dynamics.AX.Application
 		private partial class __Persister__ : SysDataEntityPersister
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			public static readonly int __k___Persister__Id = __Persister__Id;
+			public static readonly int __k___Persister__Id;
 			public __Persister__()
 			{
 				__InitFields();

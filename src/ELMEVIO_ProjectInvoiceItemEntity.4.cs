@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compatibility;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;

@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application
     using System.ComponentModel;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable]
     public partial class ELMEVIO_ProjectInvoiceItemEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Xpp.Collections;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Data.Server;
     using Microsoft.Dynamics.Ax.Xpp;
     using System.Diagnostics.Contracts;
     using System.Runtime.InteropServices;

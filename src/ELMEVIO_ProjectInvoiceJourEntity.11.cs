@@ -1,13 +1,10 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Types;
-using Microsoft.Dynamics.Ax.Xpp.Support;
-using Microsoft.Dynamics.Ax.Xpp.CompilerIntrinsics;
 
 namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_ProjectInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private sealed partial class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Returns an empty record flagged as a null cursor, so the extension hooks always get

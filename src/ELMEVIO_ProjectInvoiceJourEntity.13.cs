@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-	[System.Serializable]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
-	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceJourEntity.ELMEVIO_ProjectInvoiceJourEntityDebuggerProxy))]
 	public partial class ELMEVIO_ProjectInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

@@ -2,16 +2,8 @@ namespace Dynamics.AX.Application
 {
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.CrossCompany;
-    using Microsoft.Dynamics.Ax.Xpp.DirectSql;
-    using Microsoft.Dynamics.Ax.Xpp.DMF;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Serialization;
-    using Microsoft.Dynamics.Ax.Xpp.SysQuery;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Array = Microsoft.Dynamics.Ax.Xpp.Array;
-    using Constants = Microsoft.Dynamics.Ax.Xpp.Constants;
     using Date = Microsoft.Dynamics.Ax.Xpp.AxShared.Date;
 
     public partial class ELMEVIO_ProjectInvoiceJourEntity : Common

@@ -4,8 +4,6 @@ namespace Dynamics.AX.Application
 {
     using System;
 
-    [Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceJourEntity.ELMEVIO_ProjectInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_ProjectInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
 			/// data source. This field list must stay in step with the entity's field mapping, or a
 			/// field set only on an unlisted mapping is missed.
 			/// </summary>
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_ProjectInvoiceJourEntity _elmeVio_ProjectInvoiceJourEntity, string disabledConfigKey, bool useDefaultConfigKey = true)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_ProjectInvoiceJourEntity _elmeVio_ProjectInvoiceJourEntity, string disabledConfigKey = null, bool useDefaultConfigKey = true)
 			{
 				if (useDefaultConfigKey)
 				{

@@ -4,8 +4,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable()]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_ProjectInvoiceJourEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -41,24 +39,6 @@ namespace Dynamics.AX.Application
                         break;
                 }
                 return ret;
-            }
-
-            private static T toBuffer<T>(Common record, bool concrete) where T : Common, new()
-            {
-                // A null record or a bare Common buffer has no table to map, so a new T with a
-                // null cursor stands in for it, and the validators always receive a typed buffer
-                // and never null.
-                if ((object)record == null || record.GetType() == typeof(Common))
-                {
-                    T empty = new T();
-                    ((Common)empty).SetNullCursor();
-                    return empty;
-                }
-                Common mapped = record.GetMapTable();
-                // DirPartyTable sources (ids 3 and 5) pass concrete = true so the validator
-                // receives the concrete table of the mapped record; the ProjInvoiceJour and
-                // CustTable sources receive the mapped record as is.
-                return (T)(object)(concrete ? mapped.GetConcreteTable() : mapped);
             }
         }
     }

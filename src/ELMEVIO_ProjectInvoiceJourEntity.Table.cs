@@ -11,8 +11,6 @@ namespace Dynamics.AX.Application
     /// The datasource class holds the compiled DataEntity metadata and
     /// runtime information.
     /// </summary>
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_ProjectInvoiceJourEntity.ELMEVIO_ProjectInvoiceJourEntityDebuggerProxy))]
-    [System.SerializableAttribute()]
     public partial class ELMEVIO_ProjectInvoiceJourEntity : Common
     {
         public override int __tablehandle()
@@ -85,13 +83,13 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = null;
             // The args object is built only when a pre or post handler exists. The post handler
             // can reuse it because it is created whenever either handler is present.
-            if (((this.preInsertHandler != null) 
-                        || (this.postInsertHandler != null)))
+            if (((kh != null) 
+                        || (ki != null)))
             {
                 args = new XppPrePostArgs(this);
-                if ((this.preInsertHandler != null))
+                if ((kh != null))
                 {
-                    this.preInsertHandler.Invoke(args);
+                    kh.Invoke(args);
                 }
             }
             // Clears external-set tracking before persisting, so fields set during the save are
@@ -107,25 +105,25 @@ namespace Dynamics.AX.Application
             // Persisting happens between the pre and post handlers. An exception in persisting
             // skips the post handler.
             this.persistEntity(entityCtx);
-            if ((this.postInsertHandler != null))
+            if ((ki != null))
             {
                 // The same args instance passed to the pre handler is switched to Post, so
                 // anything the pre handler stored on it is still there afterwards.
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                this.postInsertHandler.Invoke(args);
+                ki.Invoke(args);
             }
         }
         
         public override void __doUpdate()
         {
             XppPrePostArgs args = null;
-            if (((this.preUpdateHandler != null) 
-                        || (this.postUpdateHandler != null)))
+            if (((kj != null) 
+                        || (kk != null)))
             {
                 args = new XppPrePostArgs(this);
-                if ((this.preUpdateHandler != null))
+                if ((kj != null))
                 {
-                    this.preUpdateHandler.Invoke(args);
+                    kj.Invoke(args);
                 }
             }
             this.trackFieldExternallySet(false);
@@ -133,23 +131,23 @@ namespace Dynamics.AX.Application
             entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
             entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
             this.persistEntity(entityCtx);
-            if ((this.postUpdateHandler != null))
+            if ((kk != null))
             {
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                this.postUpdateHandler.Invoke(args);
+                kk.Invoke(args);
             }
         }
         
         public override void __doDelete()
         {
             XppPrePostArgs args = null;
-            if (((this.preDeleteHandler != null) 
-                        || (this.postDeleteHandler != null)))
+            if (((kl != null) 
+                        || (km != null)))
             {
                 args = new XppPrePostArgs(this);
-                if ((this.preDeleteHandler != null))
+                if ((kl != null))
                 {
-                    this.preDeleteHandler.Invoke(args);
+                    kl.Invoke(args);
                 }
             }
             // Delete goes through the same persister, so all writable data sources take part
@@ -158,10 +156,10 @@ namespace Dynamics.AX.Application
             entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
             entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
             this.persistEntity(entityCtx);
-            if ((this.postDeleteHandler != null))
+            if ((km != null))
             {
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                this.postDeleteHandler.Invoke(args);
+                km.Invoke(args);
             }
         }
         
@@ -648,7 +646,7 @@ namespace Dynamics.AX.Application
         private partial class __Persister__ : SysDataEntityPersister
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            public new static readonly int __k___Persister__Id = classinfo.getId("Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__");
+            public static readonly int __k___Persister__Id;
             
             /// <summary>
             /// One buffer per writable data source. The field names match the context names used in
