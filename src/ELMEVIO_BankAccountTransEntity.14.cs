@@ -48,17 +48,17 @@ using System;
     					Dynamics.AX.Application.BankAccountTrans bankAccountTrans_5 = bankAccountTrans;
     					// First condition: the stored AccountId equals the AccountId of the
     					// incoming buffer.
-    					Microsoft.Dynamics.Ax.Xpp.binNode expr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_5, BankAccountTrans.__k_AccountId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTrans.AccountId), Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal);
+    					Microsoft.Dynamics.Ax.Xpp.binNode expr = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_5, BankAccountTrans.__k_AccountId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTrans.AccountId), 18);
     					Dynamics.AX.Application.BankAccountTrans bankAccountTrans_6 = bankAccountTrans;
     					// The TransDate equality is joined to the AccountId condition with And, so
     					// both must hold.
-    					Microsoft.Dynamics.Ax.Xpp.binNode expr1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(expr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_6, BankAccountTrans.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTrans.TransDate), Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), Microsoft.Dynamics.Ax.Xpp.BinaryOp.And);
+    					Microsoft.Dynamics.Ax.Xpp.binNode expr1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(expr, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_6, BankAccountTrans.__k_TransDate_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTrans.TransDate), 18), 13);
     					Dynamics.AX.Application.BankAccountTrans bankAccountTrans_7 = bankAccountTrans;
     					// The RecId field id is looked up by name at run time, and RecId equality
     					// is joined to the earlier conditions with And. If the incoming RecId does
     					// not match a stored row, nothing is found. This happens, for example, on
     					// an insert where the row does not exist yet.
-    					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(expr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_7, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(bankAccountTrans_7.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(((Microsoft.Dynamics.Ax.Xpp.Common)_bankAccountTrans).RecId), Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), Microsoft.Dynamics.Ax.Xpp.BinaryOp.And), bankAccountTrans);
+    					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(expr1, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTrans_7, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(bankAccountTrans_7.__tablehandle(), @"RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(((Microsoft.Dynamics.Ax.Xpp.Common)_bankAccountTrans).RecId), 18), 13), bankAccountTrans);
     					Dynamics.AX.Application.BankAccountTrans bankAccountTrans_8 = bankAccountTrans;
     					// EndFind runs the query and fills the shared buffer with the matching
     					// row, or leaves it empty.
@@ -115,7 +115,7 @@ using System;
     					Dynamics.AX.Application.BankAccountTable bankAccountTable_5 = bankAccountTable;
     					// The only filter is AccountID, so an account is found whatever its status
     					// or active dates are.
-    					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTable_5, BankAccountTable.__k_AccountID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTable.AccountID), Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), bankAccountTable);
+    					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(	Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(bankAccountTable_5, BankAccountTable.__k_AccountID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_bankAccountTable.AccountID), 18), bankAccountTable);
     					Dynamics.AX.Application.BankAccountTable bankAccountTable_6 = bankAccountTable;
     					// The select runs here. After this line the shared buffer holds either the
     					// matching account or nothing.

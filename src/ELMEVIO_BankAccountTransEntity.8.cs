@@ -1,5 +1,4 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 

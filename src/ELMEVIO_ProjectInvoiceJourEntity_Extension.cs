@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 				// and no extension mappings run.
 				if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
 				{
-					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustInvoiceAccountNum_ID, _custTable, CustTable.__k_AccountNum_ID, DataEntityCalculated.None);
+					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustInvoiceAccountNum_ID, _custTable, CustTable.__k_AccountNum_ID, 1);
 					mapToDataSourceExtensions(_dataSourceCtx, _custTable, _elmeVio_ProjectInvoiceJourEntity);
 					// Switching off external-set tracking after mapping means later writes to this
 					// buffer are not recorded as entity-supplied values; keep this after both
@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
 			{
 				// Unlike the account number, the name is mapped with no configuration key check,
 				// so it is written even when LedgerBasic is disabled.
-				mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustInvoiceAccountName_ID, _dirPartyTable1, DirPartyTable.__k_Name_ID, DataEntityCalculated.None);
+				mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustInvoiceAccountName_ID, _dirPartyTable1, DirPartyTable.__k_Name_ID, 1);
 				mapToDataSourceExtensions(_dataSourceCtx, _dirPartyTable1, _elmeVio_ProjectInvoiceJourEntity);
 				// Tracking is switched off on the concrete table rather than on the DirPartyTable
 				// buffer, because the party record may be a derived kind and the flag has to reach
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
 			{
 				if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
 				{
-					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustOrderAccountNum_ID, _custTableOrderAccount, CustTable.__k_AccountNum_ID, DataEntityCalculated.None);
+					mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustOrderAccountNum_ID, _custTableOrderAccount, CustTable.__k_AccountNum_ID, 1);
 					mapToDataSourceExtensions(_dataSourceCtx, _custTableOrderAccount, _elmeVio_ProjectInvoiceJourEntity);
 					_custTableOrderAccount.trackFieldExternallySet(false);
 				}
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			private void mapToDataSource_DS5([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DirPartyTable _dirPartyTable, [In] ELMEVIO_ProjectInvoiceJourEntity _elmeVio_ProjectInvoiceJourEntity)
 			{
-				mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustOrderAccountName_ID, _dirPartyTable, DirPartyTable.__k_Name_ID, DataEntityCalculated.None);
+				mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_ProjectInvoiceJourEntity, ELMEVIO_ProjectInvoiceJourEntity.__k_CustOrderAccountName_ID, _dirPartyTable, DirPartyTable.__k_Name_ID, 1);
 				mapToDataSourceExtensions(_dataSourceCtx, _dirPartyTable, _elmeVio_ProjectInvoiceJourEntity);
 				_dirPartyTable.GetConcreteTable().trackFieldExternallySet(false);
 
