@@ -37,13 +37,17 @@ namespace Dynamics.AX.Application
             if (operation == DataEntityDatabaseOperation.Update || operation == DataEntityDatabaseOperation.Delete)
             {
                 // The rows the entity was read from or last written to identify what to update
-                // or delete.
+                // or delete: their RecId and keys, some of which (a foreign key propagated at
+                // save) no mapping copies from the entity.
                 foreach (DataEntityDataSourceRuntimeContext dataSource in dataSources)
                 {
                     Common row = entity.ViewDataSource(dataSource.id());
                     if (row != null && row.RecId != 0 && dataSource.getBuffer() != null)
                     {
-                        dataSource.getBuffer().values[SystemFields.RecId] = row.RecId;
+                        foreach (KeyValuePair<int, object> value in row.values)
+                        {
+                            dataSource.getBuffer().values[value.Key] = value.Value;
+                        }
                     }
                 }
             }
