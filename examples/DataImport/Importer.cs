@@ -24,6 +24,9 @@ namespace DataImport
 
         static readonly string[] StagingOnlyFields = { "DefinitionGroup", "ExecutionId", "IsSelected", "TransferStatus" };
 
+        // Kept by the kernel on every row; left out of what is printed.
+        static readonly string[] SystemFields = { "RecId", "createdDateTime", "createdBy", "modifiedDateTime", "modifiedBy", "RecVersion", "DataAreaId", "Partition" };
+
         /// <summary>Imports a file of operations into an entity; returns the exit code (0 ok, 1 any line failed).</summary>
         public static int Run(string entityName, string file, TextWriter output)
         {
@@ -242,7 +245,7 @@ namespace DataImport
 
         static string Describe(DatabaseWrite write)
         {
-            var fields = write.Fields.Where(f => f.Key != "RecId").Select(f => $"{f.Key}={f.Value}");
+            var fields = write.Fields.Where(f => !SystemFields.Contains(f.Key)).Select(f => $"{f.Key}={f.Value}");
             return $"{write.Table} RecId={write.RecId}: {string.Join("; ", fields)}";
         }
     }

@@ -57,6 +57,15 @@ namespace Dynamics.AX.Application
         {
             return new DirPartyTable();
         }
+        // The host numbers each new party from a number sequence; the entities find parties by that number.
+        public override void __doInsert()
+        {
+            if (string.IsNullOrEmpty(PartyNumber))
+            {
+                PartyNumber = NumberSeq.newGetNumFromId(__k_DirPartyTableId).num();
+            }
+            base.__doInsert();
+        }
         public override int __tablehandle()
         {
             return __k_DirPartyTableId;
