@@ -943,6 +943,21 @@ namespace Dynamics.AX.Application
         {
             return new InventDim();
         }
+        // The host numbers each new dimension combination and keeps the hash of its values, by which it is found.
+        public override void __doInsert()
+        {
+            if (string.IsNullOrEmpty(inventDimId))
+            {
+                inventDimId = NumberSeq.newGetNumFromId(__k_InventDimId).num();
+            }
+            SHA1HashHex = InventInventoryDimensionEntityFieldsMapping.Hash(this);
+            base.__doInsert();
+        }
+        public override void __doUpdate()
+        {
+            SHA1HashHex = InventInventoryDimensionEntityFieldsMapping.Hash(this);
+            base.__doUpdate();
+        }
         public override int __tablehandle()
         {
             return __k_InventDimId;
@@ -1099,7 +1114,7 @@ namespace Dynamics.AX.Application
             };
         }
         // The dimension combination of the map's fields: the InventDim row with these values, found by the hash of
-        // the values (its SHA1HashHex key), or a new one whose id is its RecId.
+        // the values (its SHA1HashHex key), or a new one.
         public InventDim resolveInventDim()
         {
             InventDim inventDim = new InventDim();
@@ -1116,13 +1131,10 @@ namespace Dynamics.AX.Application
             {
                 return found;
             }
-            inventDim.SHA1HashHex = hash;
             inventDim.insert();
-            inventDim.inventDimId = inventDim.RecId.ToString(System.Globalization.CultureInfo.InvariantCulture);
-            inventDim.update();
             return inventDim;
         }
-        private static string Hash(InventDim _inventDim)
+        internal static string Hash(InventDim _inventDim)
         {
             System.Text.StringBuilder values = new System.Text.StringBuilder();
             foreach (int[] dimension in Dimensions())

@@ -78,10 +78,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return Values.Same(fieldValue, Read(otherField, row));
             }
             object value = ((valueNode)other).value ?? field.record.FieldDefault(field.fieldId);
-            // Stand-in rule: a condition on an empty value ("" or 0) matches nothing, so that a
-            // key the caller never set never matches a stray row holding the same empty value.
-            // A 0 compared with an enum field is a real value and is not empty.
-            if (Values.IsEmpty(value) && !IsEnumField(field))
+            // A record reference that is not set (RecId 0) names no row: it matches nothing, so
+            // that a foreign key still unset at the find never matches a row holding 0.
+            if (Values.IsUnsetReference(value))
             {
                 return false;
             }
@@ -92,12 +91,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             object value;
             return row.TryGetValue(field.fieldId, out value) ? value : field.record.FieldDefault(field.fieldId);
-        }
-
-        private static bool IsEnumField(fieldNode field)
-        {
-            Type type = field.record.FieldType(field.fieldId);
-            return type != null && type.IsEnum;
         }
     }
 
@@ -122,13 +115,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return a.Equals(b);
         }
 
-        public static bool IsEmpty(object value)
+        public static bool IsUnsetReference(object value)
         {
-            if (value is string)
-            {
-                return ((string)value).Length == 0;
-            }
-            return IsNumber(value) && !(value is Enum) && Convert.ToDecimal(value) == 0;
+            return value is long && (long)value == 0;
         }
 
         private static bool IsNumber(object value)
