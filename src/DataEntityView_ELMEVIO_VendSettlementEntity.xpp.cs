@@ -1,11 +1,5 @@
 using Dynamics.AX.Application;
-using Dynamics.AX.FiscalBooks;
-using Dynamics.AX.GeneralLedger;
-using Dynamics.AX.Ledger;
-using Dynamics.AX.Subledger;
-using Dynamics.AX.Tax;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.DataEntity;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application

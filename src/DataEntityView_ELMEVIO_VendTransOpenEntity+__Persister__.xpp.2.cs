@@ -1,31 +1,7 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Framework.Services.Client.Aif;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.AX.Data.Persistence;
-using Microsoft.Dynamics.AX.Data.Persistence.QueryPersistence;
 using Dynamics.AX.Application;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.SourceDocumentationTypes;
-using Microsoft.Dynamics.AX.Metadata.Core.ExtensionPoints;
-using Microsoft.Dynamics.AX.Metadata.Service;
-using Microsoft.Dynamics.AX.Metadata.Service.Artifacts;
-using Microsoft.Dynamics.AX.Metadata.MetaModel.Reflection;
-using Microsoft.Dynamics.AX.AxInt.AXSecurity;
-using Microsoft.Dynamics.AX.AxInt.Common;
-using Microsoft.Dynamics.AX.AxInt.DataEntityRuntime;
-using Microsoft.Dynamics.AX.AxInt.Tasks;
-using Microsoft.Dynamics.AX.AxInt.UtilIntStaticClasses;
-using Microsoft.Dynamics.AX.Framework.Reporting.Shared.OpenXmlFormatReportData;
-using Microsoft.Dynamics.AX.Framework.Security.AccessControl;
-using Microsoft.Dynamics.AX.Framework.Statutory.BCDataSync;
-using Microsoft.Dynamics.AX.Framework.Statutory.Third.PartyReporting.Common;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.Providers;
-using Microsoft.Dynamics.AX.Metadata.Service.Proxy;
-using Microsoft.Dynamics.AX.Metadata.Storage;
-using Microsoft.Dynamics.AX.Metadata.Types;
 
 namespace Dynamics.AX.Application
 {

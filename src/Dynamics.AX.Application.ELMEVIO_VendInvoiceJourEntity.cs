@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.PdsCFx;
     
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.DataEntityViewMetadata)]

@@ -6,7 +6,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
     using System.CodeDom.Compiler;
-    using Microsoft.Dynamics.Ax.Xpp.Internal;
 
     /// <summary>
     /// The ELMEVIO_VendBankAccountEntity class extends Microsoft.Dynamics.Ax.Xpp.Common based class.

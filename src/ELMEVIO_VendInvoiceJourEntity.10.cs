@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.TTS;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -1,7 +1,5 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Pipeline;
-using Microsoft.Dynamics.Ax.Xpp.Serialization;
 using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application

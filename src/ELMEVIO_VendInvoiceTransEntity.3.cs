@@ -12,21 +12,6 @@ namespace Dynamics.AX.Application
     using global::System.Collections.Generic;
     using global::System.Xml;
     using global::System.IO;
-    using global::Microsoft.Dynamics.Ax.Xpp.ExtendableEnums;
-    using global::Microsoft.Dynamics.Ax.Xpp.LabelFile;
-    using global::Microsoft.Dynamics.AX.Metadata.Storage;
-    using global::Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using global::Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using global::Microsoft.Dynamics.AX.Metadata.Service;
-    using global::Microsoft.Dynamics.AX.Metadata.Core.Types;
-    using global::Microsoft.Dynamics.AX.Metadata.Validation;
-    using global::Microsoft.Dynamics.AX.Metadata.Core.Collections;
-    using global::Microsoft.Dynamics.AX.Metadata.Provider;
-    using global::Microsoft.Dynamics.AX.Metadata.DependencyAnalysis;
-    using global::Microsoft.Dynamics.Ax.Xpp.Connector;
-    using global::Microsoft.Dynamics.Ax.Xpp.Utilities;
-    using global::Microsoft.Dynamics.Ax.Xpp.Services;
-    using global::Microsoft.Dynamics.AX.Framework.Services;
     using global::System.Runtime.Serialization;
     using global::System.ServiceModel;
     

@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application
     
     using global::System.Runtime.InteropServices;
     using global::Microsoft.Dynamics.Ax.Xpp;
-    using global::Microsoft.Dynamics.Exceptions;
     using global::Microsoft.Dynamics.AX.XppExecutionTraces;
     
     [global::Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]

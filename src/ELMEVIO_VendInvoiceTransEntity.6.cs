@@ -1,21 +1,4 @@
-using Dynamics.AX.SourceDocumentationTypes;
-using Dynamics.AX.Calendar;
-using Dynamics.AX.Dimensions;
 using Microsoft.Dynamics.AX.Metadata;
-using Dynamics.AX.ApplicationSuite;
-using Dynamics.AX.Tax;
-using Dynamics.AX.FiscalBooks;
-using Dynamics.AX.Directory;
-using Dynamics.AX.PersonnelCore;
-using Dynamics.AX.Subledger;
-using Dynamics.AX.ApplicationPlatform;
-using Dynamics.AX.Retail;
-using Dynamics.AX.Ledger;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.BankTypes;
-using Dynamics.AX.GeneralLedger;
-using Microsoft.Dynamics.AX.Server.Core;
-using Microsoft.Dynamics.AX.Data.Core;
 
 namespace Dynamics.AX.Application
 {

@@ -4,26 +4,11 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Addin;
-    using Microsoft.Dynamics.Ax.Xpp.DocumentManagement;
-    using Microsoft.Dynamics.Ax.Xpp.Tts;
-    using Microsoft.Dynamics.Ax.Xpp.WinFormCommon;
-    using Microsoft.Dynamics.Framework.Configuration;
-    using Microsoft.Dynamics.Framework.Tools.Diagnostics;
     using System.Collections.Concurrent;
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
-    using Dynamics.AX.Framework;
-    using AmazonBusinessLineItemServices;
-    using GCF;
-    using AmazonRetailServices;
     using global::Dynamics.AX.Application;
-    using Microsoft.Dynamics.Ax.Xpp.HealthCheck;
-    using Microsoft.Dynamics.Defaultability.Xpp;
-    using Microsoft.Dynamics.Framework.FeatureFlighting;
     using System.Diagnostics;
-    using Microsoft.Dynamics.Ax.Xpp.ReportFramework;
-    using Microsoft.Dynamics.AX.XppSupport;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.DataEntityView)]

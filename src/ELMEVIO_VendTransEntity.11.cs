@@ -4,8 +4,6 @@ namespace Dynamics.AX.Application
 {
 	using global::Dynamics.AX.Application;
 	using Microsoft.Dynamics.Ax.Xpp;
-	using Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes;
-	using Microsoft.Dynamics.Ax.Xpp.MetaModel.Runtime;
 	using System.Runtime.InteropServices;
 
 	public partial class ELMEVIO_VendTransEntity : Common
