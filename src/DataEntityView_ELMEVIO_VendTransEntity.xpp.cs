@@ -620,16 +620,16 @@ namespace Dynamics.AX.Application
                 // The args object is created only when some handler exists. When only a post
                 // handler is registered, the pre handler is skipped, but the same args are reused
                 // after persisting.
-                if (((this.preInsertHandler) 
+                if (((lb) 
                             != (null)) 
-                            || ((this.postInsertHandler) 
+                            || ((lc) 
                             != (null)))
                 {
                     args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.preInsertHandler) 
+                    if ((lb) 
                                 != (null))
                     {
-                        this.preInsertHandler(args);
+                        lb(args);
                     }
                 }
                 // Clears the externally-set field tracking before persisting, so field changes
@@ -644,13 +644,13 @@ namespace Dynamics.AX.Application
                 rtx.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
                 rtx.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
                 this.persistEntity(rtx);
-                if ((this.postInsertHandler) 
+                if ((lc) 
                             != (null))
                 {
                     // The args are switched to the Post phase before the post handler runs, so a
                     // handler shared by both phases can tell them apart.
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    this.postInsertHandler(args);
+                    lc(args);
                 }
             }
             finally
@@ -672,16 +672,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doUpdate", 26U);
                 flag2 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doUpdate", 90, "Northwind Partners");
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args1 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
-                if (((this.preUpdateHandler) 
+                if (((ld) 
                             != (null)) 
-                            || ((this.postUpdateHandler) 
+                            || ((le) 
                             != (null)))
                 {
                     args1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.preUpdateHandler) 
+                    if ((ld) 
                                 != (null))
                     {
-                        this.preUpdateHandler(args1);
+                        ld(args1);
                     }
                 }
                 // Clears the externally-set field tracking before the update, the same as insert.
@@ -692,11 +692,11 @@ namespace Dynamics.AX.Application
                 rtx1.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
                 rtx1.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
                 this.persistEntity(rtx1);
-                if ((this.postUpdateHandler) 
+                if ((le) 
                             != (null))
                 {
                     args1.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    this.postUpdateHandler(args1);
+                    le(args1);
                 }
             }
             finally
@@ -716,16 +716,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doDelete", 36U);
                 flag3 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doDelete", 90, "Northwind Partners");
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args2 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
-                if (((this.preDeleteHandler) 
+                if (((lf) 
                             != (null)) 
-                            || ((this.postDeleteHandler) 
+                            || ((lg) 
                             != (null)))
                 {
                     args2 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.preDeleteHandler) 
+                    if ((lf) 
                                 != (null))
                     {
-                        this.preDeleteHandler(args2);
+                        lf(args2);
                     }
                 }
                 // Delete does not reset the field tracking the way insert and update do. It goes
@@ -734,11 +734,11 @@ namespace Dynamics.AX.Application
                 rtx2.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
                 rtx2.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
                 this.persistEntity(rtx2);
-                if ((this.postDeleteHandler) 
+                if ((lg) 
                             != (null))
                 {
                     args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    this.postDeleteHandler(args2);
+                    lg(args2);
                 }
             }
             finally

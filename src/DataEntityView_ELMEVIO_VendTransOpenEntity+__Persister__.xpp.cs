@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey, bool useDefaultDisabledConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 // When the caller keeps the default, any configuration key passed in is ignored
                 // and null is used, so extension fields are checked without being filtered by a
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey, bool useDefaultDisabledConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 // Same default rule as for the open transaction check: unless the caller opts out,
                 // the passed configuration key is replaced by null.
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey, bool useDefaultDisabledConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 if (useDefaultDisabledConfigKey)
                 {

@@ -129,8 +129,8 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                 [In] ELMEVIO_VendBankAccountEntity _elmeVio_VendBankAccountEntity, 
-                [In] string disabledConfigKey, 
-                [In, DefaultParameterValue(true)] bool preCheck)
+                [In] string disabledConfigKey = null, 
+                [In] bool preCheck = true)
             {
                 bool publisherScopeEntered = false;
                 try

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             /// not set.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool by = false;
                 try

@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _s_)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool _s_ = true)
             {
                 bool __profilerLeaveNeeded = false;
                 try {
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool _s_)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool _s_ = true)
             {
                 bool __profilerLeaveNeeded = false;
                 try {

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             /// of the InventDim source.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool needToJoinDatasourceContexts)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, [In] string disabledConfigKey = null, [In]bool needToJoinDatasourceContexts = true)
             {
                 // This starts false so the finally block leaves the scope only if it was entered.
                 // If entering throws, nothing is left.

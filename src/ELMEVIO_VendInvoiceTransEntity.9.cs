@@ -20,8 +20,8 @@ namespace Dynamics.AX.Application
                 [OptionalParameterGeneratedMethodAttribute]
                 protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                     [InAttribute]ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity,
-                    [InAttribute]String disabledConfigKey,
-                    [InAttribute][DefaultParameterValueAttribute(true)]bool disabledConfigKeyOmitted)
+                    [InAttribute]String disabledConfigKey = null,
+                    [InAttribute]bool disabledConfigKeyOmitted = true)
                 {
                     // Starts false so that a failure before the scope is entered does not cause a
                     // leave in finally.
@@ -572,8 +572,8 @@ namespace Dynamics.AX.Application
                 [OptionalParameterGeneratedMethodAttribute]
                 protected virtual bool isAnyMappedDataSourceFieldSet_DS2(
                     [InAttribute]ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity,
-                    [InAttribute]String disabledConfigKey,
-                    [InAttribute][DefaultParameterValueAttribute(true)]bool disabledConfigKeyOmitted)
+                    [InAttribute]String disabledConfigKey = null,
+                    [InAttribute]bool disabledConfigKeyOmitted = true)
                 {
                     // Starts false for the same reason as in DS1.
                     bool xppContextEntered = false;

@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [ EditorBrowsable( EditorBrowsableState.Never) ]
             [ Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod() ]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1( [ In ] ELMEVIO_VendSettlementEntity _elmeVio_VendSettlementEntity, [ In ] string disabledConfigKey, [ In ] [ DefaultParameterValue( true ) ] bool formatted )
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1( [ In ] ELMEVIO_VendSettlementEntity _elmeVio_VendSettlementEntity, [ In ] string disabledConfigKey = null, [ In ] bool formatted = true )
             {
                 bool _scopeCurrentMethodAsCalleeInPerfView = false;
                 bool ___Result = default( bool );

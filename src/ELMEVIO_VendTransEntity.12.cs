@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [System.Serializable()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendTransEntity.ELMEVIO_VendTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         

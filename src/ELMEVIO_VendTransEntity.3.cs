@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using System.Runtime.CompilerServices;
 
-    [CompilerTypeAttribute(CompilerElementType=CompilerElementType.Class)]
-    [SerializableAttribute()]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendTransEntity.ELMEVIO_VendTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -4,10 +4,6 @@ namespace Dynamics.AX.Application
 {
 	using System.Runtime.InteropServices;
 
-    [System.SerializableAttribute(), 
-        Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView), 
-        System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_VendTransEntity.ELMEVIO_VendTransEntityDebuggerProxy))
-    ]
     public partial class ELMEVIO_VendTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

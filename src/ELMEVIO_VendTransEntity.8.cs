@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey = null, [In()] bool useDefaultConfigKey = true)
             {
                 // Starts false so the finally block leaves the publisher scope only if entering it
                 // actually returned true. If the trace call throws before the enter call, no leave
@@ -535,7 +535,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey = null, [In()] bool useDefaultConfigKey = true)
             {
                 bool inPublisherScope = false;
                 
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey, [In()] [DefaultParameterValueAttribute(true)] bool useDefaultConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_VendTransEntity _elmeVio_VendTransEntity, [In()] string disabledConfigKey = null, [In()] bool useDefaultConfigKey = true)
             {
                 bool inPublisherScope = false;
                 

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([System.Runtime.InteropServices.In()] ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, [System.Runtime.InteropServices.In()] string disabledConfigKey, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([System.Runtime.InteropServices.In()] ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, [System.Runtime.InteropServices.In()] string disabledConfigKey = null, [System.Runtime.InteropServices.In()] bool @as = true)
             {
                 // Tracks whether the publisher scope was actually entered, so the finally block
                 // leaves only a scope that this call opened.
