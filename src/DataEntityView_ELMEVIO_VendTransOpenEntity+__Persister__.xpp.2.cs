@@ -5,9 +5,6 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendTransOpenEntity.ELMEVIO_VendTransOpenEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
-    [Serializable]
     public partial class ELMEVIO_VendTransOpenEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     
-    [DebuggerTypeProxy(typeof(ELMEVIO_VendTransOpenEntity.ELMEVIO_VendTransOpenEntityDebuggerProxy))]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [SerializableAttribute()]
     public partial class ELMEVIO_VendTransOpenEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -4,9 +4,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Dynamics.AX.Application
 {
-    [ System.Serializable ]
-    [ Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)) ]
-    [ System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendTransOpenEntity.ELMEVIO_VendTransOpenEntityDebuggerProxy)) ]
     public partial class ELMEVIO_VendTransOpenEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         public string Voucher

@@ -11,8 +11,6 @@ namespace Dynamics.AX.Application
     /// through its entity API or through the Data Management Framework (DMF). For more information, see <see
     /// cref="!:https://go.microsoft.com/fwlink/?LinkId=620594" />.
     /// </summary>
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView), DebuggerTypeProxy(typeof(ELMEVIO_VendTransOpenEntityDebuggerProxy))]
     public partial class ELMEVIO_VendTransOpenEntity : Common
     {
         /****************

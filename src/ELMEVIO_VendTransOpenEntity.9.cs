@@ -142,15 +142,17 @@ namespace Dynamics.AX.Application
                 VendTransOpen returnValue = default(VendTransOpen);
                 VendTransOpen vendTransOpen_in_DS1 = null;
                 {
-                    vendTransOpen_in_DS1 = new VendTransOpen() { CursorState = DataCursorState.Null };
-                    vendTransOpen_in_DS1.Find();
+                    vendTransOpen_in_DS1 = new VendTransOpen();
+                    vendTransOpen_in_DS1.SetNullCursor();
+                    vendTransOpen_in_DS1.Find(vendTransOpen_in_DS1.__tablehandle());
                     // The row is selected for update so that the matched record can be written
                     // back within the same transaction.
-                    vendTransOpen_in_DS1.ForUpdate = true;
+                    vendTransOpen_in_DS1.ForUpdate();
                     vendTransOpen_in_DS1.FirstOnly();
                     // RecId is the only key used. A new record whose RecId is 0 is not expected to
                     // match any stored row.
-                    vendTransOpen_in_DS1.Where<VendTransOpen>(PredefinedFunctions.newFieldExpr(vendTransOpen_in_DS1, PredefinedFunctions.Fieldname2id(vendTransOpen_in_DS1.TableId, "RecId")), new valueNode(_vendTransOpen.RecId), ExpOp.Equal).EndFind();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTransOpen_in_DS1, PredefinedFunctions.Fieldname2id(vendTransOpen_in_DS1.__tablehandle(), "RecId")), new valueNode(_vendTransOpen.RecId), 18), vendTransOpen_in_DS1);
+                    vendTransOpen_in_DS1.EndFind();
                     if (vendTransOpen_in_DS1.RecId != 0L)
                     {
                         returnValue = vendTransOpen_in_DS1;
@@ -171,11 +173,13 @@ namespace Dynamics.AX.Application
                 VendTable returnValue = default(VendTable);
                 VendTable vendTable_in_DS3 = null;
                 {
-                    vendTable_in_DS3 = new VendTable() { CursorState = DataCursorState.Null };
-                    vendTable_in_DS3.Find();
-                    vendTable_in_DS3.ForUpdate = true;
+                    vendTable_in_DS3 = new VendTable();
+                    vendTable_in_DS3.SetNullCursor();
+                    vendTable_in_DS3.Find(vendTable_in_DS3.__tablehandle());
+                    vendTable_in_DS3.ForUpdate();
                     vendTable_in_DS3.FirstOnly();
-                    vendTable_in_DS3.Where<VendTable>(PredefinedFunctions.newFieldExpr(vendTable_in_DS3, VendTable.__k_AccountNum_ID), new valueNode(_vendTable.AccountNum), ExpOp.Equal).EndFind();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable_in_DS3, VendTable.__k_AccountNum_ID), new valueNode(_vendTable.AccountNum), 18), vendTable_in_DS3);
+                    vendTable_in_DS3.EndFind();
                     if (vendTable_in_DS3.RecId != 0L)
                     {
                         returnValue = vendTable_in_DS3;
@@ -183,17 +187,69 @@ namespace Dynamics.AX.Application
                     }
                     // The same buffer is reused for the second query. If neither query finds a
                     // row, the buffer is returned with RecId 0.
-                    vendTable_in_DS3.Find();
-                    vendTable_in_DS3.ForUpdate = true;
+                    vendTable_in_DS3.Find(vendTable_in_DS3.__tablehandle());
+                    vendTable_in_DS3.ForUpdate();
                     vendTable_in_DS3.FirstOnly();
                     VendTable vendTable_in_DS3_1 = vendTable_in_DS3;
-                    vendTable_in_DS3.Where<VendTable>(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable_in_DS3_1, VendTable.__k_Party_ID), new valueNode(_vendTable.Party), ExpOp.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable_in_DS3_1, PredefinedFunctions.Fieldname2id(vendTable_in_DS3_1.TableId, "DataAreaId")), new valueNode(_vendTable.dataAreaId), ExpOp.Equal)).EndFind();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable_in_DS3_1, VendTable.__k_Party_ID), new valueNode(_vendTable.Party), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable_in_DS3_1, PredefinedFunctions.Fieldname2id(vendTable_in_DS3_1.__tablehandle(), "DataAreaId")), new valueNode(_vendTable.dataAreaId), 18), 13), vendTable_in_DS3);
+                    vendTable_in_DS3.EndFind();
                     if (vendTable_in_DS3.RecId != 0L)
                     {
                         returnValue = vendTable_in_DS3;
                         return returnValue;
                     }
                     returnValue = vendTable_in_DS3;
+                    return returnValue;
+                }
+            }
+            
+            /// <summary>
+            /// The party is matched on PartyNumber only. The buffer is returned whether or not a
+            /// row was found.
+            /// </summary>
+            private DirPartyTable LookForUniqueKeyMatch_DS4([In] ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, [In] DirPartyTable _dirPartyTable)
+            {
+                DirPartyTable returnValue = default(DirPartyTable);
+                DirPartyTable dirPartyTable_in_DS4 = null;
+                {
+                    dirPartyTable_in_DS4 = new DirPartyTable();
+                    dirPartyTable_in_DS4.SetNullCursor();
+                    dirPartyTable_in_DS4.Find(dirPartyTable_in_DS4.__tablehandle());
+                    dirPartyTable_in_DS4.ForUpdate();
+                    dirPartyTable_in_DS4.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyTable_in_DS4, DirPartyTable.__k_PartyNumber_ID), new valueNode(_dirPartyTable.PartyNumber), 18), dirPartyTable_in_DS4);
+                    dirPartyTable_in_DS4.EndFind();
+                    if (dirPartyTable_in_DS4.RecId != 0L)
+                    {
+                        returnValue = dirPartyTable_in_DS4;
+                        return returnValue;
+                    }
+                    returnValue = dirPartyTable_in_DS4;
+                    return returnValue;
+                }
+            }
+            
+            /// <summary>
+            /// The posting is matched on RecId only, as the open transaction is.
+            /// </summary>
+            private VendTrans LookForUniqueKeyMatch_DS5([In] ELMEVIO_VendTransOpenEntity _elmeVio_VendTransOpenEntity, [In] VendTrans _vendTrans)
+            {
+                VendTrans returnValue = default(VendTrans);
+                VendTrans vendTrans_in_DS5 = null;
+                {
+                    vendTrans_in_DS5 = new VendTrans();
+                    vendTrans_in_DS5.SetNullCursor();
+                    vendTrans_in_DS5.Find(vendTrans_in_DS5.__tablehandle());
+                    vendTrans_in_DS5.ForUpdate();
+                    vendTrans_in_DS5.FirstOnly();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTrans_in_DS5, PredefinedFunctions.Fieldname2id(vendTrans_in_DS5.__tablehandle(), "RecId")), new valueNode(_vendTrans.RecId), 18), vendTrans_in_DS5);
+                    vendTrans_in_DS5.EndFind();
+                    if (vendTrans_in_DS5.RecId != 0L)
+                    {
+                        returnValue = vendTrans_in_DS5;
+                        return returnValue;
+                    }
+                    returnValue = vendTrans_in_DS5;
                     return returnValue;
                 }
             }

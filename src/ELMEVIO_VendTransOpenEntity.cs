@@ -13,7 +13,8 @@ namespace Dynamics.AX.Application
     /// </summary>
     [
     Serializable,
-    CompilerType(CompilerElementType.Derived)
+    CompilerType(CompilerElementType.DataEntityView),
+    DebuggerTypeProxy(typeof(ELMEVIO_VendTransOpenEntity.ELMEVIO_VendTransOpenEntityDebuggerProxy))
     ]
     public partial class ELMEVIO_VendTransOpenEntity : Common
     {
@@ -110,6 +111,13 @@ namespace Dynamics.AX.Application
         public static readonly int __k_VendTransOpenModifiedDateTime_ID;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_EntityKey_Idx_ID;
+
+        public static XppPrePostDelegate jp;
+        public static XppPrePostDelegate jq;
+        public static XppPrePostDelegate jr;
+        public static XppPrePostDelegate js;
+        public static XppPrePostDelegate jt;
+        public static XppPrePostDelegate ju;
 
         #endregion
         #region Constructor
@@ -628,6 +636,556 @@ namespace Dynamics.AX.Application
             }
         }
     #endregion
+
+        public class ELMEVIO_VendTransOpenEntityDebuggerProxy
+        {
+            private ELMEVIO_VendTransOpenEntity debuggedObject;
+
+            public String AccountNum
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("AccountNum");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("AccountNum", value);
+                }
+            }
+
+            public Decimal? AmountCur
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("AmountCur");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("AmountCur", value);
+                }
+            }
+
+            public Decimal? AmountMST
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("AmountMST");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("AmountMST", value);
+                }
+            }
+
+            public Date? BankDiscNoticeDeadline
+            {
+                get
+                {
+                    return (Date ? )debuggedObject.GetDebuggerDisplay("BankDiscNoticeDeadline");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("BankDiscNoticeDeadline", value);
+                }
+            }
+
+            public Object BankLCImportLine
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("BankLCImportLine");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("BankLCImportLine", value);
+                }
+            }
+
+            public Date? CashDiscDate
+            {
+                get
+                {
+                    return (Date ? )debuggedObject.GetDebuggerDisplay("CashDiscDate");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("CashDiscDate", value);
+                }
+            }
+
+            public Object CashDiscountLedgerDimension
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("CashDiscountLedgerDimension");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("CashDiscountLedgerDimension", value);
+                }
+            }
+
+            public Date? DueDate
+            {
+                get
+                {
+                    return (Date ? )debuggedObject.GetDebuggerDisplay("DueDate");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("DueDate", value);
+                }
+            }
+
+            public String EPBarCodeInfo_BR
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("EPBarCodeInfo_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("EPBarCodeInfo_BR", value);
+                }
+            }
+
+            public Decimal? ExchAdjUnrealized
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("ExchAdjUnrealized");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ExchAdjUnrealized", value);
+                }
+            }
+
+            public Decimal? ExchAdjUnrealizedReporting
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("ExchAdjUnrealizedReporting");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ExchAdjUnrealizedReporting", value);
+                }
+            }
+
+            public Decimal? FineAmount_BR
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("FineAmount_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("FineAmount_BR", value);
+                }
+            }
+
+            public Decimal? FineAmountPaymCur_BR
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("FineAmountPaymCur_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("FineAmountPaymCur_BR", value);
+                }
+            }
+
+            public String FineCode_BR
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("FineCode_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("FineCode_BR", value);
+                }
+            }
+
+            public Decimal? GTARecoverableAmount_IN
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("GTARecoverableAmount_IN");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("GTARecoverableAmount_IN", value);
+                }
+            }
+
+            public Decimal? InterestAmount_BR
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("InterestAmount_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("InterestAmount_BR", value);
+                }
+            }
+
+            public Decimal? InterestAmountPaymCur_BR
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("InterestAmountPaymCur_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("InterestAmountPaymCur_BR", value);
+                }
+            }
+
+            public String InterestCode_BR
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("InterestCode_BR");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("InterestCode_BR", value);
+                }
+            }
+
+            public Date? LastInterestDateDummy
+            {
+                get
+                {
+                    return (Date ? )debuggedObject.GetDebuggerDisplay("LastInterestDateDummy");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("LastInterestDateDummy", value);
+                }
+            }
+
+            public Decimal? PossibleCashDisc
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("PossibleCashDisc");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("PossibleCashDisc", value);
+                }
+            }
+
+            public Object RefRecId
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("RefRecId");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("RefRecId", value);
+                }
+            }
+
+            public Decimal? ReportingCurrencyAmount
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("ReportingCurrencyAmount");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ReportingCurrencyAmount", value);
+                }
+            }
+
+            public NoYes? Settlement_IN
+            {
+                get
+                {
+                    Object       displayValue = debuggedObject.GetDebuggerDisplay("Settlement_IN");
+                    NoYes? result = displayValue != null ? new NoYes?((NoYes)(Int32)displayValue) : new NoYes?();
+                    return result;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Settlement_IN", value);
+                }
+            }
+
+            public Decimal? Tax1099Amount
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("Tax1099Amount");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Tax1099Amount", value);
+                }
+            }
+
+            public Decimal? Tax1099StateAmount
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("Tax1099StateAmount");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Tax1099StateAmount", value);
+                }
+            }
+
+            public Object TaxComponentTable_IN
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("TaxComponentTable_IN");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("TaxComponentTable_IN", value);
+                }
+            }
+
+            public Decimal? TaxWithholdAmountOrigin_IN
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("TaxWithholdAmountOrigin_IN");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TaxWithholdAmountOrigin_IN", value);
+                }
+            }
+
+            public Object TaxWithholdRegNumber_IN
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("TaxWithholdRegNumber_IN");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("TaxWithholdRegNumber_IN", value);
+                }
+            }
+
+            public NoYes? TaxWithholdStatus_IN
+            {
+                get
+                {
+                    Object       displayValue = debuggedObject.GetDebuggerDisplay("TaxWithholdStatus_IN");
+                    NoYes? result = displayValue != null ? new NoYes?((NoYes)(Int32)displayValue) : new NoYes?();
+                    return result;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TaxWithholdStatus_IN", value);
+                }
+            }
+
+            public Decimal? TCSAmount_IN
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("TCSAmount_IN");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TCSAmount_IN", value);
+                }
+            }
+
+            public Decimal? TDSAmount_IN
+            {
+                get
+                {
+                    return (Decimal ? )debuggedObject.GetDebuggerDisplay("TDSAmount_IN");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TDSAmount_IN", value);
+                }
+            }
+
+            public String ThirdPartyBankAccountId
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("ThirdPartyBankAccountId");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("ThirdPartyBankAccountId", value);
+                }
+            }
+
+            public Date? TransDate
+            {
+                get
+                {
+                    return (Date ? )debuggedObject.GetDebuggerDisplay("TransDate");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("TransDate", value);
+                }
+            }
+
+            public UseCashDisc? UseCashDisc
+            {
+                get
+                {
+                    Object       displayValue = debuggedObject.GetDebuggerDisplay("UseCashDisc");
+                    UseCashDisc? result = displayValue != null ? new UseCashDisc?((UseCashDisc)(Int32)displayValue) : new UseCashDisc?();
+                    return result;
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("UseCashDisc", value);
+                }
+            }
+
+            public String CashDiscountLedgerDimensionDisplayValue
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("CashDiscountLedgerDimensionDisplayValue");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("CashDiscountLedgerDimensionDisplayValue", value);
+                }
+            }
+
+            public String VendorName
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("VendorName");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("VendorName", value);
+                }
+            }
+
+            public Object AccountingEvent
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("AccountingEvent");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("AccountingEvent", value);
+                }
+            }
+
+            public String Invoice
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("Invoice");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Invoice", value);
+                }
+            }
+
+            public String DocumentNum
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("DocumentNum");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("DocumentNum", value);
+                }
+            }
+
+            public String Voucher
+            {
+                get
+                {
+                    return (String)debuggedObject.GetDebuggerDisplay("Voucher");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("Voucher", value);
+                }
+            }
+
+            public Object VendTransOpenRecId
+            {
+                get
+                {
+                    return debuggedObject.GetDebuggerDisplay("VendTransOpenRecId");
+                }
+                set
+                {
+                    debuggedObject.SetInt64FieldValue("VendTransOpenRecId", value);
+                }
+            }
+
+            public utcdatetime? VendTransOpenCreatedDateTime
+            {
+                get
+                {
+                    return (utcdatetime ? )debuggedObject.GetDebuggerDisplay("VendTransOpenCreatedDateTime");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("VendTransOpenCreatedDateTime", value);
+                }
+            }
+
+            public utcdatetime? VendTransOpenModifiedDateTime
+            {
+                get
+                {
+                    return (utcdatetime ? )debuggedObject.GetDebuggerDisplay("VendTransOpenModifiedDateTime");
+                }
+                set
+                {
+                    debuggedObject.SetNullableFieldValue("VendTransOpenModifiedDateTime", value);
+                }
+            }
+
+            public Object Base_Fields
+            {
+                get
+                {
+                    TableSystemFields  result = new TableSystemFields(this.debuggedObject);
+                    return result;
+                }
+            }
+
+            public Object Extension_Fields
+            {
+                get
+                {
+                    TableExtensionFields  result = new TableExtensionFields(this.debuggedObject);
+                    return result;
+                }
+            }
+
+            public ELMEVIO_VendTransOpenEntityDebuggerProxy(ELMEVIO_VendTransOpenEntity debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+        }
     }
 
 }
