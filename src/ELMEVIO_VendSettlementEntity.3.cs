@@ -11,9 +11,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.DataEntityView)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendSettlementEntity.ELMEVIO_VendSettlementEntityDebuggerProxy))]
-    [Serializable]
     public partial class ELMEVIO_VendSettlementEntity : Common
     {
         #region Metadata

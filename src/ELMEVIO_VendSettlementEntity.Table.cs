@@ -698,13 +698,13 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Displays client data instance member 'VendSettlementCreatedDateTime' from 'ELMEVIO_VendSettlementEntity.Table'.
             /// </summary>
-            public System.Nullable<AxShared.utcdatetime> VendSettlementCreatedDateTime
+            public System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime> VendSettlementCreatedDateTime
             {
                 get
                 {
                     // utcdatetime values are unboxed through Nullable<utcdatetime>; null gives
                     // null, and any other boxed type throws.
-                    return (System.Nullable<AxShared.utcdatetime>)this.debuggedObject.GetDebuggerDisplay( "VendSettlementCreatedDateTime" );
+                    return (System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime>)this.debuggedObject.GetDebuggerDisplay( "VendSettlementCreatedDateTime" );
                 }
 
                 set
@@ -736,13 +736,13 @@ namespace Dynamics.AX.Application
             /// <summary>
             /// Displays client data instance member 'VendSettlementModifiedDateTime' from 'ELMEVIO_VendSettlementEntity.Table'.
             /// </summary>
-            public System.Nullable<AxShared.utcdatetime> VendSettlementModifiedDateTime
+            public System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime> VendSettlementModifiedDateTime
             {
                 get
                 {
                     // Read the same way as VendSettlementCreatedDateTime; the two fields are
                     // independent, and nothing here keeps modified after created.
-                    return (System.Nullable<AxShared.utcdatetime>)this.debuggedObject.GetDebuggerDisplay( "VendSettlementModifiedDateTime" );
+                    return (System.Nullable<Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime>)this.debuggedObject.GetDebuggerDisplay( "VendSettlementModifiedDateTime" );
                 }
 
                 set
