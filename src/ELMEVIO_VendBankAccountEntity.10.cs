@@ -5,23 +5,15 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The ELMEVIO_VendBankAccountEntity table.
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendBankAccountEntity.ELMEVIO_VendBankAccountEntityDebuggerProxy))]
     public partial class ELMEVIO_VendBankAccountEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
         /// Debugger display type named by the DebuggerTypeProxy attribute on the table, so the
         /// debugger shows these properties in place of the record's own members.
         /// </summary>
-        public class ELMEVIO_VendBankAccountEntityDebuggerProxy
+        public partial class ELMEVIO_VendBankAccountEntityDebuggerProxy
         {
             #region Debugger proxy
-
-            /// <summary>
-            /// Never assigned in the code here, so both properties pass null to their wrappers.
-            /// </summary>
-            private ELMEVIO_VendBankAccountEntity debuggedObject;  
 
             public object Base_Fields 
             {

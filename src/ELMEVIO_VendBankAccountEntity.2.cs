@@ -770,12 +770,12 @@ namespace Dynamics.AX.Application
 				_wasScopedPublisherInvoked = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendBankAccountEntity.__doInsert", 90, "Example Publisher");
 				// The argument object is built when either handler is present, because the post
 				// handler reuses it after persistence even when no pre handler exists.
-				if ((_insertProxy != null) || (_insertProxyPost != null))
+				if ((PrePostDelegate1 != null) || (PrePostDelegate2 != null))
 				{
 					_prepostArgs = new XppPrePostArgs(this);
-					if (_insertProxy != null)
+					if (PrePostDelegate1 != null)
 					{
-						_insertProxy(_prepostArgs);
+						PrePostDelegate1(_prepostArgs);
 					}
 				}
 
@@ -791,10 +791,10 @@ namespace Dynamics.AX.Application
 				// and delete and should stay consistent across all three.
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 				this.persistEntity(_entityCtx);
-				if (_insertProxyPost != null)
+				if (PrePostDelegate2 != null)
 				{
 					_prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					_insertProxyPost(_prepostArgs);
+					PrePostDelegate2(_prepostArgs);
 				}
 			}
 			finally
@@ -821,12 +821,12 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendBankAccountEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity::__doUpdate", 26U);
 				_wasScopedPublisherInvoked = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendBankAccountEntity.__doUpdate", 90, "Example Publisher");
-				if ((_updateProxy != null) || (_updateProxyPost != null))
+				if ((PrePostDelegate3 != null) || (PrePostDelegate4 != null))
 				{
 					_prepostArgs = new XppPrePostArgs(this);
-					if (_updateProxy != null)
+					if (PrePostDelegate3 != null)
 					{
-						_updateProxy(_prepostArgs);
+						PrePostDelegate3(_prepostArgs);
 					}
 				}
 
@@ -835,10 +835,10 @@ namespace Dynamics.AX.Application
 				_entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 				this.persistEntity(_entityCtx);
-				if (_updateProxyPost != null)
+				if (PrePostDelegate4 != null)
 				{
 					_prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					_updateProxyPost(_prepostArgs);
+					PrePostDelegate4(_prepostArgs);
 				}
 			}
 			finally
@@ -863,12 +863,12 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendBankAccountEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity::__doDelete", 36U);
 				_wasScopedPublisherInvoked = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendBankAccountEntity.__doDelete", 90, "Example Publisher");
-				if ((_deleteProxy != null) || (_deleteProxyPost != null))
+				if ((PrePostDelegate5 != null) || (PrePostDelegate6 != null))
 				{
 					_prepostArgs = new XppPrePostArgs(this);
-					if (_deleteProxy != null)
+					if (PrePostDelegate5 != null)
 					{
-						_deleteProxy(_prepostArgs);
+						PrePostDelegate5(_prepostArgs);
 					}
 				}
 
@@ -876,10 +876,10 @@ namespace Dynamics.AX.Application
 				_entityCtx.setCustomProperty("__HasDimensionDataSources__", false);
 				_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
 				this.persistEntity(_entityCtx);
-				if (_deleteProxyPost != null)
+				if (PrePostDelegate6 != null)
 				{
 					_prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					_deleteProxyPost(_prepostArgs);
+					PrePostDelegate6(_prepostArgs);
 				}
 			}
 			finally

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_VendBankAccountEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Maps the entity record onto a data source before it is written. Only data source 1
