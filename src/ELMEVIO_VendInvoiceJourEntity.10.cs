@@ -7,10 +7,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 #pragma warning disable 612, 618
-    [
-        Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(2)
-    ]
-    [System.SerializableAttribute(), DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_VendInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -5,9 +5,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     
     
-    [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_VendInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         

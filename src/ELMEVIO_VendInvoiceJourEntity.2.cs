@@ -5,8 +5,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-	[Serializable]
-	[DebuggerTypeProxy(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
 	public partial class ELMEVIO_VendInvoiceJourEntity : Common
 	{
 		public ELMEVIO_VendInvoiceJourEntity() : base(__k_ELMEVIO_VendInvoiceJourEntityId)

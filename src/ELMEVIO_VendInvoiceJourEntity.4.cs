@@ -17,10 +17,10 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceJourEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity::__doInsert", 13u);
             __publisherInitialized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceJourEntity.__doInsert", 90, "Sample Publisher");
             // The argument object is built when either member is set. This is why the later
-            // setCalledWhen call can rely on it being non-null whenever hk is set.
-            if (hj != null || hk != null) {
+            // setCalledWhen call can rely on it being non-null whenever PrePostDelegate2 is set.
+            if (PrePostDelegate1 != null || PrePostDelegate2 != null) {
                 __xppPrePostArgs = new XppPrePostArgs(this);
-                if (hj != null) hj(__xppPrePostArgs);
+                if (PrePostDelegate1 != null) PrePostDelegate1(__xppPrePostArgs);
             }
             // This is cleared before the context is built, so the persist step starts without
             // fields marked as externally set.
@@ -33,9 +33,9 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
             persistEntity(__xpp_entityEmitCtx);
             // This runs only if persistEntity returns normally. An exception skips it, while the
             // trace exit and scope leave in finally still run.
-            if (hk != null) {
+            if (PrePostDelegate2 != null) {
                 __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                hk(__xppPrePostArgs);
+                PrePostDelegate2(__xppPrePostArgs);
             }
 
         } finally {
@@ -54,18 +54,18 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceJourEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity::__doUpdate", 26u);
             __publisherInitialized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceJourEntity.__doUpdate", 90, "Sample Publisher");
-            if (hl != null || hm != null) {
+            if (PrePostDelegate3 != null || PrePostDelegate4 != null) {
                 __xppPrePostArgs = new XppPrePostArgs(this);
-                if (hl != null) hl(__xppPrePostArgs);
+                if (PrePostDelegate3 != null) PrePostDelegate3(__xppPrePostArgs);
             }
             trackFieldExternallySet(false);
             DataEntityRuntimeContext __xpp_entityEmitCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (ELMEVIO_VendInvoiceJourEntity.__Persister__)new ELMEVIO_VendInvoiceJourEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
             __xpp_entityEmitCtx.setCustomProperty(@"__HasDimensionDataSources__", true);
             __xpp_entityEmitCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
             persistEntity(__xpp_entityEmitCtx);
-            if (hm != null) {
+            if (PrePostDelegate4 != null) {
                 __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                hm(__xppPrePostArgs);
+                PrePostDelegate4(__xppPrePostArgs);
             }
 
         } finally {
@@ -82,9 +82,9 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceJourEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity::__doDelete", 36u);
             __publisherInitialized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceJourEntity.__doDelete", 90, "Sample Publisher");
-            if (hn != null || ho != null) {
+            if (PrePostDelegate5 != null || PrePostDelegate6 != null) {
                 __xppPrePostArgs = new XppPrePostArgs(this);
-                if (hn != null) hn(__xppPrePostArgs);
+                if (PrePostDelegate5 != null) PrePostDelegate5(__xppPrePostArgs);
             }
 
             // Delete does not clear externally set field tracking, unlike insert and update.
@@ -92,9 +92,9 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
             __xpp_entityEmitCtx.setCustomProperty(@"__HasDimensionDataSources__", true);
             __xpp_entityEmitCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
             persistEntity(__xpp_entityEmitCtx);
-            if (ho != null) {
+            if (PrePostDelegate6 != null) {
                 __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                ho(__xppPrePostArgs);
+                PrePostDelegate6(__xppPrePostArgs);
             }
 
         } finally {

@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [Serializable]
-    [CompilerType(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_VendInvoiceJourEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

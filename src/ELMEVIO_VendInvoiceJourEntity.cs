@@ -4,7 +4,8 @@ using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxClass), Serializable]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView), Serializable]
+	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
 	public partial class ELMEVIO_VendInvoiceJourEntity : Common
 	{
 		/// <summary>
