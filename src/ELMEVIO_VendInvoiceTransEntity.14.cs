@@ -509,6 +509,74 @@ namespace Dynamics.AX.Application
 				}
 				return return_matchingTable_DS1;
 			}
+
+			/// <summary>
+			/// Matches the category on Name and CategoryHierarchy together; a miss returns the empty buffer.
+			/// </summary>
+			private EcoResCategory LookForUniqueKeyMatch_DS2(ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, EcoResCategory _ecoResCategory)
+			{
+				EcoResCategory return_matchingTable_DS2;
+
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::LookForUniqueKeyMatch_DS2", 1569);
+					{
+						EcoResCategory newRecord = new EcoResCategory();
+						newRecord.SetNullCursor();
+						EcoResCategory matchingRecord = newRecord;
+						matchingRecord.Find(matchingRecord.__tablehandle());
+						matchingRecord.ForUpdate();
+						matchingRecord.FirstOnly();
+						EcoResCategory whereRecord = matchingRecord;
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereRecord, EcoResCategory.__k_Name_ID), new valueNode(_ecoResCategory.Name), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereRecord, EcoResCategory.__k_CategoryHierarchy_ID), new valueNode(_ecoResCategory.CategoryHierarchy), 18), 13), matchingRecord);
+						matchingRecord.EndFind();
+						return_matchingTable_DS2 = matchingRecord;
+					}
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::LookForUniqueKeyMatch_DS2", 1569);
+				}
+				return return_matchingTable_DS2;
+			}
+
+			/// <summary>
+			/// Matches the dimension on inventDimId first and, when that finds no row, on SHA1HashHex.
+			/// </summary>
+			private InventDim LookForUniqueKeyMatch_DS4(ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, InventDim _inventDim)
+			{
+				InventDim return_matchingTable_DS4;
+
+				try
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::LookForUniqueKeyMatch_DS4", 1588);
+					{
+						InventDim newRecord = new InventDim();
+						newRecord.SetNullCursor();
+						InventDim matchingRecord = newRecord;
+						matchingRecord.Find(matchingRecord.__tablehandle());
+						matchingRecord.ForUpdate();
+						matchingRecord.FirstOnly();
+						InventDim whereRecord = matchingRecord;
+						PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereRecord, InventDim.__k_inventDimId_ID), new valueNode(_inventDim.inventDimId), 18), matchingRecord);
+						matchingRecord.EndFind();
+						if (!TrueFalseHelper.TrueFalse(matchingRecord))
+						{
+							matchingRecord.Find(matchingRecord.__tablehandle());
+							matchingRecord.ForUpdate();
+							matchingRecord.FirstOnly();
+							PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(whereRecord, InventDim.__k_SHA1HashHex_ID), new valueNode(_inventDim.SHA1HashHex), 18), matchingRecord);
+							matchingRecord.EndFind();
+						}
+						return_matchingTable_DS4 = matchingRecord;
+					}
+				}
+				finally
+				{
+					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::LookForUniqueKeyMatch_DS4", 1588);
+				}
+				return return_matchingTable_DS4;
+			}
 		}
 	}
 }

@@ -1,12 +1,20 @@
 namespace Dynamics.AX.Application
 {
-[System.Serializable]
-[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendInvoiceTransEntity.ELMEVIO_VendInvoiceTransEntityDebuggerProxy))]
 public partial class ELMEVIO_VendInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
 {
     public partial class ELMEVIO_VendInvoiceTransEntityDebuggerProxy
     {
+        private ELMEVIO_VendInvoiceTransEntity debuggedObject;
+
+        /// <summary>
+        /// The proxy keeps a reference to the entity, so every property reads and writes the live
+        /// field values rather than a snapshot.
+        /// </summary>
+        public ELMEVIO_VendInvoiceTransEntityDebuggerProxy(ELMEVIO_VendInvoiceTransEntity debuggedObject)
+        {
+            this.debuggedObject = debuggedObject;
+        }
+
         /// <summary>
         /// Reference fields like this one are exposed as object and written through
         /// SetInt64FieldValue. The getter returns the display value uncast, so it never throws on a

@@ -1484,18 +1484,18 @@ namespace Dynamics.AX.Application
                 // The event args object is built once and shared by both events. That way a
                 // post-insert handler sees the same args instance that the pre-insert handler may
                 // have changed.
-                if (((this.preInsertedEvent != null) 
-                            || (this.postInsertedEvent != null)))
+                if (((bh != null) 
+                            || (bi != null)))
                 {
                     // The args wrap this buffer itself rather than a copy. Field changes made by a
                     // pre-insert handler are therefore part of what persistEntity writes below.
                     xppEventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.preInsertedEvent != null))
+                    if ((bh != null))
                     {
                         // The pre-insert handlers run before field tracking is reset and before
                         // the runtime context exists. Moving this call below persistEntity would
                         // let handlers change fields after they have already been written.
-                        this.preInsertedEvent(xppEventArgs);
+                        bh(xppEventArgs);
                     }
                 }
                 // Field tracking is switched off here, after the pre-insert handlers have run and
@@ -1518,7 +1518,7 @@ namespace Dynamics.AX.Application
                 // to the finally block. Post handlers therefore run only after a save that
                 // returned normally.
                 this.persistEntity(runtimeCtx);
-                if ((this.postInsertedEvent != null))
+                if ((bi != null))
                 {
                     // The same args object is switched to the Post phase before it is reused.
                     // Without this call, post handlers would see the args still marked with the
@@ -1526,7 +1526,7 @@ namespace Dynamics.AX.Application
                     xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     // This is reached only when a post subscriber exists. In that case
                     // xppEventArgs was assigned in the block at the top, so it is never null here.
-                    this.postInsertedEvent(xppEventArgs);
+                    bi(xppEventArgs);
                 }
             }
             finally

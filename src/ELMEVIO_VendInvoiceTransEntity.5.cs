@@ -6,14 +6,11 @@ namespace Dynamics.AX.Application
     using global::Microsoft.Dynamics.Ax.Xpp;
     using global::Microsoft.Dynamics.AX.XppExecutionTraces;
     
-    [global::Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
-    [global::System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceTransEntity.ELMEVIO_VendInvoiceTransEntityDebuggerProxy))]
-    [global::System.SerializableAttribute()]
     public partial class ELMEVIO_VendInvoiceTransEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : global::SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
-            private void mapToDataSource_DS1([In] global::DataEntityRuntimeContext _entityCtx, [In] global::DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] global::VendInvoiceTrans _vendInvoiceTrans, [In] global::ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
+            private void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] VendInvoiceTrans _vendInvoiceTrans, [In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
             {
                 try
                 {

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
 
     public partial class ELMEVIO_VendInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Microsoft.Dynamics.Ax.Xpp.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// When _concreteTable is false, the map table itself is returned; when it is true, the
@@ -43,8 +43,8 @@ namespace Dynamics.AX.Application
             /// to extensions when the PC key is on.
             /// </summary>
             private void mapToDataSource_DS2(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                 [System.Runtime.InteropServices.In] EcoResCategory _ecoResCategory, 
                 [System.Runtime.InteropServices.In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
             {
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                 #pragma XPP2CS reference "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp" 388 23 406 391
                 // Category fields are mapped only when the LogisticsBasic configuration key is on;
                 // otherwise the category buffer gets no field values or extension mapping here.
-                if (Microsoft.Dynamics.Ax.Xpp.Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.Global.configurationKeyName2Id("LogisticsBasic")))
+                if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
                     this.mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(), 
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                         concreteTable3 = new PCClass();
                         concreteTable3.SetNullCursor();
                     }
-                    if (Microsoft.Dynamics.Ax.Xpp.Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.Global.configurationKeyName2Id("PC")))
+                    if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                     {
                         // PCClass gets no standard field mapping, only extension handlers, and
                         // then its externally-set field tracking is turned off.
@@ -97,8 +97,8 @@ namespace Dynamics.AX.Application
             /// extensions, with no configuration-key check.
             /// </summary>
             private void mapToDataSource_DS4(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                 [System.Runtime.InteropServices.In] InventDim _inventDim, 
                 [System.Runtime.InteropServices.In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
             {
@@ -141,8 +141,8 @@ namespace Dynamics.AX.Application
             /// afterwards.
             /// </summary>
             protected override void doMapEntityToDataSource(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx)
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 #region >> xpp Source: xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp 
                 #pragma XPP2CS reference "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp" 415 179 429 221

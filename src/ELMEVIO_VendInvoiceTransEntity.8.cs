@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable]
-    [CompilerTypeAttribute((CompilerElementType)2)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceTransEntity.ELMEVIO_VendInvoiceTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendInvoiceTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

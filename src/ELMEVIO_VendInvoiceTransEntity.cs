@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [
-        CompilerTypeAttribute(CompilerElementType.Table)
+        CompilerTypeAttribute(CompilerElementType.DataEntityView)
     ]
     [DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceTransEntity.ELMEVIO_VendInvoiceTransEntityDebuggerProxy))]
     [SerializableAttribute()]
