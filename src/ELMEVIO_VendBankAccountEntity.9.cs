@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                     // The lookup matches on the pair VendorAccountNumber and VendorBankAccountId
                     // together, so a record whose account number matches but whose bank account id
                     // differs is not treated as the same row.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorAccountNumber_ID), new valueNode(_vendVendorBankAccountEntity.VendorAccountNumber), NodeType.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorBankAccountId_ID), new valueNode(_vendVendorBankAccountEntity.VendorBankAccountId), NodeType.Equal), NodeType.And), vendVendorBankAccountEntity2);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorAccountNumber_ID), new valueNode(_vendVendorBankAccountEntity.VendorAccountNumber), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorBankAccountId_ID), new valueNode(_vendVendorBankAccountEntity.VendorBankAccountId), 18), 13), vendVendorBankAccountEntity2);
                     vendVendorBankAccountEntity2.EndFind();
                     // Both branches return the same buffer. When nothing matched, the caller gets
                     // an empty buffer rather than null, so callers must test the record itself and

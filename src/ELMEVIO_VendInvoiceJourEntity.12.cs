@@ -836,7 +836,7 @@ namespace Dynamics.AX.Application
                     // RecId is the only criterion here, and it is matched by equality against the
                     // incoming buffer's RecId. A buffer whose RecId was never set is looked up as
                     // is, and the result is decided by what the store holds.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceJour2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendInvoiceJour2.__tablehandle(), "RecId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendInvoiceJour.RecId)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXCompOpKind.Equal)), vendInvoiceJour1);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceJour2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendInvoiceJour2.__tablehandle(), "RecId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendInvoiceJour.RecId)), 18), vendInvoiceJour1);
                     vendInvoiceJour1.EndFind();
                     // A buffer counts as true only when the select found a record. The lookup
                     // returns the same buffer on both paths, so whether a match exists is read
@@ -880,7 +880,7 @@ namespace Dynamics.AX.Application
                     vendTable1.FirstOnly();
                     
                     VendTable vendTable2 = vendTable1;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable2, VendTable.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.AccountNum)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXCompOpKind.Equal)), vendTable1);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable2, VendTable.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.AccountNum)), 18), vendTable1);
                     vendTable1.EndFind();
                     // Stop at the first hit. Running the party query after a successful account
                     // match would reposition the same buffer on a different record.
@@ -899,13 +899,13 @@ namespace Dynamics.AX.Application
                     // The party condition is built on its own and joined with AND to the company
                     // condition below. A party can be shared by vendors in several companies, and
                     // the DataAreaId term keeps the match to the company of the incoming record.
-                    Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable3, VendTable.__k_Party_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXCompOpKind.Equal));
+                    Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable3, VendTable.__k_Party_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party)), 18);
                     
                     VendTable vendTable4 = vendTable1;
                     // Example: an incoming vendor with no stored AccountNum, Party 5637144576 and
                     // dataAreaId "usmf" matches only a usmf vendor linked to that party. A vendor
                     // in another company linked to the same party is not matched.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)binNode1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable4, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendTable4.__tablehandle(), "DataAreaId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.dataAreaId)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXCompOpKind.Equal)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXLogOpKind.And)), vendTable1);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)binNode1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable4, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendTable4.__tablehandle(), "DataAreaId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.dataAreaId)), 18), 13), vendTable1);
                     vendTable1.EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(vendTable1))
                     {
@@ -943,7 +943,7 @@ namespace Dynamics.AX.Application
                     dirPartyTable1.FirstOnly();
                     
                     DirPartyTable dirPartyTable2 = dirPartyTable1;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyTable2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dirPartyTable.PartyNumber)), (Microsoft.Dynamics.Ax.Xpp.expNodeEnums.MorphXCompOpKind.Equal)), dirPartyTable1);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyTable2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dirPartyTable.PartyNumber)), 18), dirPartyTable1);
                     dirPartyTable1.EndFind();
                     // Both paths return the same buffer. A found record is told apart from a miss
                     // only by testing the buffer.
