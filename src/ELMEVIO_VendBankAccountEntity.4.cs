@@ -13,8 +13,8 @@ namespace Dynamics.AX.Application
             /// source 1.
             /// </summary>
             protected override void doMapEntityToDataSource([System.Runtime.InteropServices.In]
-            Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In]
-            Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In]
+            DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 #region PartnerSource Instrumentation
                 // This starts false so the finally block leaves the publisher scope only if
@@ -38,8 +38,8 @@ namespace Dynamics.AX.Application
                         if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 1))
                         {
                             Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity.__Persister__ __Persister__ocal = this;
-                            Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx_Level0 = _entityCtx;
-                            Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx_Level0 = _dataSourceCtx;
+                            DataEntityRuntimeContext _entityCtx_Level0 = _entityCtx;
+                            DataEntityDataSourceRuntimeContext _dataSourceCtx_Level0 = _dataSourceCtx;
                             // getBuffer can return null. Each null is swapped for an empty Common
                             // with a null cursor, so the type check and mapping below always get
                             // an object and never a null reference.
@@ -126,7 +126,7 @@ namespace Dynamics.AX.Application
             /// call passes false as its last argument.
             /// </summary>
             private void mapFromDataSource_DS1([System.Runtime.InteropServices.In]
-            Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In]
+            DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In]
             Dynamics.AX.Application.VendVendorBankAccountEntity _vendVendorBankAccountEntity, [System.Runtime.InteropServices.In]
             Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity _elmeVio_VendBankAccountEntity)
             {

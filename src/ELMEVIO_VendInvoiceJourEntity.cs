@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {

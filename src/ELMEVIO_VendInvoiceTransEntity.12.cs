@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application

@@ -1,4 +1,3 @@
-using Microsoft.Dynamics.AX.Metadata;
 
 namespace Dynamics.AX.Application
 {

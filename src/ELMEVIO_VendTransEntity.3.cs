@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using Microsoft.Dynamics.Ax.Xpp;
     using System.Runtime.CompilerServices;
 

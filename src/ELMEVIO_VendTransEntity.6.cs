@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 using AxELMEVIO_VendTransEntity = global::Dynamics.AX.Application.ELMEVIO_VendTransEntity;
 using AxVendTrans = global::Dynamics.AX.Application.VendTrans;
