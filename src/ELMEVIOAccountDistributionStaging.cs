@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
-using Microsoft.Dynamics.Ax.Xpp.MapHelpers;
 
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 

@@ -1,13 +1,10 @@
 namespace Dynamics.AX.Application {
     using Microsoft.Dynamics.Ax.Xpp;
     using System;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using System;
     using Dynamics.AX.Application;
     using System;
     using System.Diagnostics;
-    using Microsoft.Dynamics.AX.Xpp.Support;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics;

@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Microsoft.Dynamics.AX.Metadata.Service;
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics;

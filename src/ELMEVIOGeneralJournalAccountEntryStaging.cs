@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
     
     
     [System.Serializable()]

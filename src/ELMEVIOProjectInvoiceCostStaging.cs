@@ -1,28 +1,14 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Xpp.Support;
-    using Microsoft.Dynamics.AX.Metadata.Service;
-    using Microsoft.Dynamics.AX.Metadata.Core.Collections;
     using System;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
     using System.Data;
-    using Microsoft.Dynamics.AX.Framework;
-    using Microsoft.Dynamics.AX.Framework.Tables;
     using Microsoft.Dynamics.AX.DataAccess;
-    using Microsoft.Dynamics.AX.Metadata;
-    using Microsoft.Dynamics.AX.Metadata.Core;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Microsoft.Dynamics.AX.Metadata.Core.DataDictionary;
-    using Microsoft.Dynamics.AX.Metadata.DataDictionary;
-    using Microsoft.Dynamics.AX.Metadata.Data;
     using VariantType = System.Object;
     using System.ComponentModel.DataAnnotations;
-    using Microsoft.Dynamics.AX.Xpp.AxShared;
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(Dynamics.AX.Application.ELMEVIOProjectInvoiceCostStaging.ELMEVIOProjectInvoiceCostStagingDebuggerProxy))]

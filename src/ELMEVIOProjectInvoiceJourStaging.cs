@@ -8,18 +8,12 @@ namespace Dynamics.AX.Application
   using System.CodeDom.Compiler;
   using Microsoft.Dynamics.Ax.Xpp;
   using Microsoft.Dynamics.Ax.Xpp.AxShared;
-  using Microsoft.Dynamics.Ax.Xpp.Support.Runtime.Type;
-  using Microsoft.Dynamics.Ax.Xpp.Support.Runtime;
   using System.Collections.Concurrent;
   using global::Dynamics.AX.Application;
   using Microsoft.Dynamics.AX.DataAccess.Kernel;
-  using Microsoft.Dynamics.AX.DataAccess.Kernel.Interop;
-  using Microsoft.Dynamics.Ax.Xpp.DevSupport;
-  using Microsoft.Dynamics.Ax.Xpp.Reflection;
-  using Microsoft.Dynamics.Ax.Xpp.Utilities;
 
   [System.SerializableAttribute()]
-  [CompilerTypeAttribute(CompilerElementType.AxTable)]
+  [CompilerTypeAttribute(CompilerElementType.Table)]
   [DebuggerTypeProxyAttribute(typeof(ELMEVIOProjectInvoiceJourStaging.ELMEVIOProjectInvoiceJourStagingDebuggerProxy))]
   public class ELMEVIOProjectInvoiceJourStaging : Common
   {

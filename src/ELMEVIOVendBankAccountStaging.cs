@@ -1,12 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Service;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Metadata.V1;
-    using Microsoft.Dynamics.AX.Metadata.V2;
     using System;
     using System.Diagnostics;
     
