@@ -1,5 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using System;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using System.Runtime.InteropServices;
