@@ -66,13 +66,13 @@ namespace Dynamics.AX.Application
                         case 1:
                             // The record checked is the original queried record when one exists.
                             // Otherwise it is the entity record itself if it is of this entity
-                            // type, or else a fresh entity table buffer. In each case it is passed
-                            // through SetNullCursor before the check.
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS1((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            // type, or else a fresh entity table buffer, which is passed through
+                            // SetNullCursor before the check.
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS1((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         case 3:
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS3((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS3((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         case 4:
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS4((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS4((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         default:
                             // Ids without a dedicated case are assumed to belong to extension data
                             // sources and are resolved there.
