@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey, [System.Runtime.InteropServices.In] bool __useDefault = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey = null, [System.Runtime.InteropServices.In] bool __useDefault = true)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey, [System.Runtime.InteropServices.In] bool __useDefault = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey = null, [System.Runtime.InteropServices.In] bool __useDefault = true)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey, [System.Runtime.InteropServices.In] bool __useDefault = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] string disabledConfigKey = null, [System.Runtime.InteropServices.In] bool __useDefault = true)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",

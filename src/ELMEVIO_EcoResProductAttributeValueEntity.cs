@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
 							preValidateWrite(returnInfo);
 						}
 					}
-					bool validateWrite = Validatewrite();
+					bool validateWrite = base.validateWrite();
 					validateWrite = validateWrite ? validateProduct() : false;
 					validateWrite = validateWrite ? validateAttributeType() : false;
 					bool returnValue = validateWrite;
@@ -1471,7 +1471,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 			[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_EcoResProductAttributeValueEntity _elmeVio_EcoResProductAttributeValueEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool _returnOnFirstFieldSet)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_EcoResProductAttributeValueEntity _elmeVio_EcoResProductAttributeValueEntity, [In] string disabledConfigKey = null, [In] bool _returnOnFirstFieldSet = true)
 			{
 				bool appExtPublisherSynchronized = false;
 				

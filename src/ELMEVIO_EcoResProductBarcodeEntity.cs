@@ -773,8 +773,8 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                 [In]ELMEVIO_EcoResProductBarcodeEntity _elmeVio_EcoResProductBarcodeEntity,
-                [In]string disabledConfigKey,
-                [In, DefaultParameterValue(true)]bool processExtDisabledConfigKeys)
+                [In]string disabledConfigKey = null,
+                [In]bool processExtDisabledConfigKeys = true)
             {
                 bool _publisherTokenCreated = false;
 

@@ -791,7 +791,7 @@ namespace Dynamics.AX.Application
             }
 
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In()] ELMEVIO_InventInventoryAdjustmentJournalEntryEntity _elmeVio_InventInventoryAdjustmentJournalEntryEntity, [System.Runtime.InteropServices.In()] string disabledConfigKey, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.DefaultParameterValue(true)] bool _disabledConfigKeyDefault)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([System.Runtime.InteropServices.In()] ELMEVIO_InventInventoryAdjustmentJournalEntryEntity _elmeVio_InventInventoryAdjustmentJournalEntryEntity, [System.Runtime.InteropServices.In()] string disabledConfigKey = null, [System.Runtime.InteropServices.In()] bool _disabledConfigKeyDefault = true)
             {
                 bool publisherScopeEntered = false;
                 try

@@ -1050,7 +1050,7 @@ namespace Dynamics.AX.Application
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventInventoryAdjustmentJournalEntryV2Entity _elmeVio_InventInventoryAdjustmentJournalEntryV2Entity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool __useDefault)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventInventoryAdjustmentJournalEntryV2Entity _elmeVio_InventInventoryAdjustmentJournalEntryV2Entity, [In()] string disabledConfigKey = null, [In()] bool __useDefault = true)
             {
                 bool exitPublicScope = default(bool);
                 try

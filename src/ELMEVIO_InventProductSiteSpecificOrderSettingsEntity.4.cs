@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             /// source 1. The listed fields come first, then extension fields.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] Dynamics.AX.Application.ELMEVIO_InventProductSiteSpecificOrderSettingsEntity _elmeVio_InventProductSiteSpecificOrderSettingsEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool skipPerspective)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] Dynamics.AX.Application.ELMEVIO_InventProductSiteSpecificOrderSettingsEntity _elmeVio_InventProductSiteSpecificOrderSettingsEntity, [In] string disabledConfigKey = null, [In] bool skipPerspective = true)
             {
                 bool publisherScopeEntered = false;
                 bool _result;

@@ -194,8 +194,8 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			[EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_InventWarehouseEntity _elmeVio_InventWarehouseEntity,
-				 string disabledConfigKey,
-				[DefaultParameterValueAttribute(true)] bool ignoreDisabledConfigKey)
+				 string disabledConfigKey = null,
+				bool ignoreDisabledConfigKey = true)
 			{
 				bool publisherScopeEntered = false;
 				try

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             /// order of the checks does not change the result, only how early the method returns.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool by = false;
                 bool @do;
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
             /// fields of "InventDim".
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool by = false;
                 bool @do;

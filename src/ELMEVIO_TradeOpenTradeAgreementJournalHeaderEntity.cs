@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity _elmeVio_TradeOpenTradeAgreementJournalHeaderEntity, [In] string disabledConfigKey,[In][DefaultParameterValue(true)] bool optionalParamAdapter)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity _elmeVio_TradeOpenTradeAgreementJournalHeaderEntity, [In] string disabledConfigKey = null,[In] bool optionalParamAdapter = true)
             {
                 bool _xppPublisherRegistered = false;
 
