@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application
 	using Microsoft.Dynamics.AX.XppExecutionTraces;
 	using System;
 	using System.Diagnostics;
-	using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
 	using System.Runtime.InteropServices;
 
 	public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Common

@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     
     
-    [Serializable]
-    [CompilerType(CompilerElementType.DataEntityView)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventProductDefaultOrderSettingsEntity.ELMEVIO_InventProductDefaultOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

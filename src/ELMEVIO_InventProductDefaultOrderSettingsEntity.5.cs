@@ -2,9 +2,6 @@ using System;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventProductDefaultOrderSettingsEntity.ELMEVIO_InventProductDefaultOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>

@@ -4,18 +4,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.AX.Metadata;
-using Microsoft.Dynamics.AX.Metadata.Core;
-using Microsoft.Dynamics.AX.Metadata.Storage;
-using Microsoft.Dynamics.AX.Metadata.Providers;
-using Microsoft.Dynamics.AX.Metadata.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.Service;
-using Microsoft.Dynamics.AX.Metadata.Service.MetadataContracts;
-using Microsoft.Dynamics.Ax.Xpp.App;
-using Microsoft.Dynamics.Ax.Xpp.Html;
-using Microsoft.Dynamics.Ax.Xpp.MorphX;
-using Microsoft.Dynamics.Ax.Xpp.Reflection;
-using Microsoft.Dynamics.Ax.Xpp.Runtime;
-using Microsoft.Dynamics.Ax.Xpp.Serialization;
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {

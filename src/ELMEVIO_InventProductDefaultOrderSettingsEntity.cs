@@ -6,12 +6,10 @@ namespace Dynamics.AX.Application
     using System.Data;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Microsoft.Dynamics.AX.Metadata.Core.Collections;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     
     
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
     [DebuggerTypeProxy(typeof(ELMEVIO_InventProductDefaultOrderSettingsEntity.ELMEVIO_InventProductDefaultOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Common
     {

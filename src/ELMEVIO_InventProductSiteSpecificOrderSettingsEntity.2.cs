@@ -10,9 +10,6 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventProductSiteSpecificOrderSettingsEntity.ELMEVIO_InventProductSiteSpecificOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductSiteSpecificOrderSettingsEntity : Common
     {
         #nullable enable

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     
     public partial class ELMEVIO_InventProductSiteSpecificOrderSettingsEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Microsoft.Dynamics.Ax.Xpp.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Copies the extended entity's field values onto the record of one data source before
@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             /// record is the target; every other id is handed to the extension hook so other data
             /// sources keep their own mapping.
             /// </summary>
-            protected override void doMapEntityToDataSource(Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            protected override void doMapEntityToDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool trace = false;
                 try
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             /// setup timestamps. Each call passes false as its last argument, and the same value is
             /// used for every field.
             /// </summary>
-            private void mapFromDataSource_DS1(Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, InventProductSiteSpecificOrderSettingsEntity _inventProductSiteSpecificOrderSettingsEntity, ELMEVIO_InventProductSiteSpecificOrderSettingsEntity _elmeVio_InventProductSiteSpe)
+            private void mapFromDataSource_DS1(DataEntityDataSourceRuntimeContext _dataSourceCtx, InventProductSiteSpecificOrderSettingsEntity _inventProductSiteSpecificOrderSettingsEntity, ELMEVIO_InventProductSiteSpecificOrderSettingsEntity _elmeVio_InventProductSiteSpe)
             {
                 try
                 {

@@ -8,17 +8,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Xpp;
-using Microsoft.Dynamics.AX.Metadata.Core.Collections;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.Core.Types;
-using AxC = Microsoft.Dynamics.AX.Metadata.Constants;
-using Microsoft.Dynamics.AX.Metadata.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.Core.Runtime;
 // Follow usings are dedicated to EDT and Enum types
 using System.Runtime.InteropServices;
-using static Microsoft.Dynamics.Ax.Xpp.FormHmiHelper;
-using DictEnumRunTimeUtil = Microsoft.Dynamics.AX.Metadata.Providers.DictEnumRunTimeUtil;
 
 #pragma warning disable 1591
 

@@ -5,8 +5,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Serialization;
     
     
     public partial class ELMEVIO_InventProductSiteSpecificOrderSettingsEntity : Common

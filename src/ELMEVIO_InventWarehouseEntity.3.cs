@@ -1,8 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventWarehouseEntity.ELMEVIO_InventWarehouseEntityDebuggerProxy))]
     public partial class ELMEVIO_InventWarehouseEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         public string PrimaryAddressZipCode

@@ -2,21 +2,15 @@ namespace Dynamics.AX.Application
 {
 
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.SysDataManager; 
-    using Microsoft.Dynamics.AX.Xpp.Dp; 
-    using Microsoft.Dynamics.Ax.Xpp.Dp; 
-    using Microsoft.Dynamics.AX.Xpp.GlobalClasses;
 
-    [XppCompilerAttribute() , ClassNameDebuggerTypeProxyAttribute(typeof(ELMEVIO_InventWarehouseEntityDebuggerProxy)) , XppSerializableAttribute()]
     public partial class ELMEVIO_InventWarehouseEntity : Common
     {
         #region SqlDictionary
 
-        [XppCompilerAttribute()]
-        public class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             void mapToDataSource_DS1(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx, InventWarehouseEntity _inventWarehouseEntity, ELMEVIO_InventWarehouseEntity _elmeVio_InventWarehouseEntity)
-            {XppExecutionTracePoint((new XppExecutionTraceSegments.ClassMethod("/Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp","Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__","mapToDataSource_DS1",143u,1))) ;
+            {Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::mapToDataSource_DS1", 143);
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventWarehouseEntity, ELMEVIO_InventWarehouseEntity.__k_AreAdvancedWarehouseManagementProcessesEnabled_ID, _inventWarehouseEntity, InventWarehouseEntity.__k_AreAdvancedWarehouseManagementProcessesEnabled_ID, 1); 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventWarehouseEntity, ELMEVIO_InventWarehouseEntity.__k_AreItemsCoveragePlannedManually_ID, _inventWarehouseEntity, InventWarehouseEntity.__k_AreItemsCoveragePlannedManually_ID, 1); 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventWarehouseEntity, ELMEVIO_InventWarehouseEntity.__k_AreLaborStandardsAllowed_ID, _inventWarehouseEntity, InventWarehouseEntity.__k_AreLaborStandardsAllowed_ID, 1); 

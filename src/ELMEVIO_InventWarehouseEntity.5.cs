@@ -5,9 +5,6 @@ using System.Runtime.InteropServices;
 
 namespace Dynamics.AX.Application
 {
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventWarehouseEntity.ELMEVIO_InventWarehouseEntityDebuggerProxy))]
-    [CompilerTypeAttribute((CompilerElementType)2)]
-    [Serializable]
     public partial class ELMEVIO_InventWarehouseEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -2,7 +2,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
     public partial class ELMEVIO_InventWarehouseEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

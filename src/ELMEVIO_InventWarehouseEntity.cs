@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(CompilerElementType.Entity)]
+    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_InventWarehouseEntity.ELMEVIO_InventWarehouseEntityDebuggerProxy))]
     [System.SerializableAttribute()]
     public partial class ELMEVIO_InventWarehouseEntity : Microsoft.Dynamics.Ax.Xpp.Common
