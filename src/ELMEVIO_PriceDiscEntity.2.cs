@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
             {
                 // The per-method counter tracks nested entries into the chain. Pushing before the
                 // call and popping in finally keeps it balanced even if an extension throws.
-                currentCoC = this.CurrentCoCRecursionCounter("mapEntityToDataSource");
+                currentCoC = this.getSuppressFlags("mapEntityToDataSource");
                 currentCoC.Push(0);
                 ELMEVIO_PriceDiscEntity.ELMEVIO_PriceDiscEntityCoCHelper.mapEntityToDataSource_Next(this, _entityCtx, _dataSourceCtx);
             }
@@ -321,7 +321,7 @@ namespace Dynamics.AX.Application
                 currentCoC.Pop();
                 if (currentCoC.Count <= 0)
                 {
-                    this.RemoveCurrentCoCRecursionCounter("mapEntityToDataSource");
+                    this.removeSuppressFlags("mapEntityToDataSource");
                 }
             }
         }
@@ -343,14 +343,14 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", ((int)(90)), @"SelviZa");
                 // The argument object is created when either handler exists, so the post handler
                 // can rely on it even when there is no pre handler.
-                if (((this.mapEntityToDataSourcePreHandler != null) || (this.mapEntityToDataSourcePostHandler != null)))
+                if (((prePostHandler1 != null) || (prePostHandler2 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.mapEntityToDataSourcePreHandler != null))
+                    if ((prePostHandler1 != null))
                     {
                         e.addArg("_entityCtx", _entityCtx);
                         e.addArg("_dataSourceCtx", _dataSourceCtx);
-                        this.mapEntityToDataSourcePreHandler(e);
+                        prePostHandler1(e);
                         // A pre handler may replace either context, so both are read back from the
                         // argument object. The replaced contexts are the ones used for the rest of
                         // the method.
@@ -417,12 +417,12 @@ namespace Dynamics.AX.Application
                 }
                 // The post handler sees the contexts as they are after the mapping, including any
                 // replacement a pre handler made.
-                if ((this.mapEntityToDataSourcePostHandler != null))
+                if ((prePostHandler2 != null))
                 {
                     e.setArg("_entityCtx", _entityCtx);
                     e.setArg("_dataSourceCtx", _dataSourceCtx);
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.mapEntityToDataSourcePostHandler(e);
+                    prePostHandler2(e);
                 }
             }
             finally
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentCoC = null;
             try
             {
-                currentCoC = this.CurrentCoCRecursionCounter("mapDataSourceToEntity");
+                currentCoC = this.getSuppressFlags("mapDataSourceToEntity");
                 currentCoC.Push(0);
                 ELMEVIO_PriceDiscEntity.ELMEVIO_PriceDiscEntityCoCHelper.mapDataSourceToEntity_Next(this, _entityCtx, _dataSourceCtx);
             }
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                 currentCoC.Pop();
                 if (currentCoC.Count <= 0)
                 {
-                    this.RemoveCurrentCoCRecursionCounter("mapDataSourceToEntity");
+                    this.removeSuppressFlags("mapDataSourceToEntity");
                 }
             }
         }
@@ -476,14 +476,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapDataSourceToEntity", 53);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", ((int)(90)), @"SelviZa");
-                if (((this.mapDataSourceToEntityPreHandler != null) || (this.mapDataSourceToEntityPostHandler != null)))
+                if (((prePostHandler3 != null) || (prePostHandler4 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.mapDataSourceToEntityPreHandler != null))
+                    if ((prePostHandler3 != null))
                     {
                         e.addArg("_entityCtx", _entityCtx);
                         e.addArg("_dataSourceCtx", _dataSourceCtx);
-                        this.mapDataSourceToEntityPreHandler(e);
+                        prePostHandler3(e);
                         _entityCtx = ((DataEntityRuntimeContext)(e.getArg("_entityCtx")));
                         _dataSourceCtx = ((DataEntityDataSourceRuntimeContext)(e.getArg("_dataSourceCtx")));
                     }
@@ -516,12 +516,12 @@ namespace Dynamics.AX.Application
                 // The base mapping runs after the dimension fill. An entity field mapped from a
                 // data source is therefore set by the base mapping, not by initFromInventDim.
                 base.mapDataSourceToEntity(_entityCtx, _dataSourceCtx);
-                if ((this.mapDataSourceToEntityPostHandler != null))
+                if ((prePostHandler4 != null))
                 {
                     e.setArg("_entityCtx", _entityCtx);
                     e.setArg("_dataSourceCtx", _dataSourceCtx);
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.mapDataSourceToEntityPostHandler(e);
+                    prePostHandler4(e);
                 }
             }
             finally
@@ -549,7 +549,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentCoC = null;
             try
             {
-                currentCoC = this.CurrentCoCRecursionCounter("delete");
+                currentCoC = this.getSuppressFlags("delete");
                 currentCoC.Push(0);
                 ELMEVIO_PriceDiscEntity.ELMEVIO_PriceDiscEntityCoCHelper.delete_Next(this);
             }
@@ -558,7 +558,7 @@ namespace Dynamics.AX.Application
                 currentCoC.Pop();
                 if (currentCoC.Count <= 0)
                 {
-                    this.RemoveCurrentCoCRecursionCounter("delete");
+                    this.removeSuppressFlags("delete");
                 }
             }
         }
@@ -575,19 +575,19 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::delete", 61);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.delete", ((int)(90)), @"SelviZa");
-                if (((this.deletePreHandler != null) || (this.deletePostHandler != null)))
+                if (((prePostHandler5 != null) || (prePostHandler6 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.deletePreHandler != null))
+                    if ((prePostHandler5 != null))
                     {
-                        this.deletePreHandler(e);
+                        prePostHandler5(e);
                     }
                 }
                 base.Delete();
-                if ((this.deletePostHandler != null))
+                if ((prePostHandler6 != null))
                 {
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.deletePostHandler(e);
+                    prePostHandler6(e);
                 }
             }
             finally
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
             System.Collections.Generic.Stack<int> currentCoC = null;
             try
             {
-                currentCoC = this.CurrentCoCRecursionCounter("deleteEntityDataSource");
+                currentCoC = this.getSuppressFlags("deleteEntityDataSource");
                 currentCoC.Push(0);
                 return ELMEVIO_PriceDiscEntity.ELMEVIO_PriceDiscEntityCoCHelper.deleteEntityDataSource_Next(this, _entityCtx, _dataSourceCtx);
             }
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application
                 currentCoC.Pop();
                 if (currentCoC.Count <= 0)
                 {
-                    this.RemoveCurrentCoCRecursionCounter("deleteEntityDataSource");
+                    this.removeSuppressFlags("deleteEntityDataSource");
                 }
             }
         }
@@ -641,14 +641,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::deleteEntityDataSource", 76);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", ((int)(90)), @"SelviZa");
-                if (((this.deleteEntityDataSourcePreHandler != null) || (this.deleteEntityDataSourcePostHandler != null)))
+                if (((prePostHandler7 != null) || (prePostHandler8 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.deleteEntityDataSourcePreHandler != null))
+                    if ((prePostHandler7 != null))
                     {
                         e.addArg("_entityCtx", _entityCtx);
                         e.addArg("_dataSourceCtx", _dataSourceCtx);
-                        this.deleteEntityDataSourcePreHandler(e);
+                        prePostHandler7(e);
                         _entityCtx = ((DataEntityRuntimeContext)(e.getArg("_entityCtx")));
                         _dataSourceCtx = ((DataEntityDataSourceRuntimeContext)(e.getArg("_dataSourceCtx")));
                     }
@@ -656,13 +656,13 @@ namespace Dynamics.AX.Application
                 System.Boolean retVal_1 = default(System.Boolean);
                 retVal_1 = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
                 ret = retVal_1;
-                if ((this.deleteEntityDataSourcePostHandler != null))
+                if ((prePostHandler8 != null))
                 {
                     e.setArg("_entityCtx", _entityCtx);
                     e.setArg("_dataSourceCtx", _dataSourceCtx);
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
                     e.setReturnValue(ret);
-                    this.deleteEntityDataSourcePostHandler(e);
+                    prePostHandler8(e);
                     // A post handler can override the result. Its return value is converted back
                     // to bool and replaces the base outcome.
                     ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(e.getReturnValue());
@@ -691,12 +691,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doInsert", 88);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", ((int)(90)), @"SelviZa");
-                if (((this.doInsertPreHandler != null) || (this.doInsertPostHandler != null)))
+                if (((prePostHandler9 != null) || (prePostHandler10 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.doInsertPreHandler != null))
+                    if ((prePostHandler9 != null))
                     {
-                        this.doInsertPreHandler(e);
+                        prePostHandler9(e);
                     }
                 }
                 // Field tracking is switched off before persisting. Assignments the mapping makes,
@@ -709,10 +709,10 @@ namespace Dynamics.AX.Application
                 ctx.setCustomProperty("__HasDimensionDataSources__", false);
                 ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(ctx);
-                if ((this.doInsertPostHandler != null))
+                if ((prePostHandler10 != null))
                 {
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.doInsertPostHandler(e);
+                    prePostHandler10(e);
                 }
             }
             finally
@@ -737,12 +737,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doUpdate", 101);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", ((int)(90)), @"SelviZa");
-                if (((this.doUpdatePreHandler != null) || (this.doUpdatePostHandler != null)))
+                if (((prePostHandler11 != null) || (prePostHandler12 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.doUpdatePreHandler != null))
+                    if ((prePostHandler11 != null))
                     {
-                        this.doUpdatePreHandler(e);
+                        prePostHandler11(e);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -750,10 +750,10 @@ namespace Dynamics.AX.Application
                 ctx.setCustomProperty("__HasDimensionDataSources__", false);
                 ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(ctx);
-                if ((this.doUpdatePostHandler != null))
+                if ((prePostHandler12 != null))
                 {
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.doUpdatePostHandler(e);
+                    prePostHandler12(e);
                 }
             }
             finally
@@ -778,22 +778,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doDelete", 111);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", ((int)(90)), @"SelviZa");
-                if (((this.doDeletePreHandler != null) || (this.doDeletePostHandler != null)))
+                if (((prePostHandler13 != null) || (prePostHandler14 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((this.doDeletePreHandler != null))
+                    if ((prePostHandler13 != null))
                     {
-                        this.doDeletePreHandler(e);
+                        prePostHandler13(e);
                     }
                 }
                 DataEntityRuntimeContext ctx = (DataEntityRuntimeContext)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, ((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((DataEntityPersister)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)(new ELMEVIO_PriceDiscEntity.__Persister__())).VerifyKernelClass()))))).VerifyKernelClass());
                 ctx.setCustomProperty("__HasDimensionDataSources__", false);
                 ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(ctx);
-                if ((this.doDeletePostHandler != null))
+                if ((prePostHandler14 != null))
                 {
                     e.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(1)));
-                    this.doDeletePostHandler(e);
+                    prePostHandler14(e);
                 }
             }
             finally

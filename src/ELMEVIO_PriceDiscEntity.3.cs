@@ -42,17 +42,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getSuppressFlags(string dataSourceName)
         {
-            if (this.ba == null)
+            if (this.stacksByName == null)
             {
-                this.ba = new Dictionary<string, Stack<int>>();
+                this.stacksByName = new Dictionary<string, Stack<int>>();
             }
             Stack<int> list;
-            if (this.ba.TryGetValue(dataSourceName, out list))
+            if (this.stacksByName.TryGetValue(dataSourceName, out list))
             {
                 return list;
             }
             list = new Stack<int>();
-            this.ba.Add(dataSourceName, list);
+            this.stacksByName.Add(dataSourceName, list);
             return list;
         }
 
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
         {
             // The dictionary is not created here, so this must only be called after
             // getSuppressFlags has run at least once on this instance.
-            this.ba.Remove(dataSourceName);
+            this.stacksByName.Remove(dataSourceName);
         }
         #endregion
 

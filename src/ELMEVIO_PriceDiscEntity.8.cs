@@ -8,8 +8,134 @@ using System;
         #region EntityClass
         public partial class ELMEVIO_PriceDiscEntity : Common
         {
+            /// <summary>
+            /// Dispatches the wrapped methods to the chain-of-command extensions registered in its
+            /// lists; when none is left, the entity's own method runs.
+            /// </summary>
+            public class ELMEVIO_PriceDiscEntityCoCHelper
+            {
+                public static System.Collections.Generic.List<DataSourcePreEventHandler> mapEntityToDataSourceList = new System.Collections.Generic.List<DataSourcePreEventHandler>(4);
+                public static System.Collections.Generic.List<Type> mapEntityToDataSourceTypeList = new System.Collections.Generic.List<Type>(4);
+                public static System.Collections.Generic.List<DataSourcePostEventHandler> mapDataSourceToEntityList = new System.Collections.Generic.List<DataSourcePostEventHandler>(4);
+                public static System.Collections.Generic.List<Type> mapDataSourceToEntityTypeList = new System.Collections.Generic.List<Type>(4);
+                public static System.Collections.Generic.List<EntityEventHandler> deleteList = new System.Collections.Generic.List<EntityEventHandler>(4);
+                public static System.Collections.Generic.List<Type> deleteTypeList = new System.Collections.Generic.List<Type>(4);
+                public static System.Collections.Generic.List<DataSourceValidationHandler> deleteEntityDataSourceList = new System.Collections.Generic.List<DataSourceValidationHandler>(4);
+                public static System.Collections.Generic.List<Type> deleteEntityDataSourceTypeList = new System.Collections.Generic.List<Type>(4);
+
+                [System.Diagnostics.DebuggerHidden()]
+                public static void mapEntityToDataSource_Next(ELMEVIO_PriceDiscEntity instance, DataEntityRuntimeContext arg0, DataEntityDataSourceRuntimeContext arg1)
+                {
+                    System.Collections.Generic.Stack<int> stack = instance.getSuppressFlags("mapEntityToDataSource");
+                    if (stack != null && mapEntityToDataSourceList != null && stack.Count != 0)
+                    {
+                        int i = stack.Peek();
+                        if (i < mapEntityToDataSourceList.Count)
+                        {
+                            for (; i < mapEntityToDataSourceTypeList.Count && !(instance.GetType().Equals(mapEntityToDataSourceTypeList[i]) || instance.GetType().IsSubclassOf(mapEntityToDataSourceTypeList[i])); i++) ;
+                            if (i < mapEntityToDataSourceList.Count)
+                            {
+                                DataSourcePreEventHandler func = mapEntityToDataSourceList[i];
+                                ELMEVIO_PriceDiscEntity @this = instance;
+                                stack.Pop();
+                                stack.Push(i + 1);
+                                func(@this, arg0, arg1);
+                                return;
+                            }
+                            stack.Pop();
+                            stack.Push(i);
+                        }
+                    }
+                    instance.doBase(arg0, arg1);
+                }
+
+                [System.Diagnostics.DebuggerHidden()]
+                public static void mapDataSourceToEntity_Next(ELMEVIO_PriceDiscEntity instance, DataEntityRuntimeContext arg0, DataEntityDataSourceRuntimeContext arg1)
+                {
+                    System.Collections.Generic.Stack<int> stack = instance.getSuppressFlags("mapDataSourceToEntity");
+                    if (stack != null && mapDataSourceToEntityList != null && stack.Count != 0)
+                    {
+                        int i = stack.Peek();
+                        if (i < mapDataSourceToEntityList.Count)
+                        {
+                            for (; i < mapDataSourceToEntityTypeList.Count && !(instance.GetType().Equals(mapDataSourceToEntityTypeList[i]) || instance.GetType().IsSubclassOf(mapDataSourceToEntityTypeList[i])); i++) ;
+                            if (i < mapDataSourceToEntityList.Count)
+                            {
+                                DataSourcePostEventHandler func = mapDataSourceToEntityList[i];
+                                ELMEVIO_PriceDiscEntity @this = instance;
+                                stack.Pop();
+                                stack.Push(i + 1);
+                                func(@this, arg0, arg1);
+                                return;
+                            }
+                            stack.Pop();
+                            stack.Push(i);
+                        }
+                    }
+                    instance.doBase_1(arg0, arg1);
+                }
+
+                [System.Diagnostics.DebuggerHidden()]
+                public static void delete_Next(ELMEVIO_PriceDiscEntity instance)
+                {
+                    System.Collections.Generic.Stack<int> stack = instance.getSuppressFlags("delete");
+                    if (stack != null && deleteList != null && stack.Count != 0)
+                    {
+                        int i = stack.Peek();
+                        if (i < deleteList.Count)
+                        {
+                            for (; i < deleteTypeList.Count && !(instance.GetType().Equals(deleteTypeList[i]) || instance.GetType().IsSubclassOf(deleteTypeList[i])); i++) ;
+                            if (i < deleteList.Count)
+                            {
+                                EntityEventHandler func = deleteList[i];
+                                ELMEVIO_PriceDiscEntity @this = instance;
+                                stack.Pop();
+                                stack.Push(i + 1);
+                                func(@this);
+                                return;
+                            }
+                            stack.Pop();
+                            stack.Push(i);
+                        }
+                    }
+                    instance.doBase_2();
+                }
+
+                [System.Diagnostics.DebuggerHidden()]
+                public static bool deleteEntityDataSource_Next(ELMEVIO_PriceDiscEntity instance, DataEntityRuntimeContext arg0, DataEntityDataSourceRuntimeContext arg1)
+                {
+                    System.Collections.Generic.Stack<int> stack = instance.getSuppressFlags("deleteEntityDataSource");
+                    if (stack != null && deleteEntityDataSourceList != null && stack.Count != 0)
+                    {
+                        int i = stack.Peek();
+                        if (i < deleteEntityDataSourceList.Count)
+                        {
+                            for (; i < deleteEntityDataSourceTypeList.Count && !(instance.GetType().Equals(deleteEntityDataSourceTypeList[i]) || instance.GetType().IsSubclassOf(deleteEntityDataSourceTypeList[i])); i++) ;
+                            if (i < deleteEntityDataSourceList.Count)
+                            {
+                                DataSourceValidationHandler func = deleteEntityDataSourceList[i];
+                                ELMEVIO_PriceDiscEntity @this = instance;
+                                stack.Pop();
+                                stack.Push(i + 1);
+                                return func(@this, arg0, arg1);
+                            }
+                            stack.Pop();
+                            stack.Push(i);
+                        }
+                    }
+                    return instance.doBase_3(arg0, arg1);
+                }
+            }
+
             public partial class ELMEVIO_PriceDiscEntityDebuggerProxy
             {
+                private ELMEVIO_PriceDiscEntity debuggedObject;
+
+                public ELMEVIO_PriceDiscEntityDebuggerProxy(ELMEVIO_PriceDiscEntity debuggedObject)
+                {
+                    this.debuggedObject = debuggedObject;
+                }
+
                 /// <summary>
                 /// Every property here reads and writes one field of the debugged record by the
                 /// string name passed to debuggedObject. Renaming a property does not change which
