@@ -96,6 +96,133 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
+            /// Finds the existing price line by its RecId. The returned buffer is empty when none matches.
+            /// </summary>
+            private Dynamics.AX.Application.PriceDiscTable LookForUniqueKeyMatch_DS1([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] Dynamics.AX.Application.PriceDiscTable _priceDiscTable)
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                    "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS1",
+                    505);
+                try
+                {
+                    Dynamics.AX.Application.PriceDiscTable priceDiscTable = new Dynamics.AX.Application.PriceDiscTable();
+                    priceDiscTable.SetNullCursor();
+                    // The price line is the root; it is found by the RecId of the line the entity was read from.
+                    priceDiscTable.Find(priceDiscTable.__tablehandle());
+                    priceDiscTable.ForUpdate();
+                    priceDiscTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(priceDiscTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(priceDiscTable.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_priceDiscTable.RecId), 18), priceDiscTable);
+                    priceDiscTable.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(priceDiscTable))
+                    {
+                        return priceDiscTable;
+                    }
+
+                    return priceDiscTable;
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                        "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                        "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS1",
+                        505);
+                }
+            }
+
+            /// <summary>
+            /// Finds the existing item by ItemId, then by Product within the same company. The returned buffer is empty when neither matches.
+            /// </summary>
+            private Dynamics.AX.Application.InventTable LookForUniqueKeyMatch_DS2([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] Dynamics.AX.Application.InventTable _inventTable)
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                    "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS2",
+                    540);
+                try
+                {
+                    Dynamics.AX.Application.InventTable inventTable = new Dynamics.AX.Application.InventTable();
+                    inventTable.SetNullCursor();
+                    // First by ItemId alone.
+                    inventTable.Find(inventTable.__tablehandle());
+                    inventTable.ForUpdate();
+                    inventTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventTable, Dynamics.AX.Application.InventTable.__k_ItemId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventTable.ItemId), 18), inventTable);
+                    inventTable.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventTable))
+                    {
+                        return inventTable;
+                    }
+
+                    // Then by Product together with the company of the passed record.
+                    inventTable.Find(inventTable.__tablehandle());
+                    inventTable.ForUpdate();
+                    inventTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventTable, Dynamics.AX.Application.InventTable.__k_Product_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventTable.Product), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(inventTable.__tablehandle(), "DataAreaId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventTable.dataAreaId), 18), 13), inventTable);
+                    inventTable.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventTable))
+                    {
+                        return inventTable;
+                    }
+
+                    return inventTable;
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                        "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                        "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS2",
+                        540);
+                }
+            }
+
+            /// <summary>
+            /// Finds the existing dimension combination by its id, then by its hash. The returned buffer is empty when neither matches.
+            /// </summary>
+            private Dynamics.AX.Application.InventDim LookForUniqueKeyMatch_DS3([System.Runtime.InteropServices.In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [System.Runtime.InteropServices.In] Dynamics.AX.Application.InventDim _inventDim)
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                    "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS3",
+                    575);
+                try
+                {
+                    Dynamics.AX.Application.InventDim inventDim = new Dynamics.AX.Application.InventDim();
+                    inventDim.SetNullCursor();
+                    // First by inventDimId.
+                    inventDim.Find(inventDim.__tablehandle());
+                    inventDim.ForUpdate();
+                    inventDim.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventDim, Dynamics.AX.Application.InventDim.__k_inventDimId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventDim.inventDimId), 18), inventDim);
+                    inventDim.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventDim))
+                    {
+                        return inventDim;
+                    }
+
+                    // Then by the SHA1HashHex of the passed combination.
+                    inventDim.Find(inventDim.__tablehandle());
+                    inventDim.ForUpdate();
+                    inventDim.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventDim, Dynamics.AX.Application.InventDim.__k_SHA1HashHex_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventDim.SHA1HashHex), 18), inventDim);
+                    inventDim.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventDim))
+                    {
+                        return inventDim;
+                    }
+
+                    return inventDim;
+                }
+                finally
+                {
+                    Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                        "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp",
+                        "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::LookForUniqueKeyMatch_DS3",
+                        575);
+                }
+            }
+
+            /// <summary>
             /// Reports whether any entity field mapped to PriceDiscTable has been set. Extension
             /// fields are checked only if none of the listed fields is set.
             /// </summary>
