@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application
                 // The returned stack counts nested entries into this method. The finally block
                 // pops one level, and the exit call runs only once the outermost call unwinds,
                 // even if the chain throws.
-                callStack = ek("mapEntityToDataSource");
+                callStack = getCategoryStack("mapEntityToDataSource");
                 callStack.Push(0);
                 ELMEVIO_PriceDiscEntityV2CoCHelper.mw(this, _entityCtx, _dataSourceCtx);
             }
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    el("mapEntityToDataSource");
+                    removeCategoryStack("mapEntityToDataSource");
                 }
             }
         }
@@ -310,14 +310,14 @@ namespace Dynamics.AX.Application
                 // The args object is created only when at least one handler is set. The post
                 // branch below relies on this, since it runs only when its own handler is set and
                 // so always finds the object created.
-                if (dr != null || ds != null)
+                if (eventHandler01 != null || eventHandler02 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dr != null)
+                    if (eventHandler01 != null)
                     {
                         xppPrePostArgs.addArg("_entityCtx", _entityCtx);
                         xppPrePostArgs.addArg("_dataSourceCtx", _dataSourceCtx);
-                        dr(xppPrePostArgs);
+                        eventHandler01(xppPrePostArgs);
                         // The pre handler may replace either context through the args object, so
                         // both are read back. Everything after this line uses the contexts the
                         // handler left.
@@ -388,12 +388,12 @@ namespace Dynamics.AX.Application
                         _dataSourceCtx.setBuffer(buffer);
                     }
                 }
-                if (ds != null)
+                if (eventHandler02 != null)
                 {
                     xppPrePostArgs.setArg("_entityCtx", _entityCtx);
                     xppPrePostArgs.setArg("_dataSourceCtx", _dataSourceCtx);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ds(xppPrePostArgs);
+                    eventHandler02(xppPrePostArgs);
                 }
             }
             finally
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = ek("mapDataSourceToEntity");
+                callStack = getCategoryStack("mapDataSourceToEntity");
                 callStack.Push(0);
                 ELMEVIO_PriceDiscEntityV2CoCHelper.mx(this, _entityCtx, _dataSourceCtx);
             }
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    el("mapDataSourceToEntity");
+                    removeCategoryStack("mapDataSourceToEntity");
                 }
             }
         }
@@ -441,14 +441,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::mapDataSourceToEntity", 53u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.mapDataSourceToEntity", 90, "SelviZa");
-                if (dt != null || du != null)
+                if (eventHandler03 != null || eventHandler04 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dt != null)
+                    if (eventHandler03 != null)
                     {
                         xppPrePostArgs.addArg("_entityCtx", _entityCtx);
                         xppPrePostArgs.addArg("_dataSourceCtx", _dataSourceCtx);
-                        dt(xppPrePostArgs);
+                        eventHandler03(xppPrePostArgs);
                         _entityCtx = (DataEntityRuntimeContext)xppPrePostArgs.getArg("_entityCtx");
                         _dataSourceCtx = (DataEntityDataSourceRuntimeContext)xppPrePostArgs.getArg("_dataSourceCtx");
                     }
@@ -481,12 +481,12 @@ namespace Dynamics.AX.Application
                 // Unlike mapEntityToDataSource, this method calls the base after the custom step.
                 // Swapping the two calls changes which values win.
                 base.mapDataSourceToEntity(_entityCtx, _dataSourceCtx);
-                if (du != null)
+                if (eventHandler04 != null)
                 {
                     xppPrePostArgs.setArg("_entityCtx", _entityCtx);
                     xppPrePostArgs.setArg("_dataSourceCtx", _dataSourceCtx);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    du(xppPrePostArgs);
+                    eventHandler04(xppPrePostArgs);
                 }
             }
             finally
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = ek("delete");
+                callStack = getCategoryStack("delete");
                 callStack.Push(0);
                 ELMEVIO_PriceDiscEntityV2CoCHelper.my(this);
             }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    el("delete");
+                    removeCategoryStack("delete");
                 }
             }
         }
@@ -532,22 +532,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::delete", 61u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.delete", 90, "SelviZa");
-                if (dv != null || dw != null)
+                if (eventHandler05 != null || eventHandler06 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dv != null)
+                    if (eventHandler05 != null)
                     {
-                        dv(xppPrePostArgs);
+                        eventHandler05(xppPrePostArgs);
                     }
                 }
                 // The base delete runs between the pre and post handlers. If it throws, the post
                 // handler is skipped, but the trace exit and the publisher scope exit in finally
                 // still run.
                 base.Delete();
-                if (dw != null)
+                if (eventHandler06 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    dw(xppPrePostArgs);
+                    eventHandler06(xppPrePostArgs);
                 }
             }
             finally
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
             Stack<int> callStack = null;
             try
             {
-                callStack = ek("deleteEntityDataSource");
+                callStack = getCategoryStack("deleteEntityDataSource");
                 callStack.Push(0);
                 return ELMEVIO_PriceDiscEntityV2CoCHelper.mz(this, _entityCtx, _dataSourceCtx);
             }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    el("deleteEntityDataSource");
+                    removeCategoryStack("deleteEntityDataSource");
                 }
             }
         }
@@ -593,14 +593,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::deleteEntityDataSource", 76u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.deleteEntityDataSource", 90, "SelviZa");
-                if (dx != null || dy != null)
+                if (eventHandler07 != null || eventHandler08 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dx != null)
+                    if (eventHandler07 != null)
                     {
                         xppPrePostArgs.addArg("_entityCtx", _entityCtx);
                         xppPrePostArgs.addArg("_dataSourceCtx", _dataSourceCtx);
-                        dx(xppPrePostArgs);
+                        eventHandler07(xppPrePostArgs);
                         _entityCtx = (DataEntityRuntimeContext)xppPrePostArgs.getArg("_entityCtx");
                         _dataSourceCtx = (DataEntityDataSourceRuntimeContext)xppPrePostArgs.getArg("_dataSourceCtx");
                     }
@@ -610,7 +610,7 @@ namespace Dynamics.AX.Application
                 // unchanged when no post handler is set.
                 value = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
                 result = value;
-                if (dy != null)
+                if (eventHandler08 != null)
                 {
                     xppPrePostArgs.setArg("_entityCtx", _entityCtx);
                     xppPrePostArgs.setArg("_dataSourceCtx", _dataSourceCtx);
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application
                     // The value it leaves becomes the method's return value after conversion to a
                     // boolean.
                     xppPrePostArgs.setReturnValue(result);
-                    dy(xppPrePostArgs);
+                    eventHandler08(xppPrePostArgs);
                     result = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -642,12 +642,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::__doInsert", 88u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.__doInsert", 90, "SelviZa");
-                if (dz != null || ea != null)
+                if (eventHandler09 != null || eventHandler10 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (dz != null)
+                    if (eventHandler09 != null)
                     {
-                        dz(xppPrePostArgs);
+                        eventHandler09(xppPrePostArgs);
                     }
                 }
                 // Field tracking is switched off before persisting on insert and update.
@@ -663,10 +663,10 @@ namespace Dynamics.AX.Application
                 // passed here is what mapEntityToDataSource reads back through
                 // getDatabaseOperation.
                 persistEntity(dataEntityRuntimeContext);
-                if (ea != null)
+                if (eventHandler10 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ea(xppPrePostArgs);
+                    eventHandler10(xppPrePostArgs);
                 }
             }
             finally
@@ -687,12 +687,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::__doUpdate", 101u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.__doUpdate", 90, "SelviZa");
-                if (eb != null || ec != null)
+                if (eventHandler11 != null || eventHandler12 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (eb != null)
+                    if (eventHandler11 != null)
                     {
-                        eb(xppPrePostArgs);
+                        eventHandler11(xppPrePostArgs);
                     }
                 }
                 trackFieldExternallySet(false);
@@ -700,10 +700,10 @@ namespace Dynamics.AX.Application
                 dataEntityRuntimeContext.setCustomProperty("__HasDimensionDataSources__", (object)false);
                 dataEntityRuntimeContext.setCustomProperty("__NeedsCountryRegionCode__", (object)true);
                 persistEntity(dataEntityRuntimeContext);
-                if (ec != null)
+                if (eventHandler12 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ec(xppPrePostArgs);
+                    eventHandler12(xppPrePostArgs);
                 }
             }
             finally
@@ -724,22 +724,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntityV2.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2::__doDelete", 111u);
                 flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntityV2.__doDelete", 90, "SelviZa");
-                if (ed != null || ee != null)
+                if (eventHandler13 != null || eventHandler14 != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (ed != null)
+                    if (eventHandler13 != null)
                     {
-                        ed(xppPrePostArgs);
+                        eventHandler13(xppPrePostArgs);
                     }
                 }
                 DataEntityRuntimeContext dataEntityRuntimeContext = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, (Common)this, (__Persister__)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
                 dataEntityRuntimeContext.setCustomProperty("__HasDimensionDataSources__", (object)false);
                 dataEntityRuntimeContext.setCustomProperty("__NeedsCountryRegionCode__", (object)true);
                 persistEntity(dataEntityRuntimeContext);
-                if (ee != null)
+                if (eventHandler14 != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ee(xppPrePostArgs);
+                    eventHandler14(xppPrePostArgs);
                 }
             }
             finally

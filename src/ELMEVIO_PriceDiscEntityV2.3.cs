@@ -39,17 +39,17 @@ namespace Dynamics.AX.Application
         /// </summary>
         private Stack<int> getCategoryStack(string _name)
         {
-            if (ef == null)
+            if (methodCallStacks == null)
             {
-                ef = new Dictionary<string, Stack<int>>();
+                methodCallStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> result;
-            if (ef.TryGetValue(_name, out result))
+            if (methodCallStacks.TryGetValue(_name, out result))
             {
                 return result;
             }
             result = new Stack<int>();
-            ef.Add(_name, result);
+            methodCallStacks.Add(_name, result);
 
             return result;
         }
@@ -59,9 +59,9 @@ namespace Dynamics.AX.Application
         /// </summary>
         private void removeCategoryStack(string _name)
         {
-            if (ef != null)
+            if (methodCallStacks != null)
             {
-                ef.Remove(_name);
+                methodCallStacks.Remove(_name);
             }
         }
 

@@ -3,30 +3,8 @@ using System.Xml.Serialization;
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Core;
-    using Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes;
-    using Microsoft.Dynamics.Ax.Xpp.Compiler.VersionDependent;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.Ax.Xpp.BP;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Xpp.Tts;
-    using Microsoft.Dynamics.Ax.Xpp.Dev;
-    using Microsoft.Dynamics.Ax.Xpp.Dictionary;
-    using Microsoft.Dynamics.Ax.Xpp.ReqIF;
-    using Microsoft.Dynamics.Ax.Xpp.SetIF;
-    using Microsoft.Dynamics.Ax.Xpp.Type;
-    using Microsoft.Dynamics.Ax.Xpp.Type.Handle;
-    using Microsoft.Dynamics.Ax.Xpp.Type.IF;
-    using Microsoft.Dynamics.Ax.Xpp.FileIF;
-    using Microsoft.Dynamics.Ax.Xpp.UI;
-    using Microsoft.Dynamics.Ax.Xpp.ConfigurationServices;
-    using Microsoft.Dynamics.Ax.Xpp.Localization;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection.Attribute;
-    using Microsoft.Dynamics.Ax.Runtime.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Runtime.DataEntityVersioning;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Runtime;
-    using Microsoft.Dynamics.AX.Common.Runtime.Serialization;
 
     public partial class ELMEVIO_PriceDiscEntityV2 : Microsoft.Dynamics.Ax.Xpp.Common
     {

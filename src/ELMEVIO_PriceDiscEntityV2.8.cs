@@ -5,9 +5,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_PriceDiscEntityV2.ELMEVIO_PriceDiscEntityV2DebuggerProxy))]
     public partial class ELMEVIO_PriceDiscEntityV2 : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
                 // The stack top holds the position in the handler list from which the search for
                 // the next extension handler starts. It comes from the instance's call context for
                 // this method name, so each wrapped method keeps its own position.
-                Stack<System.Int32> _compilerInternalStack = instance.__getMethodLocalCallContext(@"mapEntityToDataSource");
+                Stack<System.Int32> _compilerInternalStack = instance.getCategoryStack(@"mapEntityToDataSource");
 
                 // With no call context, an empty stack or no handler list, no extension is
                 // dispatched and control goes straight to the standard method at the end.
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
             {
                 // Same dispatch scheme as mapEntityToDataSource, with its own call-context stack
                 // keyed by this method name.
-                Stack<System.Int32> _compilerInternalStack = instance.__getMethodLocalCallContext(@"mapDataSourceToEntity");
+                Stack<System.Int32> _compilerInternalStack = instance.getCategoryStack(@"mapDataSourceToEntity");
 
                 if (_compilerInternalStack is not null && mapDataSourceToEntityList is not null && _compilerInternalStack.Count != 0)
                 {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             {
                 // Dispatch for delete, which takes no context arguments. The stack and the index
                 // rules match the mapping methods.
-                Stack<System.Int32> _compilerInternalStack = instance.__getMethodLocalCallContext(@"delete");
+                Stack<System.Int32> _compilerInternalStack = instance.getCategoryStack(@"delete");
 
                 if (_compilerInternalStack is not null && deleteList is not null && _compilerInternalStack.Count != 0)
                 {
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
             {
                 // Dispatch for deleteEntityDataSource. Unlike the others it returns a result,
                 // which is passed back unchanged from whichever method ends the chain.
-                Stack<System.Int32> _compilerInternalStack = instance.__getMethodLocalCallContext(@"deleteEntityDataSource");
+                Stack<System.Int32> _compilerInternalStack = instance.getCategoryStack(@"deleteEntityDataSource");
 
                 if (_compilerInternalStack is not null && deleteEntityDataSourceList is not null && _compilerInternalStack.Count != 0)
                 {
