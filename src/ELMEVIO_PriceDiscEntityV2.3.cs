@@ -95,6 +95,31 @@ namespace Dynamics.AX.Application
                 this.m_InventDim = new Dynamics.AX.Application.InventDim();
             }
 
+            /// <summary>
+            /// Registers the two data sources by name, with ids looked up at runtime. InventDim is
+            /// an outer-joined source, so its first and third flags are set.
+            /// </summary>
+            protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
+            {
+                bool flag = false;
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::initializeDataSources", 12u);
+                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Solutions");
+                    ((DataEntityPersister)this).initializeDataSource(_entityCtx, "PriceDiscTable", this.m_PriceDiscTable, this.getDataSourceId("PriceDiscTable"), this.getDataSourceRuntimeId("PriceDiscTable"), false, false, false, false, false);
+                    ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventDim", this.m_InventDim, this.getDataSourceId("InventDim"), this.getDataSourceRuntimeId("InventDim"), true, false, true, false, false);
+                    this.initializeDataSourcesExtensions(_entityCtx);
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::initializeDataSources", 12u);
+                    if (flag)
+                    {
+                        ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Solutions");
+                    }
+                }
+            }
+
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 bool flag = false;

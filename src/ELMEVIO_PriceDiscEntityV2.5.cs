@@ -373,6 +373,75 @@ namespace Dynamics.AX.Application
                 return result;
 			}
 
+			/// <summary>
+			/// Finds the existing price line by its RecId. If none matches, the returned buffer is empty.
+			/// </summary>
+			private PriceDiscTable LookForUniqueKeyMatch_DS1(ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, PriceDiscTable _priceDiscTable)
+			{
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::LookForUniqueKeyMatch_DS1", 430U);
+                    PriceDiscTable priceDiscTable = new PriceDiscTable();
+                    priceDiscTable.SetNullCursor();
+                    // The price line is the root and is found by the RecId of the line the entity was read from.
+                    priceDiscTable.Find(priceDiscTable.__tablehandle());
+                    priceDiscTable.ForUpdate();
+                    priceDiscTable.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(priceDiscTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(priceDiscTable.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(_priceDiscTable.RecId), 18), priceDiscTable);
+                    priceDiscTable.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(priceDiscTable))
+                    {
+                        return priceDiscTable;
+                    }
+
+                    return priceDiscTable;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::LookForUniqueKeyMatch_DS1", 430U);
+                }
+			}
+
+			/// <summary>
+			/// Finds the existing dimension combination by its id, then by its hash. If neither matches, the returned buffer is empty.
+			/// </summary>
+			private InventDim LookForUniqueKeyMatch_DS2(ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, InventDim _inventDim)
+			{
+                try
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::LookForUniqueKeyMatch_DS2", 460U);
+                    InventDim inventDim = new InventDim();
+                    inventDim.SetNullCursor();
+                    // First by inventDimId.
+                    inventDim.Find(inventDim.__tablehandle());
+                    inventDim.ForUpdate();
+                    inventDim.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventDim, InventDim.__k_inventDimId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventDim.inventDimId), 18), inventDim);
+                    inventDim.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventDim))
+                    {
+                        return inventDim;
+                    }
+
+                    // Then by the SHA1HashHex of the passed combination.
+                    inventDim.Find(inventDim.__tablehandle());
+                    inventDim.ForUpdate();
+                    inventDim.FirstOnly();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(inventDim, InventDim.__k_SHA1HashHex_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventDim.SHA1HashHex), 18), inventDim);
+                    inventDim.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(inventDim))
+                    {
+                        return inventDim;
+                    }
+
+                    return inventDim;
+                }
+                finally
+                {
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::LookForUniqueKeyMatch_DS2", 460U);
+                }
+			}
+
 		}
 
 
