@@ -9,7 +9,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Dynamics.AX.Application.ExtensibleEnumValues;
 namespace Dynamics.AX.Application
 {
     

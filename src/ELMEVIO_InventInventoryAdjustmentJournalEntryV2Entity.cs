@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Xpp.Data;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
     using System;
     using System.CodeDom.Compiler;

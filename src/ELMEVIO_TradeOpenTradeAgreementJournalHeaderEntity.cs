@@ -10,22 +10,14 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Transactions;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Dynamics.AX.Data.Core;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
-using Microsoft.Dynamics.AX.DataAccess.Kernel.SqlTypes;
-using Microsoft.Dynamics.AX.DataAccess.Kernel.SqlQueryGeneration;
-using Microsoft.Dynamics.AX.DataAccess.Kernel.SqlQueryGeneration.Nodes;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.PreProcess;
-using Microsoft.Dynamics.Ax.Xpp.DbQueryEngine;
-using Microsoft.Dynamics.Ax.Xpp.BedrockExecutorClient.Proxy;
 using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
     [System.Serializable]
     [DebuggerTypeProxy(typeof(ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity.ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntityDebuggerProxy))]
     public partial class ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity : Common
