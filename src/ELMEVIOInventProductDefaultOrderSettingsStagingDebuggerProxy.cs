@@ -4,24 +4,6 @@ namespace Dynamics.AX.Application {
     using System;
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.Attributes;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation;
-    using Microsoft.Dynamics.Ax.Xpp.Compiler;
-    using Microsoft.Dynamics.Ax.Xpp.Constants;
-    using Microsoft.Dynamics.Ax.Xpp.Exceptions;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata;
-    using Microsoft.Dynamics.Ax.Xpp.MulticastDelegate;
-    using Microsoft.Dynamics.Ax.Xpp.MulticastDelegate.Internal;
-    using Microsoft.Dynamics.Ax.Xpp.DatabaseManagement;
-    using Microsoft.Dynamics.Ax.Xpp.DataAccess;
-    using Microsoft.Dynamics.Ax.Xpp.SysOperations;
-    using Microsoft.Dynamics.Ax.Xpp.Transactions;
-    using Microsoft.Dynamics.Ax.Xpp.Lib;
-    using Microsoft.Dynamics.Ax.Xpp.Support;
-    using Microsoft.Dynamics.AX.Metadata;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.Ax.Xpp.Globalization;
     #endregion
 
     /// <summary />

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [System.Serializable()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.STAGING_TABLE)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIOTradeOpenTradeAgreementJournalHeaderStaging.ELMEVIOTradeOpenTradeAgreementJournalHeaderStagingDebuggerProxy))]
     public class ELMEVIOTradeOpenTradeAgreementJournalHeaderStaging : Common
     {
