@@ -1,5 +1,4 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp;
 
 namespace Dynamics.AX.Application
 {

@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		private void initializeEcoResValue([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] AttributeDataType _dataType)
+		private void initializeEcoResValue([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] AttributeDataType_Values _dataType)
 		{
 			{
 				
@@ -614,7 +614,7 @@ namespace Dynamics.AX.Application
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::initializeEcoResValue", 96);
 					DictTable dictTable = null;
-					AttributeDataType _dataType_1 = _dataType;
+					AttributeDataType_Values _dataType_1 = _dataType;
 					if (!EqualHelper.Equal(_dataType_1, AttributeDataType_Values.Currency))
 					{
 						if (!EqualHelper.Equal(_dataType_1, AttributeDataType_Values.DateTime))
@@ -671,14 +671,14 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		private bool isDefaultValueProvided([In] AttributeDataType _attributeDataType)
+		private bool isDefaultValueProvided([In] AttributeDataType_Values _attributeDataType)
 		{
 			
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::isDefaultValueProvided", 147);
 				bool ret = false;
-				AttributeDataType _attributeDataType_1 = _attributeDataType;
+				AttributeDataType_Values _attributeDataType_1 = _attributeDataType;
 				if (!EqualHelper.Equal(_attributeDataType_1, AttributeDataType_Values.Currency))
 				{
 					if (!EqualHelper.Equal(_attributeDataType_1, AttributeDataType_Values.DateTime))

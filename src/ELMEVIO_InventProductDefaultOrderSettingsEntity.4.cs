@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

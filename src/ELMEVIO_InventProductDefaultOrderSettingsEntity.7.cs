@@ -2,8 +2,6 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.AX.Xpp.Support;
-using Microsoft.Dynamics.AX.Metadata;
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {

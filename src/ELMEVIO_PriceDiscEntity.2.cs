@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application
                         // size, style, status, configuration, location, pallet and license plate
                         // fields. It returns that combination's id. The value is truncated to the
                         // InventDimId string length, so a longer id is cut rather than rejected.
-                        string inventDimId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastContext)(0))).resolveInventDimId(), "InventDimId");
+                        string inventDimId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDimId(), "InventDimId");
                         // This is the link between the price line and its dimension combination. A
                         // line written without it is not tied to the dimensions sent on the
                         // entity.
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Insert)
                         || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Update))
                     {
-                        InventDim inventDim_1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastContext)(0))).resolveInventDim();
+                        InventDim inventDim_1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDim();
                         _dataSourceCtx.setBuffer(((Microsoft.Dynamics.Ax.Xpp.Common)(inventDim_1)));
                     }
                 }
@@ -511,7 +511,7 @@ namespace Dynamics.AX.Application
                     // The dimension fields on the entity come only from the price line's dimension
                     // record, reached through its InventDimId, and not from a separate data
                     // source.
-                    Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastContext)(0))).initFromInventDim(priceDiscTable.inventDim());
+                    Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).initFromInventDim(priceDiscTable.inventDim());
                 }
                 // The base mapping runs after the dimension fill. An entity field mapped from a
                 // data source is therefore set by the base mapping, not by initFromInventDim.

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.AX;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application

@@ -11,9 +11,8 @@ using System.Security;
 using System.Transactions;
 using System.Xml.Serialization;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
-using Microsoft.Dynamics.AX.XppExecutionTraces;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {
