@@ -9,7 +9,6 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Dynamics.AX.Application.ExtensibleEnumValues;
 namespace Dynamics.AX.Application
 {
     
@@ -347,7 +346,7 @@ namespace Dynamics.AX.Application
 							preValidateWrite(returnInfo);
 						}
 					}
-					bool validateWrite = Validatewrite();
+					bool validateWrite = base.validateWrite();
 					validateWrite = validateWrite ? validateProduct() : false;
 					validateWrite = validateWrite ? validateAttributeType() : false;
 					bool returnValue = validateWrite;
@@ -607,7 +606,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		private void initializeEcoResValue([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] AttributeDataType _dataType)
+		private void initializeEcoResValue([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] AttributeDataType_Values _dataType)
 		{
 			{
 				
@@ -615,7 +614,7 @@ namespace Dynamics.AX.Application
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::initializeEcoResValue", 96);
 					DictTable dictTable = null;
-					AttributeDataType _dataType_1 = _dataType;
+					AttributeDataType_Values _dataType_1 = _dataType;
 					if (!EqualHelper.Equal(_dataType_1, AttributeDataType_Values.Currency))
 					{
 						if (!EqualHelper.Equal(_dataType_1, AttributeDataType_Values.DateTime))
@@ -672,14 +671,14 @@ namespace Dynamics.AX.Application
 				}
 			}
 		}
-		private bool isDefaultValueProvided([In] AttributeDataType _attributeDataType)
+		private bool isDefaultValueProvided([In] AttributeDataType_Values _attributeDataType)
 		{
 			
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::isDefaultValueProvided", 147);
 				bool ret = false;
-				AttributeDataType _attributeDataType_1 = _attributeDataType;
+				AttributeDataType_Values _attributeDataType_1 = _attributeDataType;
 				if (!EqualHelper.Equal(_attributeDataType_1, AttributeDataType_Values.Currency))
 				{
 					if (!EqualHelper.Equal(_attributeDataType_1, AttributeDataType_Values.DateTime))
@@ -1471,7 +1470,7 @@ namespace Dynamics.AX.Application
 				}
 			}
 			[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_EcoResProductAttributeValueEntity _elmeVio_EcoResProductAttributeValueEntity, [In] string disabledConfigKey, [In][DefaultParameterValue(true)] bool _returnOnFirstFieldSet)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_EcoResProductAttributeValueEntity _elmeVio_EcoResProductAttributeValueEntity, [In] string disabledConfigKey = null, [In] bool _returnOnFirstFieldSet = true)
 			{
 				bool appExtPublisherSynchronized = false;
 				

@@ -1,15 +1,12 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
     
     
-    [Serializable]
-    [CompilerType(CompilerElementType.DataEntityView)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventProductDefaultOrderSettingsEntity.ELMEVIO_InventProductDefaultOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
