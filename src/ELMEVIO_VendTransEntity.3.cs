@@ -3,36 +3,9 @@ namespace Dynamics.AX.Application
     using System;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.AX.Data.Core;
-    using Microsoft.Dynamics.AX.Directory;
-    using Microsoft.Dynamics.AX.FiscalBooks;
-    using Microsoft.Dynamics.AX.GeneralLedger;
-    using Microsoft.Dynamics.AX.Ledger;
-    using Microsoft.Dynamics.AX.Metadata.Core.DataDictionary;
-    using Microsoft.Dynamics.AX.Metadata.Data;
-    using Microsoft.Dynamics.AX.Metadata.Service;
-    using Microsoft.Dynamics.AX.Metadata.Storage;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Metadata.Util;
-    using Microsoft.Dynamics.AX.Metadata.V2;
-    using Microsoft.Dynamics.AX.Runtime.Auditing;
-    using Microsoft.Dynamics.AX.Server.Core;
-    using Microsoft.Dynamics.AX.SourceDocumentation;
-    using Microsoft.Dynamics.AX.SourceDocumentationTypes;
-    using Microsoft.Dynamics.AX.SourceDocumentationV2;
-    using Microsoft.Dynamics.AX.Subledger;
-    using Microsoft.Dynamics.AX.Subledger.Core;
-    using Microsoft.Dynamics.AX.Subledger.PublicEntities;
-    using Microsoft.Dynamics.AX.Subledger.ReconciliationBase;
-    using Microsoft.Dynamics.AX.Tax.PublicEntities;
-    using Microsoft.Dynamics.AX.Xpp.AxShared;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     using Microsoft.Dynamics.Ax.Xpp;
     using System.Runtime.CompilerServices;
 
-    [CompilerTypeAttribute(CompilerElementType=CompilerElementType.Class)]
-    [SerializableAttribute()]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendTransEntity.ELMEVIO_VendTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

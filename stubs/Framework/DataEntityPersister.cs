@@ -37,8 +37,8 @@ namespace Dynamics.AX.Application
             if (operation == DataEntityDatabaseOperation.Update || operation == DataEntityDatabaseOperation.Delete)
             {
                 // The rows the entity was read from or last written to identify what to update
-                // or delete: their stored values (RecId and the key fields the entity does not
-                // map) seed the buffers the lookups read.
+                // or delete: their RecId and keys, some of which (a foreign key propagated at
+                // save) no mapping copies from the entity.
                 foreach (DataEntityDataSourceRuntimeContext dataSource in dataSources)
                 {
                     Common row = entity.ViewDataSource(dataSource.id());
