@@ -937,6 +937,16 @@ namespace Dynamics.AX.Application
         {
             return new CustInvoiceTrans();
         }
+        // The host numbers each new invoice line in the order lines are created; the entities find a line by its
+        // invoice, invoice date and that number.
+        public override void __doInsert()
+        {
+            if (LineCreationSequenceNumber == null)
+            {
+                LineCreationSequenceNumber = long.Parse(NumberSeq.newGetNumFromId(__k_CustInvoiceTransId).num());
+            }
+            base.__doInsert();
+        }
         public override int __tablehandle()
         {
             return __k_CustInvoiceTransId;
