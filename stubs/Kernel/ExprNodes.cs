@@ -48,7 +48,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    internal static class Where
+    internal static class WhereClause
     {
         public static bool Matches(exprNode node, Dictionary<int, object> row)
         {

@@ -98,7 +98,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             foreach (Dictionary<int, object> row in Table(tableId))
             {
-                if (where == null || Where.Matches(where, row))
+                if (where == null || WhereClause.Matches(where, row))
                 {
                     return row;
                 }
