@@ -337,7 +337,7 @@ namespace Dynamics.AX.Application
 
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool doClone)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey = null, bool doClone = true)
             {
                 bool publisherScopeEntered = false;
                 try
@@ -425,7 +425,7 @@ namespace Dynamics.AX.Application
 
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool doClone)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey = null, bool doClone = true)
             {
                 bool publisherScopeEntered = false;
                 try
@@ -460,7 +460,7 @@ namespace Dynamics.AX.Application
 
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey, [System.Runtime.InteropServices.DefaultParameterValue(true)] bool doClone)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_InventPostingEntity _elmeVio_InventPostingEntity, string disabledConfigKey = null, bool doClone = true)
             {
                 bool publisherScopeEntered = false;
                 try

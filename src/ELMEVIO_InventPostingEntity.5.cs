@@ -10,9 +10,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// This data entity makes the inventory account settings available in data management.
     /// </summary>
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventPostingEntity.ELMEVIO_InventPostingEntityDebuggerProxy))]
-    [SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
     public partial class ELMEVIO_InventPostingEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

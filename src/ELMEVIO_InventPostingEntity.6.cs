@@ -4,14 +4,9 @@ namespace Dynamics.AX.Application
 	using global::System.Collections;
 	using global::System.Runtime.InteropServices;
 	using Microsoft.Dynamics.Ax.Xpp;
-	using Microsoft.Dynamics.Ax.Xpp.Connect;
-	using Microsoft.Dynamics.Ax.Xpp.ReportModel;
-	using global::Microsoft.Dynamics.Ax.Xpp.Utility;
 	using global::System.Diagnostics;
 	using global::System.Reflection;
 	using global::System.Runtime.Serialization;
-	using global::Microsoft.Dynamics.Framework.Licensing;
-	using Microsoft.Dynamics.Ax.Xpp.RandomData;
 	using Xpp = global::Microsoft.Dynamics.Ax.Xpp;
 	using XppExecutionTraces = global::Microsoft.Dynamics.AX.XppExecutionTraces;
 	public partial class ELMEVIO_InventPostingEntity : Common

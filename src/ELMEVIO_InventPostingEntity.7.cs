@@ -5,26 +5,14 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    using Dynamics.AX.Application.Properties;
-    using Dynamics.AX.ApplicationSuite.Properties;
-    using Microsoft.Dynamics.Ax.Xpp.Data.Core;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Core;
-    using Microsoft.Dynamics.Ax.Xpp.Support;
-    using Microsoft.Dynamics.AX.Data.Core;
-    using Microsoft.Dynamics.AX.Metadata.Data.DataSource;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using Microsoft.Dynamics.AX.Xpp.AxShared;
     using System;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using System.Xml.Serialization;
 
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_InventPostingEntity.ELMEVIO_InventPostingEntityDebuggerProxy))]
-    [System.Serializable()]
     public partial class ELMEVIO_InventPostingEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Microsoft.Dynamics.Ax.Xpp.Data.Core.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Finds the category that an imported row's parent should point at, matching on name

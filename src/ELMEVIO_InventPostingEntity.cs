@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     [System.SerializableAttribute]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventPostingEntity.ELMEVIO_InventPostingEntityDebuggerProxy))]
     public partial class ELMEVIO_InventPostingEntity : Common
     {
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             public static readonly int __k___Persister__Id;

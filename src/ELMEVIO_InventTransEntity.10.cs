@@ -18,41 +18,41 @@ namespace Dynamics.AX.Application
             {
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                                 _inventTransOrigin,
-                                                InventTransOrigin.__k_ReferenceId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ReferenceId_ID,
                                                 _matchingRecord,
-                                                InventTransOrigin.__k_ReferenceId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ReferenceId_ID,
                                                 1
                                         );
 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                                 _inventTransOrigin,
-                                                InventTransOrigin.__k_ReferenceCategory_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ReferenceCategory_ID,
                                                 _matchingRecord,
-                                                InventTransOrigin.__k_ReferenceCategory_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ReferenceCategory_ID,
                                                 1
                                         );
 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                                 _inventTransOrigin,
-                                                InventTransOrigin.__k_InventTransId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_InventTransId_ID,
                                                 _matchingRecord,
-                                                InventTransOrigin.__k_InventTransId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_InventTransId_ID,
                                                 1
                                         );
 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                                 _inventTransOrigin,
-                                                InventTransOrigin.__k_Party_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_Party_ID,
                                                 _matchingRecord,
-                                                InventTransOrigin.__k_Party_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_Party_ID,
                                                 1
                                         );
 
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(),
                                                 _inventTransOrigin,
-                                                InventTransOrigin.__k_ItemInventDimId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ItemInventDimId_ID,
                                                 _matchingRecord,
-                                                InventTransOrigin.__k_ItemInventDimId_ID,
+                                                Dynamics.AX.Application.InventTransOrigin.__k_ItemInventDimId_ID,
                                                 1
                                         );
                 // Runs after the built-in fields so extensions see, and may overwrite, the already

@@ -2,7 +2,7 @@ namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_InventTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Dynamics.AX.Application.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// Copies the origin reference, category, transaction id, party and item dimension id

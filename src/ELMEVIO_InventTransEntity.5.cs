@@ -8,9 +8,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventTransEntity.ELMEVIO_InventTransEntityDebuggerProxy))]
-    [Serializable]
     public partial class ELMEVIO_InventTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -6,8 +6,6 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    [Serializable]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventTransEntity.ELMEVIO_InventTransEntityDebuggerProxy))]
     public partial class ELMEVIO_InventTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -123,7 +121,7 @@ namespace Dynamics.AX.Application
             /// whether the InventTrans source was touched.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_InventTransEntity _elmeVio_InventTransEntity, [In] string disabledConfigKey, [In] [DefaultParameterValue(true)] bool skipAssociations)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_InventTransEntity _elmeVio_InventTransEntity, [In] string disabledConfigKey = null, [In] bool skipAssociations = true)
             {
                 // When associations are skipped, the configuration key is cleared before the
                 // extension check, so that check runs without a key filter.
