@@ -1,5 +1,5 @@
 using Dynamics.AX.Application;
-using Dynamics.AX.DataAccess.Kernel;
+using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.AX.Metadata;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;

@@ -27,11 +27,11 @@ namespace Dynamics.AX.Application
                 // Pre/post handler arguments are only created when a handler of either kind is
                 // attached. The post handler receives the same args instance, now switched to
                 // Post. If persistEntity throws, the post handler never runs.
-                if (ELMEVIO_InventSumEntity.z != null || ELMEVIO_InventSumEntity.aa != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate1 != null || ELMEVIO_InventSumEntity.prePostDelegate2 != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    ELMEVIO_InventSumEntity.z?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate1?.Invoke(args);
                 }
 
                 {
@@ -52,11 +52,11 @@ namespace Dynamics.AX.Application
                     this.persistEntity(entityCtx);
                 }
 
-                if (ELMEVIO_InventSumEntity.aa != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate2 != null)
                 {
                     args?.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    ELMEVIO_InventSumEntity.aa?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate2?.Invoke(args);
                 }
             }
             finally
@@ -88,11 +88,11 @@ namespace Dynamics.AX.Application
 
                 axSessionScopeRequestsDbTracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_InventSumEntity.__doUpdate", 90U, "Contoso Labs");
 
-                if (ELMEVIO_InventSumEntity.ab != null || ELMEVIO_InventSumEntity.ac != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate3 != null || ELMEVIO_InventSumEntity.prePostDelegate4 != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    ELMEVIO_InventSumEntity.ab?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate3?.Invoke(args);
                 }
 
                 {
@@ -106,11 +106,11 @@ namespace Dynamics.AX.Application
                     this.persistEntity(entityCtx);
                 }
 
-                if (ELMEVIO_InventSumEntity.ac != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate4 != null)
                 {
                     args?.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    ELMEVIO_InventSumEntity.ac?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate4?.Invoke(args);
                 }
             }
             finally
@@ -139,11 +139,11 @@ namespace Dynamics.AX.Application
 
                 axSessionScopeRequestsDbTracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_InventSumEntity.__doDelete", 90U, "Contoso Labs");
 
-                if (ELMEVIO_InventSumEntity.ad != null || ELMEVIO_InventSumEntity.ae != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate5 != null || ELMEVIO_InventSumEntity.prePostDelegate6 != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    ELMEVIO_InventSumEntity.ad?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate5?.Invoke(args);
                 }
 
                 {
@@ -158,11 +158,11 @@ namespace Dynamics.AX.Application
                     this.persistEntity(entityCtx);
                 }
 
-                if (ELMEVIO_InventSumEntity.ae != null)
+                if (ELMEVIO_InventSumEntity.prePostDelegate6 != null)
                 {
                     args?.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
-                    ELMEVIO_InventSumEntity.ae?.Invoke(args);
+                    ELMEVIO_InventSumEntity.prePostDelegate6?.Invoke(args);
                 }
             }
             finally

@@ -270,7 +270,7 @@ namespace Dynamics.AX.Application
                     {
                         // Each case handles one data source id. No InventSum case exists for DS_3,
                         // so that id falls through to the default branch.
-                        case Dynamics.AX.Application.ELMEVIO_InventSumEntity.__k_InventSum_DS_1:
+                        case 1:
                             ELMEVIO_InventSumEntity.__Persister__ _this = this;
                             DataEntityRuntimeContext _entityCtx_ = _entityCtx;
                             DataEntityDataSourceRuntimeContext _dataSourceCtx_ = _dataSourceCtx;
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 
                             #line 6 "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventSumEntity+__Persister__.xpp"
                             break;
-                        case Dynamics.AX.Application.ELMEVIO_InventSumEntity.__k_InventTable_DS_2:
+                        case 2:
                             ELMEVIO_InventSumEntity.__Persister__ _this_2 = this;
                             DataEntityRuntimeContext _entityCtx__2 = _entityCtx;
                             DataEntityDataSourceRuntimeContext _dataSourceCtx__2 = _dataSourceCtx;
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
 
                             #line 6 "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventSumEntity+__Persister__.xpp"
                             break;
-                        case Dynamics.AX.Application.ELMEVIO_InventSumEntity.__k_InventDim_DS_4:
+                        case 4:
                             ELMEVIO_InventSumEntity.__Persister__ _this_3 = this;
                             DataEntityRuntimeContext _entityCtx__3 = _entityCtx;
                             DataEntityDataSourceRuntimeContext _dataSourceCtx__3 = _dataSourceCtx;

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.MethodInformation;
 
 namespace Dynamics.AX.Application
 {

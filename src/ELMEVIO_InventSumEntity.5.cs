@@ -1,9 +1,5 @@
 using System.ComponentModel;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Axapta.PlatformSdk.Reflection;
-using Microsoft.Dynamics.Axapta.PlatformSdk.Missing;
-using Microsoft.Dynamics.Axapta.PlatformSdk;
-using Microsoft.Dynamics.Ax.Xpp.Xml;
 using System.Runtime.InteropServices;
 
 
@@ -19,7 +15,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			[OptionalParameterGeneratedMethodAttribute()]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool @as)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true)
 			{
 // Stays false until the publisher scope is entered, so the finally block leaves only a scope that
 // was actually entered, even when tracing throws first.
@@ -189,7 +185,7 @@ if (entered) {
 			/// </summary>
 			[OptionalParameterGeneratedMethodAttribute()]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool @as)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true)
 			{
 bool entered = false;
 try {
@@ -245,7 +241,7 @@ if (entered) {
 			/// </summary>
 			[OptionalParameterGeneratedMethodAttribute()]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool @as)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_InventSumEntity _elmeVio_InventSumEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true)
 			{
 bool entered = false;
 try {
