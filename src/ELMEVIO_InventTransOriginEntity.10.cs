@@ -1,23 +1,6 @@
 #pragma warning disable 1591, 1573, 612, 618
 
 using Dynamics.AX.Application;
-using Dynamics.AX.Calendar;
-using Dynamics.AX.Dimensions;
-using Dynamics.AX.GeneralLedger;
-using Dynamics.AX.Ledger;
-using Dynamics.AX.PersonnelCore;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.SourceDocumentationTypes;
-using Dynamics.AX.Subledger;
-using Dynamics.AX.Tax;
-using Microsoft.Dynamics.AX.Framework.Data.DataEntities;
-using Microsoft.Dynamics.AX.Framework.Data.Repository;
-using Microsoft.Dynamics.AX.Framework.Services.DataContracts;
-using Microsoft.Dynamics.AX.Framework.Services.Plumbing.Contract.Threading;
-using Microsoft.Dynamics.AX.Framework.Globalization;
-using Microsoft.Dynamics.AX.Framework.Reflection;
-using Microsoft.Dynamics.AX.Framework.Services.Plumbing.Context.Logging;
-using Microsoft.Dynamics.AX.Framework.Core;
 using Microsoft.Dynamics.AX.Xpp;
 using System;
 using System.Diagnostics;
@@ -25,11 +8,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Eventing;
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Data.Core.DataEntities;
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventTransOriginEntity.ELMEVIO_InventTransOriginEntityDebuggerProxy))]
-    [SerializableAttribute()]
     public partial class ELMEVIO_InventTransOriginEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             /// source. Import and export use this to decide whether that data source carries data.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, [In] string disabledConfigKey, [In, System.Runtime.InteropServices.DefaultParameterValue(true), Optional] bool useParentDefaultIfNotSet)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, [In] string disabledConfigKey = null, [In] bool useParentDefaultIfNotSet = true)
             {
                 bool inPublisherScope = false;
                 try

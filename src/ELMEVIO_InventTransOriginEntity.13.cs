@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using global::System.ComponentModel;
     using global::Microsoft.Dynamics.Ax.Xpp;
-    using global::Microsoft.Dynamics.Ax.Xpp.Local;
     
     
     public partial class ELMEVIO_InventTransOriginEntity : Common
@@ -18,9 +17,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey, [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool 
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey = null, bool 
             #pragma warning disable
-            overrideWithSource)
+            overrideWithSource = true)
             #pragma warning restore
             {
                 bool __enterScopeupdated = false;
@@ -571,9 +570,9 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey, [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool 
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey = null, bool 
             #pragma warning disable
-            overrideWithSource)
+            overrideWithSource = true)
             #pragma warning restore
             {
                 bool __enterScopeupdated = false;

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			[OptionalParameterGeneratedMethodAttribute]
-			protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey, bool _yes = true)
+			protected virtual bool isAnyMappedDataSourceFieldSet_DS4(ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity, string disabledConfigKey = null, bool _yes = true)
 			{
 				bool ret;
 				bool anyFieldSetInDataSource;

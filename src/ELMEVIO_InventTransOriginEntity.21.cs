@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.AxShared;
 using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application

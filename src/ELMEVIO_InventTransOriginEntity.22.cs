@@ -2,8 +2,6 @@ namespace Dynamics.AX.Application
 {
     using global::Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Metadata.Core.MetadataTypes;
-    using Microsoft.Dynamics.Metadata.Core.DataContracts;
     
     
     public partial class ELMEVIO_InventTransOriginEntity : Common

@@ -5,12 +5,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Microsoft.Dynamics.Ax.Xpp.ReflectionExtensions;
-    using Microsoft.Dynamics.Ax.Xpp.Support;
-    using Microsoft.Dynamics.Ax.Xpp.Labels;
 
-    [CompilerTypeAttribute(CompilerElementType.ExtensionOfType), DebuggerTypeProxy (typeof(ELMEVIO_InventTransOriginEntityDebuggerProxy))]
-    [System.SerializableAttribute()]
     public partial class ELMEVIO_InventTransOriginEntity : Common
     {
         /// <summary>
@@ -18,7 +13,7 @@ namespace Dynamics.AX.Application
         /// persister tell a data source with no supplied fields apart from one the caller actually
         /// populated.
         /// </summary>
-        private class __Persister__ : SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             #region Method isAnyFieldSet_DS2
         

@@ -2,9 +2,6 @@ using System;
 using System.Diagnostics;
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_InventTransOriginEntity.ELMEVIO_InventTransOriginEntityDebuggerProxy))]
-	[Serializable]
 	public partial class ELMEVIO_InventTransOriginEntity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

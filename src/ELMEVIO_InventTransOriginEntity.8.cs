@@ -2,9 +2,6 @@ using System;using System.ComponentModel;using System.Diagnostics;using System.R
 using Dynamics.AX.Application;
 namespace Dynamics.AX.Application
 {
-    [CompilerType((CompilerElementType)2)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventTransOriginEntity.ELMEVIO_InventTransOriginEntityDebuggerProxy))]
-    [Serializable()]
     public partial class ELMEVIO_InventTransOriginEntity : Common
     {
         #region 
