@@ -8,6 +8,138 @@ namespace Dynamics.AX.Application
         private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
+            /// Copies the item fields from the InventTable data source back onto the entity, the
+            /// reverse of mapToDataSource_DS2. It then calls the extension handlers and finally
+            /// fromViewDataSource.
+            /// </summary>
+            private void mapFromDataSource_DS2([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventTable _inventTable, [In] ELMEVIO_InventTransOriginEntity _elmeVio_InventTransOriginEntity)
+            {
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ABCContributionMargin_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ABCContributionMargin_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ABCRevenue_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ABCRevenue_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ABCTieUp_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ABCTieUp_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ABCValue_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ABCValue_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AlcoholManufacturerId_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AlcoholManufacturerId_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AlcoholProductionTypeId_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AlcoholProductionTypeId_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AlcoholStrength_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AlcoholStrength_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AltConfigId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AltConfigId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AltInventColorId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AltInventColorId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AltInventSizeId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AltInventSizeId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AltInventStyleId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AltInventStyleId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AltItemId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AltItemId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ApproxTaxValue_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ApproxTaxValue_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AssetGroupId_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AssetGroupId_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AssetId_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AssetId_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_AutoReportFinished_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_AutoReportFinished_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BatchMergeDateCalculationMethod_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BatchMergeDateCalculationMethod_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BatchNumGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BatchNumGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BOMCalcGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BOMCalcGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BOMLevel_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BOMLevel_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BOMManualReceipt_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BOMManualReceipt_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_BOMUnitId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_BOMUnitId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_CommissionGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_CommissionGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_CostGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_CostGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_CostModel_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_CostModel_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_CustomsExportTariffCodeTable_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_CustomsExportTariffCodeTable_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_CustomsImportTariffCodeTable_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_CustomsImportTariffCodeTable_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Density_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Density_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Depth_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Depth_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_DSA_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_DSA_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ExceptionCode_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ExceptionCode_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ExciseRecordType_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ExciseRecordType_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ExciseTariffCodes_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ExciseTariffCodes_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_EximProductGroupTable_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_EximProductGroupTable_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_FiscalLIFOAvoidCalc_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_FiscalLIFOAvoidCalc_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_FiscalLIFONormalValue_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_FiscalLIFONormalValue_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_FiscalLIFONormalValueCalc_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_FiscalLIFONormalValueCalc_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ForecastDMPInclude_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ForecastDMPInclude_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_grossDepth_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_grossDepth_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_grossHeight_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_grossHeight_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_grossWidth_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_grossWidth_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Height_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Height_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ICMSOnService_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ICMSOnService_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Intracode_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Intracode_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_IntrastatCommodity_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_IntrastatCommodity_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_IntrastatExclude_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_IntrastatExclude_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_IntrastatProcId_CZ_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_IntrastatProcId_CZ_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_InventFiscalLIFOGroup_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_InventFiscalLIFOGroup_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_InventProductType_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_InventProductType_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ItemBuyerGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ItemBuyerGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ItemDimCostPrice_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ItemDimCostPrice_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ItemId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ItemId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ItemPriceToleranceGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ItemPriceToleranceGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_MarkupCode_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_MarkupCode_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_MatchingPolicy_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_MatchingPolicy_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_MCRPackedExtensions_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_MCRPackedExtensions_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_MinimumPalletQuantity_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_MinimumPalletQuantity_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_NameAlias_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ItemNameAlias_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_NetWeight_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_NetWeight_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_NGPCodesTable_FR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_NGPCodesTable_FR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_NRTaxGroup_LV_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_NRTaxGroup_LV_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_OrigCountryRegionId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_OrigCountryRegionId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_OrigCountyId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_OrigCountyId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_OrigStateId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_OrigStateId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PackagingGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PackagingGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Packing_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Packing_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PDSBaseAttributeId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PDSBaseAttributeId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsBestBefore_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsBestBefore_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsCWWMSMinimumPalletQty_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSMinimumPalletQty_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsCWWMSQtyPerLayer_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSQtyPerLayer_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsCWWMSStandardPalletQty_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsCWWMSStandardPalletQty_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsFreightAllocationGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsFreightAllocationGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsItemRebateGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsItemRebateGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PDSPotencyAttribRecording_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PDSPotencyAttribRecording_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsShelfAdvice_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsShelfAdvice_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsShelfLife_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsShelfLife_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PDSTargetFactor_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PDSTargetFactor_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PdsVendorCheckItem_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PdsVendorCheckItem_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Phantom_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Phantom_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PKWiUCode_PL_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PKWiUCode_PL_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PmfPlanningItemId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PmfPlanningItemId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PmfProductType_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PmfProductType_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PmfYieldPct_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PmfYieldPct_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PrimaryVendorId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PrimaryVendorId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ProdFlushingPrincip_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ProdFlushingPrincip_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ProdGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ProdGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ProdPoolId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ProdPoolId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Product_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Product_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_projCategoryId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_projCategoryId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PropertyId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PropertyId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_PurchModel_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_PurchModel_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_qtyPerLayer_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_qtyPerLayer_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ReqGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ReqGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SADRateCode_PL_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SADRateCode_PL_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SalesContributionRatio_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SalesContributionRatio_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SalesModel_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SalesModel_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SalesPercentMarkup_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SalesPercentMarkup_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SalesPriceModelBasic_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SalesPriceModelBasic_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ScrapConst_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ScrapConst_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ScrapVar_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ScrapVar_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SerialNumGroupId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SerialNumGroupId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_ServiceCodeTable_IN_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_ServiceCodeTable_IN_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_SkipIntraCompanySync_RU_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_SkipIntraCompanySync_RU_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_sortCode_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_sortCode_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_StandardConfigId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_StandardConfigId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_StandardInventColorId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_StandardInventColorId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_StandardInventSizeId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_StandardInventSizeId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_StandardInventStyleId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_StandardInventStyleId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_standardPalletQuantity_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_standardPalletQuantity_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_StatisticsFactor_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_StatisticsFactor_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_TaraWeight_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_TaraWeight_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_TaxationOrigin_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_TaxationOrigin_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_TaxFiscalClassification_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_TaxFiscalClassification_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_TaxPackagingQty_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_TaxPackagingQty_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_TaxServiceCode_BR_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_TaxServiceCode_BR_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_UnitVolume_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_UnitVolume_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_UseAltItemId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_UseAltItemId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_Width_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_Width_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_WMSArrivalHandlingTime_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSArrivalHandlingTime_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_WMSPalletTypeId_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSPalletTypeId_ID, false);
+                this.mapDataSourceFieldToEntityField(_inventTable, InventTable.__k_WMSPickingQtyTime_ID, _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSPickingQtyTime_ID, false);
+                this.mapFromDataSourceExtensions(_dataSourceCtx, _inventTable, _elmeVio_InventTransOriginEntity);
+                _elmeVio_InventTransOriginEntity.fromViewDataSource(_dataSourceCtx.id(), _inventTable);
+            }
+
+            /// <summary>
             /// Copies the inventory dimension fields from the InventDim data source onto the
             /// entity, one field each with the same name. It then calls the extension handlers and
             /// finally fromViewDataSource.
