@@ -641,7 +641,75 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-    
+
+
+            /// <summary>
+            /// Saves all modified data sources in the ancestors-to-root order.
+            /// </summary>
+            /// <param name = "_entityCtx">The entity runtime context in which the method executes.</param>
+            /// <returns>true when successful; otherwise, false.</returns>
+            protected override bool saveDataSources(DataEntityRuntimeContext _entityCtx)
+            {
+                using (new XppMethodTrace(PersisterSourcePath, PersisterMethodPrefix + "saveDataSources", 143u))
+                {
+                    using (new PublisherScope("class:__Persister__.saveDataSources"))
+                    {
+                        bool success = true;
+                        DataEntityDataSourceRuntimeContext runtimeContext = null;
+                        // The origin is read-only: it is only looked up, never written. When the
+                        // entity names an origin that does not exist, the save is refused.
+                        if (this.preSaveDataSource(_entityCtx, "InventTransOrigin"))
+                        {
+                            runtimeContext = _entityCtx.getRuntimeContextByName("InventTransOrigin");
+                            this.foreignKeyPropagationExtensions(_entityCtx, runtimeContext);
+                            if (this.isAnyFieldSet_DS2(castRecord<InventTransOrigin>(runtimeContext.getBuffer()), runtimeContext, _entityCtx))
+                            {
+                                if (!TrueFalseHelper.TrueFalse(castRecord<InventTransOrigin>(this.detectConflictForDataSource(_entityCtx, runtimeContext))))
+                                {
+                                    Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFound"), runtimeContext.name()));
+                                    throw XppExceptions.Throw(18);
+                                }
+                                runtimeContext.setDataSaved(true);
+                            }
+                            else if (runtimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
+                            {
+                                runtimeContext.setDataSaved(true);
+                            }
+                            runtimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                            ((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext);
+                            this.postSaveDataSource();
+                        }
+                        else
+                            return false;
+                        if (this.preSaveDataSource(_entityCtx, "InventTable"))
+                        {
+                            runtimeContext = _entityCtx.getRuntimeContextByName("InventTable");
+                            this.foreignKeyPropagationExtensions(_entityCtx, runtimeContext);
+                            this.detectConflictForDataSource(_entityCtx, runtimeContext);
+                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                                return false;
+                            this.postSaveDataSource();
+                        }
+                        else
+                            return false;
+                        // The posting record is saved last, after the origin and item keys have
+                        // been copied onto it.
+                        if (this.preSaveDataSource(_entityCtx, "InventTransPosting"))
+                        {
+                            runtimeContext = _entityCtx.getRuntimeContextByName("InventTransPosting");
+                            this.foreignKeyPropagationExtensions(_entityCtx, runtimeContext);
+                            this.foreignKeyPropagation_DS1(_entityCtx, castRecord<InventTransPosting>(runtimeContext.getBuffer()));
+                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                                return false;
+                            this.postSaveDataSource();
+                        }
+                        else
+                            return false;
+                        this.preSaveDataSource(_entityCtx, "");
+                        return success;
+                    }
+                }
+            }    
             /// <summary>
             /// Deletes all modified data sources in the ancestors-to-root order.
             /// </summary>
