@@ -1,6 +1,5 @@
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
-using Microsoft.Dynamics.AX.Metadata;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using System;
@@ -9,7 +8,7 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application {
 	[Serializable]
-	[CompilerTypeAttribute((CompilerElementType)2)]
+	[CompilerTypeAttribute(CompilerElementType.Table)]
 	[DebuggerTypeProxy(typeof(ELMEVIOInventSumStaging.ELMEVIOInventSumStagingDebuggerProxy))]
 	public class ELMEVIOInventSumStaging : Common {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

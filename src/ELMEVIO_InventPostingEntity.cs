@@ -687,7 +687,7 @@ namespace Dynamics.AX.Application
 
                     if (validateFieldFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppBaseException.ExceptionEnum.UnattendedValidationError);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
                 }
                 finally

@@ -71,45 +71,45 @@ public partial class ELMEVIO_InventSumEntity : Common
         }
 
         /// <summary>
-        /// Copies every InventSum field of the entity onto the stored record, always passing Insert
-        /// as the operation that allows the copy, so the current database operation decides whether
-        /// each field is written.
+        /// Copies every InventSum field of the entity onto the stored record, always passing 1
+        /// as the last argument, so the current database operation decides whether each field is
+        /// written.
         /// </summary>
         private void mapToMatchingRecord_DS1(
             DataEntityDataSourceRuntimeContext _dataSourceCtx, 
             InventSum _inventSum,
             InventSum _matchingRecord)
         {
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Arrived_ID, _matchingRecord, InventSum.__k_Arrived_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_AvailOrdered_ID, _matchingRecord, InventSum.__k_AvailOrdered_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_AvailPhysical_ID, _matchingRecord, InventSum.__k_AvailPhysical_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Closed_ID, _matchingRecord, InventSum.__k_Closed_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ClosedQty_ID, _matchingRecord, InventSum.__k_ClosedQty_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Deducted_ID, _matchingRecord, InventSum.__k_Deducted_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_LastUpdDateExpected_ID, _matchingRecord, InventSum.__k_LastUpdDateExpected_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_LastUpdDatePhysical_ID, _matchingRecord, InventSum.__k_LastUpdDatePhysical_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_OnOrder_ID, _matchingRecord, InventSum.__k_OnOrder_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Ordered_ID, _matchingRecord, InventSum.__k_Ordered_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalInvent_ID, _matchingRecord, InventSum.__k_PhysicalInvent_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalValue_ID, _matchingRecord, InventSum.__k_PhysicalValue_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalValueSecCur_RU_ID, _matchingRecord, InventSum.__k_PhysicalValueSecCur_RU_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Picked_ID, _matchingRecord, InventSum.__k_Picked_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedQty_ID, _matchingRecord, InventSum.__k_PostedQty_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedValue_ID, _matchingRecord, InventSum.__k_PostedValue_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedValueSecCur_RU_ID, _matchingRecord, InventSum.__k_PostedValueSecCur_RU_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_QuotationIssue_ID, _matchingRecord, InventSum.__k_QuotationIssue_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_QuotationReceipt_ID, _matchingRecord, InventSum.__k_QuotationReceipt_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Received_ID, _matchingRecord, InventSum.__k_Received_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Registered_ID, _matchingRecord, InventSum.__k_Registered_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ReservOrdered_ID, _matchingRecord, InventSum.__k_ReservOrdered_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ReservPhysical_ID, _matchingRecord, InventSum.__k_ReservPhysical_ID, DataEntityOperation.Insert);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Arrived_ID, _matchingRecord, InventSum.__k_Arrived_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_AvailOrdered_ID, _matchingRecord, InventSum.__k_AvailOrdered_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_AvailPhysical_ID, _matchingRecord, InventSum.__k_AvailPhysical_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Closed_ID, _matchingRecord, InventSum.__k_Closed_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ClosedQty_ID, _matchingRecord, InventSum.__k_ClosedQty_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Deducted_ID, _matchingRecord, InventSum.__k_Deducted_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_LastUpdDateExpected_ID, _matchingRecord, InventSum.__k_LastUpdDateExpected_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_LastUpdDatePhysical_ID, _matchingRecord, InventSum.__k_LastUpdDatePhysical_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_OnOrder_ID, _matchingRecord, InventSum.__k_OnOrder_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Ordered_ID, _matchingRecord, InventSum.__k_Ordered_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalInvent_ID, _matchingRecord, InventSum.__k_PhysicalInvent_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalValue_ID, _matchingRecord, InventSum.__k_PhysicalValue_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PhysicalValueSecCur_RU_ID, _matchingRecord, InventSum.__k_PhysicalValueSecCur_RU_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Picked_ID, _matchingRecord, InventSum.__k_Picked_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedQty_ID, _matchingRecord, InventSum.__k_PostedQty_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedValue_ID, _matchingRecord, InventSum.__k_PostedValue_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_PostedValueSecCur_RU_ID, _matchingRecord, InventSum.__k_PostedValueSecCur_RU_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_QuotationIssue_ID, _matchingRecord, InventSum.__k_QuotationIssue_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_QuotationReceipt_ID, _matchingRecord, InventSum.__k_QuotationReceipt_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Received_ID, _matchingRecord, InventSum.__k_Received_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_Registered_ID, _matchingRecord, InventSum.__k_Registered_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ReservOrdered_ID, _matchingRecord, InventSum.__k_ReservOrdered_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ReservPhysical_ID, _matchingRecord, InventSum.__k_ReservPhysical_ID, 1);
             // Extensions map their own fields before ItemId and InventDimId are copied, so the key
             // fields written last come from the entity even if an extension sets them as well.
             this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_InventSumEntity", _inventSum, _matchingRecord);
             // ItemId and InventDimId tie the on-hand row to its item and its dimension set; they
             // must stay in step with the InventTable and InventDim mappings.
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ItemId_ID, _matchingRecord, InventSum.__k_ItemId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_InventDimId_ID, _matchingRecord, InventSum.__k_InventDimId_ID, DataEntityOperation.Insert);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_ItemId_ID, _matchingRecord, InventSum.__k_ItemId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventSum, InventSum.__k_InventDimId_ID, _matchingRecord, InventSum.__k_InventDimId_ID, 1);
         }
 
         /// <summary>
@@ -121,9 +121,9 @@ public partial class ELMEVIO_InventSumEntity : Common
             InventTable _inventTable,
             InventTable _matchingRecord)
         {
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_ItemId_ID, _matchingRecord, InventTable.__k_ItemId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_NameAlias_ID, _matchingRecord, InventTable.__k_NameAlias_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_DefaultDimension_ID, _matchingRecord, InventTable.__k_DefaultDimension_ID, DataEntityOperation.Insert);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_ItemId_ID, _matchingRecord, InventTable.__k_ItemId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_NameAlias_ID, _matchingRecord, InventTable.__k_NameAlias_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventTable, InventTable.__k_DefaultDimension_ID, _matchingRecord, InventTable.__k_DefaultDimension_ID, 1);
             // Extension fields on InventTable are mapped after the standard ones, so an extension
             // can override them.
             this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_InventSumEntity", _inventTable, _matchingRecord);
@@ -140,18 +140,18 @@ public partial class ELMEVIO_InventSumEntity : Common
         {
             // inventDimId is the key that InventSum.InventDimId points to; changing its mapping
             // breaks that link.
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventDimId_ID, _matchingRecord, InventDim.__k_inventDimId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSiteId_ID, _matchingRecord, InventDim.__k_InventSiteId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventLocationId_ID, _matchingRecord, InventDim.__k_InventLocationId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_configId_ID, _matchingRecord, InventDim.__k_configId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventBatchId_ID, _matchingRecord, InventDim.__k_inventBatchId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventColorId_ID, _matchingRecord, InventDim.__k_InventColorId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSPalletId_ID, _matchingRecord, InventDim.__k_wMSPalletId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSLocationId_ID, _matchingRecord, InventDim.__k_wMSLocationId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_LicensePlateId_ID, _matchingRecord, InventDim.__k_LicensePlateId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStyleId_ID, _matchingRecord, InventDim.__k_InventStyleId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStatusId_ID, _matchingRecord, InventDim.__k_InventStatusId_ID, DataEntityOperation.Insert);
-            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSizeId_ID, _matchingRecord, InventDim.__k_InventSizeId_ID, DataEntityOperation.Insert);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventDimId_ID, _matchingRecord, InventDim.__k_inventDimId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSiteId_ID, _matchingRecord, InventDim.__k_InventSiteId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventLocationId_ID, _matchingRecord, InventDim.__k_InventLocationId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_configId_ID, _matchingRecord, InventDim.__k_configId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventBatchId_ID, _matchingRecord, InventDim.__k_inventBatchId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventColorId_ID, _matchingRecord, InventDim.__k_InventColorId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSPalletId_ID, _matchingRecord, InventDim.__k_wMSPalletId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSLocationId_ID, _matchingRecord, InventDim.__k_wMSLocationId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_LicensePlateId_ID, _matchingRecord, InventDim.__k_LicensePlateId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStyleId_ID, _matchingRecord, InventDim.__k_InventStyleId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStatusId_ID, _matchingRecord, InventDim.__k_InventStatusId_ID, 1);
+            this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSizeId_ID, _matchingRecord, InventDim.__k_InventSizeId_ID, 1);
             // Extension fields on InventDim are mapped last, after all standard dimensions.
             this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_InventSumEntity", _inventDim, _matchingRecord);
         }

@@ -1,7 +1,6 @@
 #pragma warning disable 1591, 1573, 612, 618
 
 using Dynamics.AX.Application;
-using Microsoft.Dynamics.AX.Xpp;
 using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;

@@ -1,6 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
 using Dynamics.AX.Application;
-using Microsoft.Dynamics.AX.Xpp;
 
 namespace Dynamics.AX.Application
 {

@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
                 // RecId is unique, so at most one row can match.
                 DataEntityLocalCaller.FirstOnly();
                 var queryCursor = DataEntityLocalCaller;
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(queryCursor, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(queryCursor.__tablehandle(), "RecId")))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId))), Microsoft.Dynamics.Ax.Xpp.BinOp.Equal))), ((Microsoft.Dynamics.Ax.Xpp.Common)(DataEntityLocalCaller)));
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(queryCursor, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(queryCursor.__tablehandle(), "RecId")))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(base.RecId))), 18))), ((Microsoft.Dynamics.Ax.Xpp.Common)(DataEntityLocalCaller)));
                 DataEntityLocalCaller.EndFind();
                 // If no row matched, the value copied here comes from an empty buffer rather than
                 // from the view.
