@@ -37,13 +37,16 @@ namespace Dynamics.AX.Application
             if (operation == DataEntityDatabaseOperation.Update || operation == DataEntityDatabaseOperation.Delete)
             {
                 // The rows the entity was read from or last written to identify what to update
-                // or delete.
+                // or delete: each data source starts from its row, keys included.
                 foreach (DataEntityDataSourceRuntimeContext dataSource in dataSources)
                 {
                     Common row = entity.ViewDataSource(dataSource.id());
                     if (row != null && row.RecId != 0 && dataSource.getBuffer() != null)
                     {
-                        dataSource.getBuffer().values[SystemFields.RecId] = row.RecId;
+                        foreach (KeyValuePair<int, object> value in row.values)
+                        {
+                            dataSource.getBuffer().values[value.Key] = value.Value;
+                        }
                     }
                 }
             }

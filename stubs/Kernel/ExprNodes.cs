@@ -50,7 +50,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     internal static class Where
     {
+        // Stand-in rule: a condition on an empty value ("" or 0) matches only as part of a key
+        // that also holds a real value (not a company or partition, not an enum), so that a key
+        // the caller never set never matches a stray row holding the same empty values.
         public static bool Matches(exprNode node, Dictionary<int, object> row)
+        {
+            bool anyEmpty = false;
+            bool anyValue = false;
+            return Matches(node, row, ref anyEmpty, ref anyValue) && (!anyEmpty || anyValue);
+        }
+
+        private static bool Matches(exprNode node, Dictionary<int, object> row, ref bool anyEmpty, ref bool anyValue)
         {
             binNode bin = node as binNode;
             if (bin == null)
@@ -59,7 +69,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             if (bin.op == binNode.And)
             {
-                return Matches(bin.left, row) && Matches(bin.right, row);
+                return Matches(bin.left, row, ref anyEmpty, ref anyValue) && Matches(bin.right, row, ref anyEmpty, ref anyValue);
             }
             if (bin.op != binNode.Equal)
             {
@@ -78,12 +88,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return Values.Same(fieldValue, Read(otherField, row));
             }
             object value = ((valueNode)other).value ?? field.record.FieldDefault(field.fieldId);
-            // Stand-in rule: a condition on an empty value ("" or 0) matches nothing, so that a
-            // key the caller never set never matches a stray row holding the same empty value.
             // A 0 compared with an enum field is a real value and is not empty.
             if (Values.IsEmpty(value) && !IsEnumField(field))
             {
-                return false;
+                anyEmpty = true;
+            }
+            else if (!IsEnumField(field) && field.fieldId != SystemFields.DataAreaId && field.fieldId != SystemFields.Partition)
+            {
+                anyValue = true;
             }
             return Values.Same(fieldValue, value);
         }
@@ -124,6 +136,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static bool IsEmpty(object value)
         {
+            if (value == null)
+            {
+                return true;
+            }
             if (value is string)
             {
                 return ((string)value).Length == 0;
