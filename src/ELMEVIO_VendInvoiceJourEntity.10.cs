@@ -1,17 +1,11 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.TTS;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 #pragma warning disable 612, 618
-    [
-        Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(2)
-    ]
-    [System.SerializableAttribute(), DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_VendInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -23,7 +17,7 @@ namespace Dynamics.AX.Application
             /// not set.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool by = false;
                 try
@@ -72,13 +66,13 @@ namespace Dynamics.AX.Application
                         case 1:
                             // The record checked is the original queried record when one exists.
                             // Otherwise it is the entity record itself if it is of this entity
-                            // type, or else a fresh entity table buffer. In each case it is passed
-                            // through SetNullCursor before the check.
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS1((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            // type, or else a fresh entity table buffer, which is passed through
+                            // SetNullCursor before the check.
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS1((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         case 3:
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS3((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS3((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         case 4:
-                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS4((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}).SetNullCursor()));
+                            return ((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity.__Persister__)this).isAnyMappedDataSourceFieldSet_DS4((Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity)((this).queryOriginalRecord(_entityCtx.getEntityRecord()) ?? (((_entityCtx.getEntityRecord())) is Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity? _entityCtx.getEntityRecord() : new Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity() {IsEntityTable=true}.SetNullCursor())));
                         default:
                             // Ids without a dedicated case are assumed to belong to extension data
                             // sources and are resolved there.

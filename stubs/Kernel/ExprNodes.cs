@@ -50,17 +50,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     internal static class Where
     {
-        // Stand-in rule: a condition on an empty value ("" or 0) matches only as part of a key
-        // that also holds a real value (not a company or partition, not an enum), so that a key
-        // the caller never set never matches a stray row holding the same empty values.
         public static bool Matches(exprNode node, Dictionary<int, object> row)
-        {
-            bool anyEmpty = false;
-            bool anyValue = false;
-            return Matches(node, row, ref anyEmpty, ref anyValue) && (!anyEmpty || anyValue);
-        }
-
-        private static bool Matches(exprNode node, Dictionary<int, object> row, ref bool anyEmpty, ref bool anyValue)
         {
             binNode bin = node as binNode;
             if (bin == null)
@@ -69,7 +59,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             if (bin.op == binNode.And)
             {
-                return Matches(bin.left, row, ref anyEmpty, ref anyValue) && Matches(bin.right, row, ref anyEmpty, ref anyValue);
+                return Matches(bin.left, row) && Matches(bin.right, row);
             }
             if (bin.op != binNode.Equal)
             {
@@ -88,14 +78,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return Values.Same(fieldValue, Read(otherField, row));
             }
             object value = ((valueNode)other).value ?? field.record.FieldDefault(field.fieldId);
-            // A 0 compared with an enum field is a real value and is not empty.
-            if (Values.IsEmpty(value) && !IsEnumField(field))
+            // A record reference that is not set (RecId 0) names no row: it matches nothing, so
+            // that a foreign key still unset at the find never matches a row holding 0.
+            if (Values.IsUnsetReference(value))
             {
-                anyEmpty = true;
-            }
-            else if (!IsEnumField(field) && field.fieldId != SystemFields.DataAreaId && field.fieldId != SystemFields.Partition)
-            {
-                anyValue = true;
+                return false;
             }
             return Values.Same(fieldValue, value);
         }
@@ -104,12 +91,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             object value;
             return row.TryGetValue(field.fieldId, out value) ? value : field.record.FieldDefault(field.fieldId);
-        }
-
-        private static bool IsEnumField(fieldNode field)
-        {
-            Type type = field.record.FieldType(field.fieldId);
-            return type != null && type.IsEnum;
         }
     }
 
@@ -134,17 +115,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return a.Equals(b);
         }
 
-        public static bool IsEmpty(object value)
+        public static bool IsUnsetReference(object value)
         {
-            if (value == null)
-            {
-                return true;
-            }
-            if (value is string)
-            {
-                return ((string)value).Length == 0;
-            }
-            return IsNumber(value) && !(value is Enum) && Convert.ToDecimal(value) == 0;
+            return value is long && (long)value == 0;
         }
 
         private static bool IsNumber(object value)
