@@ -52,6 +52,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public static bool Matches(exprNode node, Dictionary<int, object> row)
         {
+            bool unsetReference = false;
+            bool keyValue = false;
+            return Matches(node, row, ref unsetReference, ref keyValue) && (!unsetReference || keyValue);
+        }
+
+        private static bool Matches(exprNode node, Dictionary<int, object> row, ref bool unsetReference, ref bool keyValue)
+        {
             binNode bin = node as binNode;
             if (bin == null)
             {
@@ -59,7 +66,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             if (bin.op == binNode.And)
             {
-                return Matches(bin.left, row) && Matches(bin.right, row);
+                return Matches(bin.left, row, ref unsetReference, ref keyValue) && Matches(bin.right, row, ref unsetReference, ref keyValue);
             }
             if (bin.op != binNode.Equal)
             {
@@ -78,11 +85,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return Values.Same(fieldValue, Read(otherField, row));
             }
             object value = ((valueNode)other).value ?? field.record.FieldDefault(field.fieldId);
-            // A record reference that is not set (RecId 0) names no row: it matches nothing, so
-            // that a foreign key still unset at the find never matches a row holding 0.
+            // A record reference that is not set (RecId 0) names no row: alone, or beside the
+            // company only, it matches nothing, so that a foreign key still unset at the find
+            // never matches a row holding 0. Beside a set key value (a string or a reference) it
+            // is a part of that key and matches a row holding 0, as a database does.
             if (Values.IsUnsetReference(value))
             {
-                return false;
+                unsetReference = true;
+            }
+            else if ((value is long || (value is string && ((string)value).Length > 0)) && field.fieldId != SystemFields.DataAreaId && field.fieldId != SystemFields.Partition)
+            {
+                keyValue = true;
             }
             return Values.Same(fieldValue, value);
         }
