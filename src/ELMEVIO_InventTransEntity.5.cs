@@ -2,15 +2,11 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [DebuggerTypeProxy(typeof(ELMEVIO_InventTransEntity.ELMEVIO_InventTransEntityDebuggerProxy))]
-    [Serializable]
     public partial class ELMEVIO_InventTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
