@@ -114,7 +114,7 @@ namespace ELMEVIO.Tests
         public void ParentsFoundByTheirKeysAreNotInsertedAgain()
         {
             // The customer found by AccountNum is shown by the entity tests above; here the sales
-            // order by SalesId and the item by ItemId.
+            // order by SalesId, the item by ItemId and the dimension by its inventDimId.
             Assert.Equal(0, Import.Run("ELMEVIO_CustInvoiceJourEntity", out string output,
                 "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; SalesId=SO-1",
                 "insert InvoiceId=CI-2; InvoiceDate=2026-03-02; SalesId=SO-1"));
@@ -122,9 +122,10 @@ namespace ELMEVIO.Tests
             Assert.All(InMemoryDatabase.Rows("CustInvoiceJour"), journal => Assert.Equal("SO-1", journal["SalesId"]));
 
             Assert.Equal(0, Import.Run("ELMEVIO_CustInvoiceTransEntity", out output,
-                "insert InvoiceId=CI-1; LineNum=1; ItemId=A0001",
-                "insert InvoiceId=CI-1; LineNum=2; ItemId=A0001"));
+                "insert InvoiceId=CI-1; LineNum=1; ItemId=A0001; InventDimId=D1; InventSiteId=1",
+                "insert InvoiceId=CI-1; LineNum=2; ItemId=A0001; InventDimId=D1; InventSiteId=1"));
             Assert.Single(InMemoryDatabase.Rows("InventTable"));
+            Assert.Single(InMemoryDatabase.Rows("InventDim"));
             Assert.Equal(2, InMemoryDatabase.Rows("CustInvoiceTrans").Count);
         }
 
