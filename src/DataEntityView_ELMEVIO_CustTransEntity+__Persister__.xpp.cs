@@ -123,8 +123,9 @@ namespace Dynamics.AX.Application
             }
             
             /// <summary>
-            /// Deletes the CustTrans row; CustTable and DirPartyTable are marked saved and kept.
-            /// Any failed step returns false and the remaining data sources are left alone.
+            /// Deletes in reverse order, CustTrans, then CustTable, then DirPartyTable, so children
+            /// go before the records they point to. Any failed step returns false and the remaining
+            /// data sources are left alone.
             /// </summary>
             protected override bool deleteDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
@@ -140,8 +141,8 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"CustTrans");
-                    // CustTrans keeps whatever operation its context already holds; the two
-                    // parent data sources are marked saved with no operation below.
+                    // CustTrans keeps whatever operation its context already holds; only the two
+                    // parent data sources are switched to Delete explicitly below.
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
@@ -152,10 +153,11 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"CustTable");
-                    // Marks the data source as saved with no operation before saveDataSource, so
-                    // that call leaves the customer record alone.
+                    // Marks the data source as saved and sets the operation to Delete before
+                    // saveDataSource, so that call removes the customer record rather than writing
+                    // it.
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
@@ -166,9 +168,10 @@ namespace Dynamics.AX.Application
                         return false;
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
-                    // Same as for CustTable: the party record is left alone.
+                    // Same as for CustTable: the party record is flagged and set to Delete only
+                    // after the customer record has been removed.
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.Delete);
                     if (!this.saveDataSource(_entityCtx, dsCtx))
                     {
                         return false;
