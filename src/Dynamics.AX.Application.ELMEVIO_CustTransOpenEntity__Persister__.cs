@@ -3,31 +3,9 @@ namespace Dynamics.AX.Application
     using System.Runtime;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime.DataSynchronization;
-    using Microsoft.Dynamics.Ax.Xpp.Allocation;
     using System;
     using System.Diagnostics;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Xpp.Collection;
-    using Microsoft.Dynamics.Ax.Xpp.Dependency;
-    using Microsoft.Dynamics.Ax.Xpp.Delegates;
-    using Microsoft.Dynamics.Ax.Xpp.DocumentingAttributes;
-    using Microsoft.Dynamics.Ax.Xpp.KernelManagedApi;
-    using Microsoft.Dynamics.Ax.Xpp.MultiThreadingDebug;
-    using Microsoft.Dynamics.Ax.Xpp.Preprocessor;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Server;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Context;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Runtime;
-    using Microsoft.Dynamics.Ax.Xpp.Server.Runtime.ModuleOperations;
-    using Microsoft.Dynamics.Ax.Xpp.Transactions;
-    using Microsoft.Dynamics.Ax.Xpp.Trial;
-    using Microsoft.Dynamics.Ax.Xpp.Xml;
-    using Currency = Microsoft.Dynamics.Ax.Xpp.Currency;
-    [CompilerTypeAttribute(CompilerElementType.View)]
-    [DebuggerTypeProxyAttribute( typeof(ELMEVIO_CustTransOpenEntity.ELMEVIO_CustTransOpenEntityDebuggerProxy) )]
-    [Serializable]
     public partial class ELMEVIO_CustTransOpenEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         #region Persister Class
@@ -65,7 +43,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AmountCur_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AmountCur_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -73,7 +51,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AmountMST_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AmountMST_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -81,7 +59,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_BankDiscNoticeDeadline_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_BankDiscNoticeDeadline_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -89,7 +67,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_BankLCExportLine_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_BankLCExportLine_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -97,7 +75,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_CashDiscDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_CashDiscDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -105,7 +83,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_CashDiscountLedgerDimension_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_CashDiscountLedgerDimension_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -113,7 +91,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_DueDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_DueDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -121,7 +99,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ExchAdjUnrealized_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ExchAdjUnrealized_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -129,7 +107,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ExchAdjUnrealizedReporting_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ExchAdjUnrealizedReporting_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -137,7 +115,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineAmount_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineAmount_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -145,7 +123,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineAmountPaymCur_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineAmountPaymCur_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -153,7 +131,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_FineCode_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_FineCode_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -161,7 +139,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestAmount_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestAmount_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -169,7 +147,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestAmountPaymCur_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestAmountPaymCur_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -177,7 +155,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_InterestCode_BR_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_InterestCode_BR_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -185,7 +163,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_LastInterestDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_LastInterestDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -193,7 +171,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_PossibleCashDisc_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_PossibleCashDisc_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // RefRecId is copied as it stands. No lookup or translation of the referenced
                     // record happens here.
@@ -203,7 +181,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_RefRecId_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_RefRecId_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -211,7 +189,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_ReportingCurrencyAmount_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_ReportingCurrencyAmount_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -219,7 +197,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettledLinePercent_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettledLinePercent_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -227,7 +205,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettledTotalAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettledTotalAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -235,7 +213,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_SettlementPriorityCashDiscDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_SettlementPriorityCashDiscDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -243,7 +221,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -251,7 +229,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TCSAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TCSAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -259,7 +237,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TDSAmount_IN_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TDSAmount_IN_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -267,7 +245,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_TransDate_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_TransDate_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -275,7 +253,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_UseCashDisc_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_UseCashDisc_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run after the amount, date and discount fields are copied but
                     // before AccountNum is mapped. A hook that reads AccountNum from the matching
@@ -295,7 +273,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // This call repeats the AccountNum mapping with the same source, target and
                     // requirement level. The field therefore ends with the same value it had after
@@ -306,7 +284,7 @@ namespace Dynamics.AX.Application
                         CustTransOpen.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTransOpen.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
                 }
                 finally
                 {
@@ -334,7 +312,7 @@ namespace Dynamics.AX.Application
                         CustTable.__k_AccountNum_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTable.__k_AccountNum_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run before Party is mapped. Party on the matching record still
                     // holds its previous value at this point, and a hook's change to Party is
@@ -353,7 +331,7 @@ namespace Dynamics.AX.Application
                         CustTable.__k_Party_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTable.__k_Party_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
                 }
                 finally
                 {
@@ -382,7 +360,7 @@ namespace Dynamics.AX.Application
                         DirPartyTable.__k_Name_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         DirPartyTable.__k_Name_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The first hook call always receives the base DirPartyTable buffers, whatever
                     // the concrete type of the party is.
@@ -622,7 +600,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Voucher_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Voucher_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The currency code is copied as text. No conversion of any amount takes place
                     // in this method.
@@ -632,7 +610,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_CurrencyCode_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_CurrencyCode_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -640,7 +618,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Invoice_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Invoice_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(),
@@ -648,7 +626,7 @@ namespace Dynamics.AX.Application
                         CustTrans.__k_Txt_ID,
                         ((Microsoft.Dynamics.Ax.Xpp.Common)_matchingRecord),
                         CustTrans.__k_Txt_ID,
-                        DataEntityViewFieldRequirementLevel.Mandatory);
+                        1);
 
                     // The hooks run after all four fields are copied, so they see the final
                     // Voucher, CurrencyCode, Invoice and Txt values and can override any of them.

@@ -4,13 +4,7 @@
 #region Imports
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Variant;
-using Microsoft.Dynamics.Ax.Xpp.BaseModule.Interop;
-using Microsoft.Dynamics.Ax.Xpp.CompilerServices;
-using Microsoft.Dynamics.Ax.Xpp.DataModel;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.xInfrastructure;
-using Microsoft.Dynamics.Ax.Xpp.DataModel.Interop.DataEntityRuntime;
 #endregion
 
 namespace Dynamics.AX.Application
@@ -196,7 +190,7 @@ namespace Dynamics.AX.Application
                     // With the key disabled, nothing happens to the sales table buffer. No field
                     // is mapped, no extension runs, and tracking is not reset. Callers must not
                     // expect a sales id to be persisted in that case.
-                    if (global::Global.isConfigurationkeyEnabled((global::Global.configurationKeyName2Id("LogisticsBasic"))))
+                    if (Global.isConfigurationkeyEnabled((Global.configurationKeyName2Id("LogisticsBasic"))))
                     {
                         mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustInvoiceJourEntity, ELMEVIO_CustInvoiceJourEntity.__k_SalesId_ID, _salesTable, SalesTable.__k_SalesId_ID, 1); 
                         mapToDataSourceExtensions(_dataSourceCtx, _salesTable, _elmeVio_CustInvoiceJourEntity); 

@@ -1,12 +1,12 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
 using System;
 using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [DebuggerTypeProxy(typeof(ELMEVIO_CustSettlementEntityDebuggerProxy))]
+    [CompilerType(CompilerElementType.DataEntityView)]
+    [DebuggerTypeProxy(typeof(ELMEVIO_CustSettlementEntity.ELMEVIO_CustSettlementEntityDebuggerProxy))]
     public partial class ELMEVIO_CustSettlementEntity : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces;
-    using Microsoft.Dynamics.Ax.Xpp.Data;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
     using System;
     using System.CodeDom.Compiler;
@@ -1050,7 +1049,7 @@ namespace Dynamics.AX.Application
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventInventoryAdjustmentJournalEntryV2Entity _elmeVio_InventInventoryAdjustmentJournalEntryV2Entity, [In()] string disabledConfigKey, [In(), DefaultParameterValue(true)] bool __useDefault)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_InventInventoryAdjustmentJournalEntryV2Entity _elmeVio_InventInventoryAdjustmentJournalEntryV2Entity, [In()] string disabledConfigKey = null, [In()] bool __useDefault = true)
             {
                 bool exitPublicScope = default(bool);
                 try

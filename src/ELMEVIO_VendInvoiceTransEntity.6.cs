@@ -1,21 +1,3 @@
-using Dynamics.AX.SourceDocumentationTypes;
-using Dynamics.AX.Calendar;
-using Dynamics.AX.Dimensions;
-using Microsoft.Dynamics.AX.Metadata;
-using Dynamics.AX.ApplicationSuite;
-using Dynamics.AX.Tax;
-using Dynamics.AX.FiscalBooks;
-using Dynamics.AX.Directory;
-using Dynamics.AX.PersonnelCore;
-using Dynamics.AX.Subledger;
-using Dynamics.AX.ApplicationPlatform;
-using Dynamics.AX.Retail;
-using Dynamics.AX.Ledger;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.BankTypes;
-using Dynamics.AX.GeneralLedger;
-using Microsoft.Dynamics.AX.Server.Core;
-using Microsoft.Dynamics.AX.Data.Core;
 
 namespace Dynamics.AX.Application
 {
@@ -27,7 +9,7 @@ namespace Dynamics.AX.Application
 
     public partial class ELMEVIO_VendInvoiceTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : Microsoft.Dynamics.Ax.Xpp.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             /// <summary>
             /// When _concreteTable is false, the map table itself is returned; when it is true, the
@@ -60,8 +42,8 @@ namespace Dynamics.AX.Application
             /// to extensions when the PC key is on.
             /// </summary>
             private void mapToDataSource_DS2(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                 [System.Runtime.InteropServices.In] EcoResCategory _ecoResCategory, 
                 [System.Runtime.InteropServices.In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
             {
@@ -69,7 +51,7 @@ namespace Dynamics.AX.Application
                 #pragma XPP2CS reference "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp" 388 23 406 391
                 // Category fields are mapped only when the LogisticsBasic configuration key is on;
                 // otherwise the category buffer gets no field values or extension mapping here.
-                if (Microsoft.Dynamics.Ax.Xpp.Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.Global.configurationKeyName2Id("LogisticsBasic")))
+                if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
                     this.mapEntityFieldToDataSourceField(
                         _dataSourceCtx.getDatabaseOperation(), 
@@ -96,7 +78,7 @@ namespace Dynamics.AX.Application
                         concreteTable3 = new PCClass();
                         concreteTable3.SetNullCursor();
                     }
-                    if (Microsoft.Dynamics.Ax.Xpp.Global.isConfigurationkeyEnabled(Microsoft.Dynamics.Ax.Xpp.Global.configurationKeyName2Id("PC")))
+                    if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                     {
                         // PCClass gets no standard field mapping, only extension handlers, and
                         // then its externally-set field tracking is turned off.
@@ -114,8 +96,8 @@ namespace Dynamics.AX.Application
             /// extensions, with no configuration-key check.
             /// </summary>
             private void mapToDataSource_DS4(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                 [System.Runtime.InteropServices.In] InventDim _inventDim, 
                 [System.Runtime.InteropServices.In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity)
             {
@@ -158,8 +140,8 @@ namespace Dynamics.AX.Application
             /// afterwards.
             /// </summary>
             protected override void doMapEntityToDataSource(
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, 
-                [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx)
+                [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+                [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 #region >> xpp Source: xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp 
                 #pragma XPP2CS reference "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp" 415 179 429 221

@@ -37,14 +37,17 @@ namespace Dynamics.AX.Application
             if (operation == DataEntityDatabaseOperation.Update || operation == DataEntityDatabaseOperation.Delete)
             {
                 // The rows the entity was read from or last written to identify what to update
-                // or delete: each buffer starts as that row (RecId and keys, also those that
-                // foreign-key propagation wrote), and the mapping lays the entity's set fields on it.
+                // or delete: their RecId and keys, some of which (a foreign key propagated at
+                // save) no mapping copies from the entity.
                 foreach (DataEntityDataSourceRuntimeContext dataSource in dataSources)
                 {
                     Common row = entity.ViewDataSource(dataSource.id());
                     if (row != null && row.RecId != 0 && dataSource.getBuffer() != null)
                     {
-                        dataSource.getBuffer().values = new Dictionary<int, object>(row.values);
+                        foreach (KeyValuePair<int, object> value in row.values)
+                        {
+                            dataSource.getBuffer().values[value.Key] = value.Value;
+                        }
                     }
                 }
             }
