@@ -16,6 +16,8 @@ namespace Dynamics.AX.Application
         private DataEntityDatabaseOperation operation;
         private bool saved;
         private bool conflictDetected;
+        // An update's or delete's root data source whose row was not found.
+        internal bool unmatched;
 
         internal DataEntityDataSourceRuntimeContext(string name, Common buffer, int id, int runtimeId, DataEntityDatabaseOperation operation, bool[] flags)
         {

@@ -63,8 +63,10 @@ namespace Dynamics.AX.Application
                         Common match = entity.findEntityDataSource(_entityCtx, dataSource);
                         if (!TrueFalseHelper.TrueFalse(match))
                         {
-                            Infolog.Add(PredefinedFunctions.strfmt("Cannot %1 %2: no %3 record matches it.", operation.ToString().ToLowerInvariant(), entity.GetType().Name, dataSource.name()));
-                            throw XppExceptions.Throw(operation);
+                            // Refused when the root is saved, after the persister's own refusals
+                            // (a read-only entity refuses every write).
+                            dataSource.unmatched = true;
+                            continue;
                         }
                         if (operation == DataEntityDatabaseOperation.Update)
                         {
@@ -311,6 +313,11 @@ namespace Dynamics.AX.Application
             if (_dataSourceCtx.dataSaved())
             {
                 return true;
+            }
+            if (_dataSourceCtx.unmatched)
+            {
+                Infolog.Add(PredefinedFunctions.strfmt("Cannot %1 %2: no %3 record matches it.", _entityCtx.getDatabaseOperation().ToString().ToLowerInvariant(), _entityCtx.getEntityRecord().GetType().Name, _dataSourceCtx.name()));
+                throw XppExceptions.Throw(_entityCtx.getDatabaseOperation());
             }
             switch (_dataSourceCtx.getDatabaseOperation())
             {

@@ -436,7 +436,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void persistEntity(DataEntityRuntimeContext entityCtx)
         {
-            entityCtx.persister.persist(entityCtx);
+            InMemoryDatabase.InTransaction(() => entityCtx.persister.persist(entityCtx));
         }
 
         // Remembers the row each data source read or wrote, for a later update or delete.

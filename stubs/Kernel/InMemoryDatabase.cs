@@ -43,6 +43,32 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return PredefinedFunctions.TableName(tableId);
         }
 
+        // The writes of one entity are one transaction: an error undoes all of them. Rows are
+        // replaced, never changed in place, so copying the lists of rows is enough.
+        internal static void InTransaction(Action write)
+        {
+            Dictionary<int, List<Dictionary<int, object>>> saved = new Dictionary<int, List<Dictionary<int, object>>>();
+            foreach (KeyValuePair<int, List<Dictionary<int, object>>> table in tables)
+            {
+                saved[table.Key] = new List<Dictionary<int, object>>(table.Value);
+            }
+            int logged = writes.Count;
+            try
+            {
+                write();
+            }
+            catch
+            {
+                tables.Clear();
+                foreach (KeyValuePair<int, List<Dictionary<int, object>>> table in saved)
+                {
+                    tables[table.Key] = table.Value;
+                }
+                writes.RemoveRange(logged, writes.Count - logged);
+                throw;
+            }
+        }
+
         internal static void Insert(Common record)
         {
             Dictionary<int, object> values = record.values;
