@@ -228,6 +228,20 @@ namespace ELMEVIO.Tests
         }
 
         [Fact]
+        public void RefusedWriteLeavesNoRowBehind()
+        {
+            // The balance and its hierarchy and ledger are saved before the read-only dimension is found missing.
+            int exitCode = Import.Run("ELMEVIO_DimensionFocusBalanceEntity", out string output,
+                "insert DimensionSet=MainAccount-Department; Company=USMF; FocusLedgerDimension=5637160003; AccountingDate=2024-03-31; FocusLedgerDimensionDisplayValue=110110-022");
+
+            Assert.Equal(1, exitCode);
+            Assert.Contains("DataEntityReadonlyDataSourceNotFound", output);
+            Assert.Empty(InMemoryDatabase.Rows("DimensionFocusBalance"));
+            Assert.Empty(InMemoryDatabase.Rows("DimensionHierarchy"));
+            Assert.Empty(InMemoryDatabase.Rows("Ledger"));
+        }
+
+        [Fact]
         public void DisabledAssetConfigurationKeyRefusesTheWrite()
         {
             HostSettings.DisabledConfigurationKeys.Add("Asset");
