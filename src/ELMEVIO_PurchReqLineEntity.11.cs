@@ -3,9 +3,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Collections;
-    using Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity;
-    using Microsoft.Dynamics.Ax.Xpp.MorphX.Persistence;
     
     
     public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common

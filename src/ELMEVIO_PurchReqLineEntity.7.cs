@@ -3,8 +3,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.Ax.Xpp.CompilerIntrinsics;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
 
     public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                     }
                     // Clears the pending operation so the read-only lookup record is never
                     // inserted, updated or deleted by the save that follows.
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     saveDataSource(_entityCtx, dsCtx);
                     postSaveDataSource();
                     if (!preSaveDataSource(_entityCtx, "Originator"))
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     {
                         dsCtx.setDataSaved(true);
                     }
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     // Unlike the company and reason steps, a failed save of the requester data
                     // source ends the method with false.
                     if (!saveDataSource(_entityCtx, dsCtx))
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
                     {
                         dsCtx.setDataSaved(true);
                     }
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     // The result of this save is not checked; the method continues to the
                     // requisition either way.
                     saveDataSource(_entityCtx, dsCtx);
@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
                     // The lookup is marked saved before its operation is cleared, so the save call
                     // below finds nothing to do for it.
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     saveDataSource(_entityCtx, dsCtx);
                     postSaveDataSource();
                     if (!preSaveDataSource(_entityCtx, "Originator"))
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName("Originator");
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     // As in the save path, only the requester step's save result is checked here.
                     if (!saveDataSource(_entityCtx, dsCtx))
                     {
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName("PurchReqBusinessJustificationCodes");
                     dsCtx.setDataSaved(true);
-                    dsCtx.setDatabaseOperation(Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.NoOperation);
+                    dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     saveDataSource(_entityCtx, dsCtx);
                     postSaveDataSource();
                     // Runs one more pre-save step after the last data source. Its result is

@@ -7,29 +7,8 @@ using System.Diagnostics.Contracts;
 
    using Microsoft.Dynamics.Ax.Xpp;
    using Microsoft.Dynamics.AX.XppExecutionTraces;
-   using Microsoft.Dynamics.AX.XppTransformationTraces;
-   using Microsoft.Dynamics.AX.Tax;
    using Microsoft.Dynamics.AX.Xpp.Support;
-   using Microsoft.Dynamics.AX.BankTypes;
-   using Microsoft.Dynamics.AX.Calendar;
-   using Microsoft.Dynamics.AX.Dimensions;
-   using Microsoft.Dynamics.AX.Directory;
-   using Microsoft.Dynamics.AX.FiscalBooks;
-   using Microsoft.Dynamics.AX.GeneralLedger;
-   using Microsoft.Dynamics.AX.Ledger;
    using Microsoft.Dynamics.AX.Metadata;
-   using Microsoft.Dynamics.AX.PersonnelCore;
-   using Microsoft.Dynamics.AX.Retail;
-   using Microsoft.Dynamics.AX.SourceDocumentation;
-   using Microsoft.Dynamics.AX.SourceDocumentationTypes;
-   using Microsoft.Dynamics.AX.Subledger;
-   using Microsoft.Dynamics.AX.ApplicationPlatform;
-   using Microsoft.Dynamics.AX.ApplicationSuite;
-   using Microsoft.Dynamics.Ax.Xpp.UserProfiles;
-   using Microsoft.Dynamics.Ax.Xpp.Dev;
-   using Microsoft.Dynamics.Ax.Xpp.Reflection;
-   using Microsoft.Dynamics.AX.Server.Core;
-   using Microsoft.Dynamics.AX.Data.Core;
 
 
 #pragma warning disable 1591

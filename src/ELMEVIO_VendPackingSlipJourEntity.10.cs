@@ -1,11 +1,9 @@
-using Microsoft.Dynamics.AX.Engine.DatabaseDriver;
 using System.Diagnostics.CodeAnalysis;
 
 
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.AX.Xpp;
-    using Microsoft.Dynamics.AX.Engine;
     using Microsoft.Dynamics.Ax.Xpp;
 
     

@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.XppSource.Attributes;
     using System.Runtime.InteropServices;
     public partial class ELMEVIO_VendPackingSlipJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

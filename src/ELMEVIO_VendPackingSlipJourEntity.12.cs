@@ -1,18 +1,4 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.AxFormExecution.Services;
-using Microsoft.Dynamics.Ax.Xpp.AxFormExecution.Services.ClrImplementations;
-using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime.Converters;
-using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime.RecordMapping;
-using Microsoft.Dynamics.Ax.Xpp.Fiscalization;
-using Microsoft.Dynamics.Ax.Xpp.Interop;
-using Microsoft.Dynamics.Ax.Xpp.ReportTypes;
-using Microsoft.Dynamics.Ax.Xpp.Serialization;
-using Microsoft.Dynamics.Ax.Xpp.SpecTypes;
-using Microsoft.Dynamics.Ax.Xpp.Stubs;
-using Microsoft.Dynamics.Ax.Xpp.StubsImpl;
-using Microsoft.Dynamics.Ax.Xpp.TableOperations;
-using AxBase;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 

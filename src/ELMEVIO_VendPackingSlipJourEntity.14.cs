@@ -4,6 +4,13 @@ namespace Dynamics.AX.Application
     {
         public partial class ELMEVIO_VendPackingSlipJourEntityDebuggerProxy
         {
+            private ELMEVIO_VendPackingSlipJourEntity debuggedObject;
+
+            public ELMEVIO_VendPackingSlipJourEntityDebuggerProxy(ELMEVIO_VendPackingSlipJourEntity debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+
             public string LanguageId
             {
                 get

@@ -519,14 +519,14 @@ namespace Dynamics.AX.Application
             {
                 __publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipJourEntity.__doInsert", 90, "Fabrikam Labs");
                 // xppPrePostArgs is only built when either delegate is set. The post step below
-                // uses it unconditionally once je is non-null, and it can only be non-null here if
+                // uses it unconditionally once validateDeleteDelegate is non-null, and it can only be non-null here if
                 // it was built in this branch.
-                if (jd != null || je != null)
+                if (validateWriteDelegate != null || validateDeleteDelegate != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (jd != null)
+                    if (validateWriteDelegate != null)
                     {
-                        jd.Invoke(xppPrePostArgs);
+                        validateWriteDelegate.Invoke(xppPrePostArgs);
                     }
                 }
                 // Clears external-set tracking before persisting. Field assignments made during
@@ -543,10 +543,10 @@ namespace Dynamics.AX.Application
 
                 // The post step runs only if persistEntity returned normally. A failed save skips
                 // it and goes straight to finally.
-                if (je != null)
+                if (validateDeleteDelegate != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    je.Invoke(xppPrePostArgs);
+                    validateDeleteDelegate.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -565,12 +565,12 @@ namespace Dynamics.AX.Application
             try
             {
                 __publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipJourEntity.__doUpdate", 90, "Fabrikam Labs");
-                if (jf != null || jg != null)
+                if (updateDelegate != null || indexDelegate != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (jf != null)
+                    if (updateDelegate != null)
                     {
-                        jf.Invoke(xppPrePostArgs);
+                        updateDelegate.Invoke(xppPrePostArgs);
                     }
                 }
                 // Tracking is cleared for updates too. The delete path does not clear it, because
@@ -581,10 +581,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
 
-                if (jg != null)
+                if (indexDelegate != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    jg.Invoke(xppPrePostArgs);
+                    indexDelegate.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -603,12 +603,12 @@ namespace Dynamics.AX.Application
             try
             {
                 __publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipJourEntity.__doDelete", 90, "Fabrikam Labs");
-                if (jh != null || ji != null)
+                if (initValueDelegate != null || recIdDelegate != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (jh != null)
+                    if (initValueDelegate != null)
                     {
-                        jh.Invoke(xppPrePostArgs);
+                        initValueDelegate.Invoke(xppPrePostArgs);
                     }
                 }
                 // Unlike insert and update, the delete path does not call trackFieldExternallySet
@@ -618,10 +618,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
 
-                if (ji != null)
+                if (recIdDelegate != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ji.Invoke(xppPrePostArgs);
+                    recIdDelegate.Invoke(xppPrePostArgs);
                 }
             }
             finally

@@ -1,21 +1,9 @@
 namespace Dynamics.AX.Application
 {
     using global::Dynamics.AX.Application;
-    using Microsoft.Dynamics.AX.Framework.Services;
-    using Microsoft.Dynamics.AX.Framework.Services.Client;
-    using Microsoft.Dynamics.AX.Framework.Messaging;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using System.Runtime.InteropServices;
     using System.Collections;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Reports;
-    using Microsoft.Dynamics.AX.Framework.Reporting.Controls;
-    using Microsoft.Dynamics.AX.Framework.Reporting.Shared.ReportingService;
-    using Microsoft.Dynamics.AX.Framework.Reporting.ReportDesign.DesignMetadataModel;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Xpp.GlobalCache;
-    using Microsoft.Dynamics.Ax.Xpp.LabelInfrastructure;
-    using Microsoft.Dynamics.AX.Metadata.DataModel.MetaModel;
     using ArrayList = System.Collections.ArrayList;
     
     

@@ -1,14 +1,7 @@
 using Dynamics.AX.Application;
-using Dynamics.AX.SourceDocumentation;
-using Dynamics.AX.SourceDocumentationTypes;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Data.Core.DataEntityInfrastructure;
 using Microsoft.Dynamics.AX.Xpp.Support;
-using Microsoft.Dynamics.AX.Xpp.Support.AxExtensions.Metadata;
-using Microsoft.Dynamics.AX.XppCompilerAttributes;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.XppCommon.Enum;
-using Microsoft.Dynamics.AX.Framework.BusinessValidation;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -49,266 +42,266 @@ namespace Dynamics.AX.Application
                             ELMEVIO_VendPackingSlipJourEntity.__k_ConsigneeAccount_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ConsigneeAccount_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_ConsignorAccount_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ConsignorAccount_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_CountryRegionId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_CountryRegionId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_CurrencyCode_W_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_CurrencyCode_W_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DefaultDimension_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DefaultDimension_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DeliveryDate_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DeliveryDate_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DeliveryName_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DeliveryName_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DeliveryPostalAddress_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DeliveryPostalAddress_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DeliveryType_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DeliveryType_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DlvMode_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DlvMode_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DlvTerm_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DlvTerm_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_DocumentDate_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_DocumentDate_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_EndDisc_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_EndDisc_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_FreightSlipNum_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_FreightSlipNum_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_FreightSlipType_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_FreightSlipType_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_GRNNumber_IN_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_GRNNumber_IN_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_InterCompanyCompanyId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_InterCompanyCompanyId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_InterCompanyPosted_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_InterCompanyPosted_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_InterCompanySalesId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_InterCompanySalesId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_IntrastatDispatch_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_IntrastatDispatch_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_IntrastatFulfillmentDate_HU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_IntrastatFulfillmentDate_HU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_InventProfileType_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_InventProfileType_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_InvoiceIssueDueDate_W_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_InvoiceIssueDueDate_W_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_ItemBuyerGroupId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ItemBuyerGroupId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_LanguageId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_LanguageId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_NumberSequenceGroup_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_NumberSequenceGroup_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_OffSessionId_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_OffSessionId_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_OrderBalance_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_OrderBalance_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_PackedExtensions_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_PackedExtensions_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_PackingSlipId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_PackingSlipId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_PackingSlipNumberingCode_LT_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_PackingSlipNumberingCode_LT_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_PurchaseType_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_PurchaseType_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_PurchId_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_PurchId_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_ReceiptListDeviationType_RU_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ReceiptListDeviationType_RU_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_ReqAttention_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ReqAttention_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_Requester_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_Requester_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_ReturnItemNum_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_ReturnItemNum_ID,
-                            FieldSelectionModes.system);
+                            1);
                         mapEntityFieldToDataSourceField(
                             _dataSourceCtx.getDatabaseOperation(),
                             _elmeVio_VendPackingSlipJourEntity,
                             ELMEVIO_VendPackingSlipJourEntity.__k_SourceDocumentHeader_ID,
                             _vendPackingSlipJour,
                             VendPackingSlipJour.__k_SourceDocumentHeader_ID,
-                            FieldSelectionModes.system);
+                            1);
                         // Extension mappings run after the standard fields, so an extension can
                         // read or overwrite the values just set from the entity.
                         mapToDataSourceExtensions(
@@ -353,7 +346,7 @@ namespace Dynamics.AX.Application
                         ELMEVIO_VendPackingSlipJourEntity.__k_VendInvoiceGroup_ID,
                         _vendTable,
                         VendTable.__k_VendGroup_ID,
-                        FieldSelectionModes.system);
+                        1);
                     // The entity's invoice account is written to the vendor's AccountNum, which is
                     // the vendor key, so a changed value here targets the account number of the
                     // joined vendor.
@@ -363,7 +356,7 @@ namespace Dynamics.AX.Application
                         ELMEVIO_VendPackingSlipJourEntity.__k_InvoiceAccount_ID,
                         _vendTable,
                         VendTable.__k_AccountNum_ID,
-                        FieldSelectionModes.system);
+                        1);
                     mapToDataSourceExtensions(
                         _dataSourceCtx,
                         _vendTable,
@@ -405,7 +398,7 @@ namespace Dynamics.AX.Application
                         ELMEVIO_VendPackingSlipJourEntity.__k_VendoInvoiceName_ID,
                         _dirPartyTable,
                         DirPartyTable.__k_Name_ID,
-                        FieldSelectionModes.system);
+                        1);
                     // This extension call runs against the base party cursor, before the subtype
                     // calls below.
                     mapToDataSourceExtensions(

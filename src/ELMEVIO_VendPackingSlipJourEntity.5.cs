@@ -5,9 +5,6 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-    [System.Serializable()]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity.ELMEVIO_VendPackingSlipJourEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
     public partial class ELMEVIO_VendPackingSlipJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

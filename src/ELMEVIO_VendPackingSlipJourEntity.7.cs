@@ -13,41 +13,6 @@ namespace Dynamics.AX.Application
             private const int DataSourceId_VendTableOrder = 4;
             private const int DataSourceId_DirPartyTable = 5;
 
-            private static T toBuffer<T>(Common _buffer) where T : Common, new()
-            {
-                // A null buffer or a plain Common with no concrete table behind it means the data
-                // source returned nothing; hand back an empty typed buffer so the cast below never
-                // runs on it.
-                if (_buffer == null || _buffer.GetType() == typeof(Common))
-                {
-                    T emptyBuffer = new T();
-                    // Mark the fresh buffer as a null cursor so the mapper gets a typed record
-                    // that reads as "no row" instead of a real empty row.
-                    emptyBuffer.SetNullCursor();
-                    return emptyBuffer;
-                }
-                // GetMapTable resolves the runtime table behind the Common reference; the double
-                // cast through object compiles for any T, so a wrong T fails only at run time.
-                return (T)(object)_buffer.GetMapTable();
-            }
-
-            /// <summary>
-            /// Used for DirPartyTable sources, where the row may be an organization, company, team,
-            /// unit or person.
-            /// </summary>
-            private static T toConcreteBuffer<T>(Common _buffer) where T : Common, new()
-            {
-                if (_buffer == null || _buffer.GetType() == typeof(Common))
-                {
-                    T emptyBuffer = new T();
-                    emptyBuffer.SetNullCursor();
-                    return emptyBuffer;
-                }
-                // Unlike toBuffer, this resolves down to the most derived table, so a party row
-                // arrives as its concrete subtype and the 'as' checks in the mappers can match it.
-                return (T)(object)_buffer.GetMapTable().GetConcreteTable();
-            }
-
             private void mapFromDataSource_DS5(
                 [In] DataEntityDataSourceRuntimeContext _dataSourceCtx,
                 [In] DirPartyTable _dirPartyTableOrder,

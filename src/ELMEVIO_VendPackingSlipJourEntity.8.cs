@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey, [In] System.Boolean _ignoreDisabledConfigKey = true)
+            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey = null, [In] System.Boolean _ignoreDisabledConfigKey = true)
             {
                 // Tracks whether the publisher scope was actually entered, so the finally block
                 // leaves only a scope that was opened. If EnterPublisherScope throws, the flag
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS2([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey, [In] System.Boolean _ignoreDisabledConfigKey = true)
+            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS2([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey = null, [In] System.Boolean _ignoreDisabledConfigKey = true)
             {
                 // Same scope guard as in the first data source check: leave only what was entered.
                 System.Boolean scopeEntered = false;
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS3([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey, [In] System.Boolean _ignoreDisabledConfigKey = true)
+            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS3([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey = null, [In] System.Boolean _ignoreDisabledConfigKey = true)
             {
                 // Same scope guard as the other checks.
                 System.Boolean scopeEntered = false;
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS4([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey, [In] System.Boolean _ignoreDisabledConfigKey = true)
+            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS4([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey = null, [In] System.Boolean _ignoreDisabledConfigKey = true)
             {
                 // Same scope guard as the other checks.
                 System.Boolean scopeEntered = false;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS5([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey, [In] System.Boolean _ignoreDisabledConfigKey = true)
+            protected  virtual  bool isAnyMappedDataSourceFieldSet_DS5([In] Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity, [In] System.String disabledConfigKey = null, [In] System.Boolean _ignoreDisabledConfigKey = true)
             {
                 // Same scope guard as the other checks.
                 System.Boolean scopeEntered = false;

@@ -1,21 +1,6 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Dimensions;
-using Microsoft.Dynamics.Ax.Xpp.Exceptions;
-using Microsoft.Dynamics.Ax.Xpp.HWT;
-using Microsoft.Dynamics.Ax.Xpp.Interception;
-using Microsoft.Dynamics.Ax.Xpp.Interop;
-using Microsoft.Dynamics.Ax.Xpp.RWT;
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.Ax.Xpp.BP;
-using Microsoft.Dynamics.Ax.Xpp.Collections;
-using Microsoft.Dynamics.Ax.Xpp.DataEntity;
-using Microsoft.Dynamics.Ax.Xpp.Labels;
-using Microsoft.Dynamics.Ax.Xpp.ResourceStrings;
-using Microsoft.Dynamics.ObjectHandling;
-using Microsoft.Dynamics.Server.Internal;
-using Microsoft.Dynamics.Ax.Xpp.Compiler.Attributes;
-using Microsoft.Dynamics.Ax.Security.Runtime;
 
 namespace Dynamics.AX.Application
 {

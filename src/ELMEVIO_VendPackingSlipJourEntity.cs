@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Class for the ELMEVIO_VendPackingSlipJourEntity entity.
     /// </summary>
-    [Serializable, DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipJourEntityDebuggerProxy))]
+    [Serializable, CompilerType(CompilerElementType.DataEntityView), DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipJourEntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipJourEntity : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

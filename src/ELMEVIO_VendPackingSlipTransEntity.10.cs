@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             /// rest. Reordering the checks changes only how many are made, not the result.
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             /// comes from the extension fields mapped under "PurchTable".
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             /// checked first, then the extension fields mapped under "RESOURCEVIEW".
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool @as)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;

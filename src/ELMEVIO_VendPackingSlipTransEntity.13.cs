@@ -2,16 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System.Runtime.CompilerServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.ReflectionExtensions;
-    using Microsoft.Dynamics.Ax.Xpp.Serialization;
-    using Microsoft.Dynamics.Ax.Xpp.Dll.Attributes;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Service;
-    using Microsoft.Dynamics.AX.Metadata.Service.DataContracts;
-    using Microsoft.Dynamics.AX.Metadata.Storage;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
-    using Microsoft.Dynamics.AX.Xpp.XppSupportLibrary;
     using Microsoft.Dynamics.AX.Xpp;
 
 

@@ -2,16 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Collections;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntityRuntime;
-    using Microsoft.Dynamics.Ax.Xpp.Delegates;
-    using Microsoft.Dynamics.Ax.Xpp.DocumentManagement;
-    using Microsoft.Dynamics.Ax.Xpp.LabelResolve;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata.ReflectionImplementation;
-    using Microsoft.Dynamics.Ax.Xpp.ReportPreview;
-    using Microsoft.Dynamics.Ax.Xpp.Runtime;
-    using Microsoft.Dynamics.Ax.Xpp.Serialization;
     #region Metadata
     public partial class ELMEVIO_VendPackingSlipTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -1,6 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using System.Diagnostics;
 using System.Runtime.InteropServices;

@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, string disabledConfigKey, bool useDefaultConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, string disabledConfigKey = null, bool useDefaultConfigKey = true)
             {
                 // With the default, any disabledConfigKey the caller passed is thrown away and
                 // null is sent on to the extension check. A caller must pass useDefaultConfigKey
@@ -581,7 +581,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, string disabledConfigKey, bool useDefaultConfigKey = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2(ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, string disabledConfigKey = null, bool useDefaultConfigKey = true)
             {
                 if (useDefaultConfigKey)
                 {

@@ -1,18 +1,9 @@
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
-using Microsoft.Dynamics.Ax.Xpp.Collections;
-using Microsoft.Dynamics.Ax.Xpp.Controls;
-using Microsoft.Dynamics.Ax.Xpp.Data;
-using Microsoft.Dynamics.Ax.Xpp.Reflection;
-using Microsoft.Dynamics.Ax.Xpp.ServiceModel;
-using Microsoft.Dynamics.Ax.Xpp.ViewModel;
-using Microsoft.Dynamics.Ax.Xpp.Symbols;
 using Microsoft.Dynamics.Ax;
-using Microsoft.Dynamics.Ax.Xpp.CodeAccess;
 using System.Security.Permissions;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
-using Microsoft.Dynamics.Ax.Xpp.Compatibility;
 namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_VendPackingSlipTransV2Entity : Common

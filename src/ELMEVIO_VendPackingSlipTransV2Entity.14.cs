@@ -2,13 +2,7 @@ namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.IntrinsicFunctions;
-    using Microsoft.Dynamics.Ax.Xpp.NamedScope;
-    using Microsoft.Dynamics.Ax.Xpp.AxSource;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
-    using Microsoft.Dynamics.Ax.Xpp.Aggregation;
-    using Microsoft.Dynamics.Ax.Xpp.CalendarUtilities;
-    using Microsoft.Dynamics.Ax.Xpp.QueryFilters;
     using System;
 
     /// <summary>

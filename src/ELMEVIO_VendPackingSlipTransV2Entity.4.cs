@@ -151,12 +151,12 @@ namespace Dynamics.AX.Application
 							inventDim = new InventDim();
 							inventDim.SetNullCursor();
 						}
-						// When no InventDim field is set, a pending update or create is dropped to
+						// When no InventDim field is set, a pending update or insert is dropped to
 						// None, so an empty dimension record is neither written nor overwritten. A
 						// Delete operation is left as it is.
 						if (!this.isAnyFieldSet_DS2(inventDim, dataEntityDataSourceRuntimeContext, _entityCtx))
 						{
-							if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Create)
+							if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Insert)
 							{
 								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
 							}
@@ -170,11 +170,11 @@ namespace Dynamics.AX.Application
 								buffer2.SetNullCursor();
 							}
 							// A RecId of 0 means the buffer holds no stored row, so an update is
-							// switched to a create. A blank dimension record is therefore inserted
+							// switched to an insert. A blank dimension record is therefore inserted
 							// instead of an update that matches nothing.
 							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer2.RecId, 0))
 							{
-								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Create);
+								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 							}
 						}
 						((DataEntityPersister)this).saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);
@@ -205,10 +205,10 @@ namespace Dynamics.AX.Application
 								purchTable.SetNullCursor();
 							}
 							// Same rule as for InventDim: an order with no fields set is not
-							// written, and an update on a buffer with RecId 0 becomes a create.
+							// written, and an update on a buffer with RecId 0 becomes an insert.
 							if (!this.isAnyFieldSet_DS4(purchTable, dataEntityDataSourceRuntimeContext, _entityCtx))
 							{
-								if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Create)
+								if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Insert)
 								{
 									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
 								}
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
 								}
 								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer4.RecId, 0))
 								{
-									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Create);
+									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 								}
 							}
 							((DataEntityPersister)this).saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);

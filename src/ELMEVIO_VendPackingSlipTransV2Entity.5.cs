@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntity;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using System.Runtime.CompilerServices;
     

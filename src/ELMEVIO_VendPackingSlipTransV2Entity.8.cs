@@ -3,13 +3,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntity;
-    using Microsoft.Dynamics.Ax.Xpp.DataEntity.Attribute;
-    using Microsoft.Dynamics.Ax.Xpp.DocumentationUtility;
-    using Microsoft.Dynamics.Ax.Xpp.Interop;
-    using Microsoft.Dynamics.Ax.Xpp.Services;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.Ax.Xpp.ExecutionTracing;
     /// <summary>
     /// The <c>ELMEVIO_VendPackingSlipTransV2Entity</c> table persistence class is the physical representation of the
     /// <c>ELMEVIO_VendPackingSlipTransV2Entity</c> data entity in the Microsoft Dynamics AX database.

@@ -12,8 +12,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(
                         [System.Runtime.InteropServices.InAttribute()] ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey, 
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool asSet)
+                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
+                        [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
                 bool created = false;
                 bool returnValue;
@@ -455,8 +455,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2(
                         [System.Runtime.InteropServices.InAttribute()] ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey, 
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool asSet)
+                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
+                        [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
                 bool created = false;
                 bool returnValue;
@@ -504,8 +504,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3(
                         [System.Runtime.InteropServices.InAttribute()] ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey, 
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool asSet)
+                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
+                        [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
                 bool created = false;
                 bool returnValue;
@@ -548,8 +548,8 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS4(
                         [System.Runtime.InteropServices.InAttribute()] ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey, 
-                        [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool asSet)
+                        [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
+                        [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
                 bool created = false;
                 bool returnValue;
