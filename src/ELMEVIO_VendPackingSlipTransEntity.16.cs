@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
-    [Serializable]
-    [DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipTransEntity.ELMEVIO_VendPackingSlipTransEntityDebuggerProxy))]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
     public partial class ELMEVIO_VendPackingSlipTransEntity : Common
     {
         /// <summary>

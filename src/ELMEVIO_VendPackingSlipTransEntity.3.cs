@@ -749,12 +749,12 @@ namespace Dynamics.AX.Application
                 // The pre/post args are built only when at least one handler is attached. That
                 // keeps the common no-handler path free of allocation, and the post handler check
                 // below relies on this having happened.
-                if (this.onInsertingEntity != null || this.onInsertedEntity != null)
+                if (lt != null || lu != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.onInsertingEntity != null)
+                    if (lt != null)
                     {
-                        this.onInsertingEntity.Invoke(xppPrePostArgs);
+                        lt.Invoke(xppPrePostArgs);
                     }
                 }
                 // Clear the tracking of externally set fields before persisting, so the writes
@@ -770,10 +770,10 @@ namespace Dynamics.AX.Application
                 // If persisting throws, the post handler below is skipped, while the finally block
                 // still writes the exit trace and leaves the publisher scope.
                 this.persistEntity(entityCtx);
-                if (this.onInsertedEntity != null)
+                if (lu != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.onInsertedEntity.Invoke(xppPrePostArgs);
+                    lu.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -797,12 +797,12 @@ namespace Dynamics.AX.Application
                 // Same pattern as insert: the args are created only when a handler exists, the pre
                 // handler runs before persistence, and the post handler runs only if persistence
                 // succeeds.
-                if (this.onUpdatingEntity != null || this.onUpdatedEntity != null)
+                if (lv != null || lw != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.onUpdatingEntity != null)
+                    if (lv != null)
                     {
-                        this.onUpdatingEntity.Invoke(xppPrePostArgs);
+                        lv.Invoke(xppPrePostArgs);
                     }
                 }
                 // Clear external-set tracking before persisting, as on insert, so only fields the
@@ -812,10 +812,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
-                if (this.onUpdatedEntity != null)
+                if (lw != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.onUpdatedEntity.Invoke(xppPrePostArgs);
+                    lw.Invoke(xppPrePostArgs);
                 }
             }
             finally
@@ -838,12 +838,12 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransEntity.__doDelete", 90, "Example Publisher");
                 // Delete follows the insert and update pattern, except that it does not reset
                 // external field tracking, since no field values are written.
-                if (this.onDeletingEntity != null || this.onDeletedEntity != null)
+                if (lx != null || ly != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (this.onDeletingEntity != null)
+                    if (lx != null)
                     {
-                        this.onDeletingEntity.Invoke(xppPrePostArgs);
+                        lx.Invoke(xppPrePostArgs);
                     }
                 }
                 // A fresh persister and context are built with the Delete operation, and the same
@@ -852,10 +852,10 @@ namespace Dynamics.AX.Application
                 entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(entityCtx);
-                if (this.onDeletedEntity != null)
+                if (ly != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    this.onDeletedEntity.Invoke(xppPrePostArgs);
+                    ly.Invoke(xppPrePostArgs);
                 }
             }
             finally

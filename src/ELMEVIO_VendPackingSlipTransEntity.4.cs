@@ -6,9 +6,6 @@ namespace Dynamics.AX.Application
     /// The <c>ELMEVIO_VendPackingSlipTransEntity</c> class handles CRUD operations in Microsoft Dynamics AX for
     /// <c>ELMEVIO_VendPackingSlipTransEntity</c> entity.
     /// </summary>
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
-    [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity.ELMEVIO_VendPackingSlipTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -569,21 +566,6 @@ namespace Dynamics.AX.Application
 
             }
             #endregion
-
-            /// <summary>
-            /// Turns a missing buffer into a null-cursor Common, so the GetType checks above never
-            /// dereference null. A Common type result is then read as "no typed buffer".
-            /// </summary>
-            private static global::Microsoft.Dynamics.Ax.Xpp.Common bufferOrNullCursor(global::Microsoft.Dynamics.Ax.Xpp.Common _buffer)
-            {
-                if (_buffer == null)
-                {
-                    _buffer = new global::Microsoft.Dynamics.Ax.Xpp.Common();
-                    _buffer.SetNullCursor();
-                }
-
-                return _buffer;
-            }
 
             /// <summary>
             /// Marks a freshly made typed buffer as a null cursor, so it stands for "no record" and

@@ -5,11 +5,11 @@ namespace Dynamics.AX.Application
 {
     public partial class ELMEVIO_VendPackingSlipTransEntity : global::Microsoft.Dynamics.Ax.Xpp.Common
     {
-        private partial class __Persister__ : global::Microsoft.Dynamics.Ax.Xpp.DataEngineInfrastructure.SysDataEntityPersister
+        private partial class __Persister__ : SysDataEntityPersister
         {
             private void mapToDataSource_DS1(
-            [System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.DataEngineInfrastructure.DataEntityRuntimeContext _entityCtx, 
-            [System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.DataEngineInfrastructure.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+            [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, 
+            [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
             [System.Runtime.InteropServices.In] global::Dynamics.AX.Application.VendPackingSlipTrans _vendPackingSlipTrans, 
             [System.Runtime.InteropServices.In] global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity)
             {

@@ -6,8 +6,6 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     using System.Runtime.InteropServices;
 
-    [Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2), DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipTransEntity.ELMEVIO_VendPackingSlipTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -4,7 +4,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityDecorator)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendPackingSlipTransEntity.ELMEVIO_VendPackingSlipTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransEntity : Common
     {

@@ -4,9 +4,6 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityType)]
-	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipTransV2Entity.ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy))]
-	[System.SerializableAttribute()]
 	public partial class ELMEVIO_VendPackingSlipTransV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

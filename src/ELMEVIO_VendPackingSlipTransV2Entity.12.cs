@@ -234,6 +234,24 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
+            /// Returns whether any entity field mapped to the 'PurchTable' data source is set.
+            /// </summary>
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4( [System.Runtime.InteropServices.In] ELMEVIO_VendPackingSlipTransV2Entity _elmeVio_VendPackingSlipTransV2Entity,
+                                                                     [System.Runtime.InteropServices.In] string disabledConfigKey = null,
+                                                                     [System.Runtime.InteropServices.In] bool _useDefaultConfigKey = true)
+            {
+                if (_useDefaultConfigKey)
+                {
+                    disabledConfigKey = null;
+                }
+                if (_elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_OrigPurchid_ID))
+                {
+                    return true;
+                }
+                return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendPackingSlipTransV2Entity, "PurchTable", disabledConfigKey);
+            }
+
+            /// <summary>
             /// Returns whether any of the view fields in the entity have changed.
             /// </summary>
             protected override bool hasDataSourceRecordChanged(

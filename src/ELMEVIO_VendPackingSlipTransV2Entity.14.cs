@@ -8,9 +8,6 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The Data Entity class for <c>ELMEVIO_VendPackingSlipTransV2Entity</c> table.
     /// </summary>
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransV2Entity : Common
     {
         /// <summary>
@@ -19,15 +16,8 @@ namespace Dynamics.AX.Application
         /// live buffer. The string passed in each accessor must match the field name exactly,
         /// including its casing, since it is the only link between property and field.
         /// </summary>
-        public class ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy
+        public partial class ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy
         {
-            /// <summary>
-            /// Every accessor goes through this reference; the class has no constructor of its own
-            /// that sets it, so it holds whatever record the debugger attaches, and the accessors
-            /// assume it is not null.
-            /// </summary>
-            private ELMEVIO_VendPackingSlipTransV2Entity debuggedObject;
-
             public string NumberSequenceGroup
             {
                 get { return (string)(this.debuggedObject.GetDebuggerDisplay("NumberSequenceGroup")); }

@@ -567,16 +567,16 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doInsert", 13u);
                 debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doInsert", 90, "Sample Publisher");
                 // The argument object is created only when a pre or post handler is registered.
-                // The post call further down depends on this, because onInsertedFn being non-null
+                // The post call further down depends on this, because hw being non-null
                 // means this branch already created entryArgs.
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onInsertingFn != null || ELMEVIO_VendPackingSlipTransV2Entity.onInsertedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.hv != null || ELMEVIO_VendPackingSlipTransV2Entity.hw != null)
                 {
                     // The same argument object is passed to the pre and the post handler. Anything
                     // a pre handler stores on it is visible to the post handler.
                     entryArgs = new XppPrePostArgs(this);
-                    if (ELMEVIO_VendPackingSlipTransV2Entity.onInsertingFn != null)
+                    if (ELMEVIO_VendPackingSlipTransV2Entity.hv != null)
                     {
-                        ELMEVIO_VendPackingSlipTransV2Entity.onInsertingFn.Invoke(entryArgs);
+                        ELMEVIO_VendPackingSlipTransV2Entity.hv.Invoke(entryArgs);
                     }
                 }
                 // Tracking of externally set fields is turned off before the record is mapped.
@@ -594,12 +594,12 @@ namespace Dynamics.AX.Application
                 // is skipped. The finally block still writes the exit trace and leaves the
                 // publisher scope.
                 this.persistEntity(_entityCtx);
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onInsertedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.hw != null)
                 {
                     // The argument object is switched to the post phase before the post handler
                     // runs, so a handler shared between both events can tell which one called it.
                     entryArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ELMEVIO_VendPackingSlipTransV2Entity.onInsertedFn.Invoke(entryArgs);
+                    ELMEVIO_VendPackingSlipTransV2Entity.hw.Invoke(entryArgs);
                 }
             }
             finally
@@ -627,12 +627,12 @@ namespace Dynamics.AX.Application
                 debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doUpdate", 90, "Sample Publisher");
                 // This follows the insert path. Arguments exist only when an update handler is
                 // registered, and the post handler reuses the object the pre handler received.
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onUpdatingFn != null || ELMEVIO_VendPackingSlipTransV2Entity.onUpdatedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.hx != null || ELMEVIO_VendPackingSlipTransV2Entity.hy != null)
                 {
                     entryArgs = new XppPrePostArgs(this);
-                    if (ELMEVIO_VendPackingSlipTransV2Entity.onUpdatingFn != null)
+                    if (ELMEVIO_VendPackingSlipTransV2Entity.hx != null)
                     {
-                        ELMEVIO_VendPackingSlipTransV2Entity.onUpdatingFn.Invoke(entryArgs);
+                        ELMEVIO_VendPackingSlipTransV2Entity.hx.Invoke(entryArgs);
                     }
                 }
                 // As on insert, values assigned after this point are not tracked as set from
@@ -641,13 +641,13 @@ namespace Dynamics.AX.Application
                 _entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new ELMEVIO_VendPackingSlipTransV2Entity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
-                // A failure here skips onUpdatedFn, so post-update handlers run only after the
+                // A failure here skips hy, so post-update handlers run only after the
                 // update has been persisted.
                 this.persistEntity(_entityCtx);
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onUpdatedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.hy != null)
                 {
                     entryArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ELMEVIO_VendPackingSlipTransV2Entity.onUpdatedFn.Invoke(entryArgs);
+                    ELMEVIO_VendPackingSlipTransV2Entity.hy.Invoke(entryArgs);
                 }
             }
             finally
@@ -673,12 +673,12 @@ namespace Dynamics.AX.Application
                 debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doDelete", 90, "Sample Publisher");
                 // This follows the insert and update paths. Arguments are built only when a delete
                 // handler exists and are reused for the post call.
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onDeletingFn != null || ELMEVIO_VendPackingSlipTransV2Entity.onDeletedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.hz != null || ELMEVIO_VendPackingSlipTransV2Entity.ia != null)
                 {
                     entryArgs = new XppPrePostArgs(this);
-                    if (ELMEVIO_VendPackingSlipTransV2Entity.onDeletingFn != null)
+                    if (ELMEVIO_VendPackingSlipTransV2Entity.hz != null)
                     {
-                        ELMEVIO_VendPackingSlipTransV2Entity.onDeletingFn.Invoke(entryArgs);
+                        ELMEVIO_VendPackingSlipTransV2Entity.hz.Invoke(entryArgs);
                     }
                 }
                 // Unlike insert and update, delete does not switch off external field tracking
@@ -686,12 +686,12 @@ namespace Dynamics.AX.Application
                 _entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new ELMEVIO_VendPackingSlipTransV2Entity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
-                // onDeletedFn runs only if this call returns normally.
+                // ia runs only if this call returns normally.
                 this.persistEntity(_entityCtx);
-                if (ELMEVIO_VendPackingSlipTransV2Entity.onDeletedFn != null)
+                if (ELMEVIO_VendPackingSlipTransV2Entity.ia != null)
                 {
                     entryArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ELMEVIO_VendPackingSlipTransV2Entity.onDeletedFn.Invoke(entryArgs);
+                    ELMEVIO_VendPackingSlipTransV2Entity.ia.Invoke(entryArgs);
                 }
             }
             finally

@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class ELMEVIO_VendPackingSlipTransV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
-		private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+		private partial class __Persister__ : SysDataEntityPersister
 		{
 			/// <summary>
 			/// Copies the saved parent keys onto the receipt line: InventDim.inventDimId into

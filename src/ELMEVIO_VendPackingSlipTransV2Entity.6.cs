@@ -11,9 +11,6 @@ namespace Dynamics.AX.Application
     /// The <c>ELMEVIO_VendPackingSlipTransV2Entity</c> class is the entry point for the
     /// <em>ELMEVIO_VendPackingSlipTransV2Entity</em> data entity from code.
     /// </summary>
-    [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntity)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendPackingSlipTransV2Entity.ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister
