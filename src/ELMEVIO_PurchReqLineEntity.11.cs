@@ -11,9 +11,9 @@ namespace Dynamics.AX.Application
         {
         
             private bool validateDataSource_DS1(
-                    [In] Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity.DataEntityRuntimeContext _entityCtx, 
+                    [In] DataEntityRuntimeContext _entityCtx, 
                     [In] Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                    [In] Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                    [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                     [In] PurchReqLine _purchReqLine)
             {
                 System.Boolean returnValue;

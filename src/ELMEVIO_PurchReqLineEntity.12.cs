@@ -7,9 +7,6 @@ namespace Dynamics.AX.Application
 	using System.Security;
 	using System.Xml.Schema;
 
-	[Serializable]
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-	[DebuggerTypeProxy(typeof(ELMEVIO_PurchReqLineEntity.ELMEVIO_PurchReqLineEntityDebuggerProxy))]
 	public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
 		private partial class __Persister__ : SysDataEntityPersister

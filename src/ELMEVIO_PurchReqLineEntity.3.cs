@@ -932,13 +932,13 @@ namespace Dynamics.AX.Application
                 // The event argument object is built only when a pre or post handler is
                 // subscribed. The post-write branch below relies on this: if a post handler
                 // exists, _d is never null by the time that branch runs.
-                if (PrePost_doInsert != null
-                     || PostWrite_doInsert != null)
+                if (gl != null
+                     || gm != null)
                 {
                     _d = new XppPrePostArgs(this);
-                    if (PrePost_doInsert != null)
+                    if (gl != null)
                     {
-                        PrePost_doInsert(_d);
+                        gl(_d);
                     }
                 }
                 // Field-level "externally set" tracking is turned off before the entity is
@@ -960,10 +960,10 @@ namespace Dynamics.AX.Application
                 // This handler is reached only after persistEntity returns normally. It reuses the
                 // same argument object the pre handler received, now marked as the post phase, so
                 // state the pre handler stored in it is still there.
-                if (PostWrite_doInsert != null)
+                if (gm != null)
                 {
                     _d.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PostWrite_doInsert(_d);
+                    gm(_d);
                 }
             }
             finally
@@ -984,13 +984,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doUpdate", 26);
                 __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doUpdate", 90, "Contoso Extensions");
-                if (PrePost_doUpdate != null
-                     || PostWrite_doUpdate != null)
+                if (gn != null
+                     || go != null)
                 {
                     _d = new XppPrePostArgs(this);
-                    if (PrePost_doUpdate != null)
+                    if (gn != null)
                     {
-                        PrePost_doUpdate(_d);
+                        gn(_d);
                     }
                 }
                 // Insert and update share this same sequence: tracking off, a context for the
@@ -1001,10 +1001,10 @@ namespace Dynamics.AX.Application
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(_entityCtx);
-                if (PostWrite_doUpdate != null)
+                if (go != null)
                 {
                     _d.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PostWrite_doUpdate(_d);
+                    go(_d);
                 }
             }
             finally
@@ -1025,13 +1025,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doDelete", 36);
                 __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doDelete", 90, "Contoso Extensions");
-                if (PrePost_doDelete != null
-                     || PostWrite_doDelete != null)
+                if (gp != null
+                     || gq != null)
                 {
                     _d = new XppPrePostArgs(this);
-                    if (PrePost_doDelete != null)
+                    if (gp != null)
                     {
-                        PrePost_doDelete(_d);
+                        gp(_d);
                     }
                 }
                 // The delete context is built without first turning off field tracking, unlike
@@ -1040,10 +1040,10 @@ namespace Dynamics.AX.Application
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(_entityCtx);
-                if (PostWrite_doDelete != null)
+                if (gq != null)
                 {
                     _d.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    PostWrite_doDelete(_d);
+                    gq(_d);
                 }
             }
             finally

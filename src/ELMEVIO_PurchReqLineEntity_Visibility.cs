@@ -270,25 +270,25 @@ namespace Dynamics.AX.Application
                     ((Common) record).checkInvalidFieldAccess(true);
                     record.Find(record.__tablehandle());
                     FieldList _selectFieldList = new FieldList();
-                    int companyInfoDefaultFieldId = PurchReqTable.__k_CompanyInfoDefault_ID;
+                    int companyInfoDefaultFieldId = Dynamics.AX.Application.PurchReqTable.__k_CompanyInfoDefault_ID;
                     _selectFieldList.Add(companyInfoDefaultFieldId, (byte) 0);
-                    int holdExplanationFieldId = PurchReqTable.__k_HoldExplanation_ID;
+                    int holdExplanationFieldId = Dynamics.AX.Application.PurchReqTable.__k_HoldExplanation_ID;
                     _selectFieldList.Add(holdExplanationFieldId, (byte) 0);
-                    int isWorkflowToBeResubmittedFieldId = PurchReqTable.__k_IsWorkflowToBeResubmitted_ID;
+                    int isWorkflowToBeResubmittedFieldId = Dynamics.AX.Application.PurchReqTable.__k_IsWorkflowToBeResubmitted_ID;
                     _selectFieldList.Add(isWorkflowToBeResubmittedFieldId, (byte) 0);
-                    int onHoldFieldId = PurchReqTable.__k_OnHold_ID;
+                    int onHoldFieldId = Dynamics.AX.Application.PurchReqTable.__k_OnHold_ID;
                     _selectFieldList.Add(onHoldFieldId, (byte) 0);
-                    int originatorFieldId = PurchReqTable.__k_Originator_ID;
+                    int originatorFieldId = Dynamics.AX.Application.PurchReqTable.__k_Originator_ID;
                     _selectFieldList.Add(originatorFieldId, (byte) 0);
-                    int purchReqIdFieldId = PurchReqTable.__k_PurchReqId_ID;
+                    int purchReqIdFieldId = Dynamics.AX.Application.PurchReqTable.__k_PurchReqId_ID;
                     _selectFieldList.Add(purchReqIdFieldId, (byte) 0);
-                    int purchReqNameFieldId = PurchReqTable.__k_PurchReqName_ID;
+                    int purchReqNameFieldId = Dynamics.AX.Application.PurchReqTable.__k_PurchReqName_ID;
                     _selectFieldList.Add(purchReqNameFieldId, (byte) 0);
-                    int purchReqTypeFieldId = PurchReqTable.__k_PurchReqType_ID;
+                    int purchReqTypeFieldId = Dynamics.AX.Application.PurchReqTable.__k_PurchReqType_ID;
                     _selectFieldList.Add(purchReqTypeFieldId, (byte) 0);
-                    int submittedByFieldId = PurchReqTable.__k_SubmittedBy_ID;
+                    int submittedByFieldId = Dynamics.AX.Application.PurchReqTable.__k_SubmittedBy_ID;
                     _selectFieldList.Add(submittedByFieldId, (byte) 0);
-                    int submittedDateTimeFieldId = PurchReqTable.__k_SubmittedDateTime_ID;
+                    int submittedDateTimeFieldId = Dynamics.AX.Application.PurchReqTable.__k_SubmittedDateTime_ID;
                     _selectFieldList.Add(submittedDateTimeFieldId, (byte) 0);
                     // RecId is fetched so the found header can be identified and updated. It is
                     // not one of the compared fields.
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
                     PurchReqTable purchReqTable = record;
                     // Only the requisition id is matched, so two headers in scope with the same id
                     // would return whichever comes first.
-                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(purchReqTable, PurchReqTable.__k_PurchReqId_ID), (exprNode) new valueNode(_purchReqTable.PurchReqId), 0x12), record);
+                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr(purchReqTable, Dynamics.AX.Application.PurchReqTable.__k_PurchReqId_ID), (exprNode) new valueNode(_purchReqTable.PurchReqId), 0x12), record);
                     record.EndFind();
                     if (TrueFalseHelper.TrueFalse(record))
                     {

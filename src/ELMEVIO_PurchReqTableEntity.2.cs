@@ -5,9 +5,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity.ELMEVIO_PurchReqTableEntityDebuggerProxy))]
-    [System.SerializableAttribute()]
     public partial class ELMEVIO_PurchReqTableEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -32,7 +29,7 @@ namespace Dynamics.AX.Application
             public HcmWorker m_Originator = new HcmWorker();
             public PurchReqBusinessJustificationCodes m_PurchReqBusinessJustificationCodes = new PurchReqBusinessJustificationCodes();
 
-            protected override void mapEntityToDataSources([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            protected override void mapEntityToDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 bool mysessionScope = false;
 
@@ -85,7 +82,7 @@ namespace Dynamics.AX.Application
             /// and data area before asking extensions; a false result means no company field was
             /// supplied through the entity.
             /// </summary>
-            private bool isAnyFieldSet_DS2([System.Runtime.InteropServices.In] Dynamics.AX.Application.CompanyInfo _companyInfoDefault, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            private bool isAnyFieldSet_DS2([System.Runtime.InteropServices.In] Dynamics.AX.Application.CompanyInfo _companyInfoDefault, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 try
                 {
@@ -121,7 +118,7 @@ namespace Dynamics.AX.Application
             /// Reports whether the originator data source received any value; only the personnel
             /// number is checked before extensions are consulted.
             /// </summary>
-            private bool isAnyFieldSet_DS3([System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmWorker _originator, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            private bool isAnyFieldSet_DS3([System.Runtime.InteropServices.In] Dynamics.AX.Application.HcmWorker _originator, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 try
                 {
@@ -150,7 +147,7 @@ namespace Dynamics.AX.Application
             /// Reports whether the business justification data source received any value; only the
             /// reason field is checked before extensions are consulted.
             /// </summary>
-            private bool isAnyFieldSet_DS4([System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchReqBusinessJustificationCodes _purchReqBusinessJustificationCodes, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            private bool isAnyFieldSet_DS4([System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchReqBusinessJustificationCodes _purchReqBusinessJustificationCodes, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 try
                 {
@@ -180,7 +177,7 @@ namespace Dynamics.AX.Application
             /// into the requisition's reference fields, then validates those references in the
             /// company context and throws if any check fails.
             /// </summary>
-            private void foreignKeyPropagation_DS1([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchReqTable _purchReqTable)
+            private void foreignKeyPropagation_DS1([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchReqTable _purchReqTable)
             {
                 try
                 {
@@ -259,7 +256,7 @@ namespace Dynamics.AX.Application
                     bool __failedDataSourceValidation = false;
                     // The operation of the PurchReqTable data source decides how each reference is
                     // validated, so the same check can behave differently on insert and update.
-                    Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation __currentViewOperation = _entityCtx.getRuntimeContextByName(@"PurchReqTable").getDatabaseOperation();
+                    DataEntityDatabaseOperation __currentViewOperation = _entityCtx.getRuntimeContextByName(@"PurchReqTable").getDatabaseOperation();
                     // When no entity record is available, a null-cursor entity stands in so the
                     // skip checks below can still be asked per field.
                     Microsoft.Dynamics.Ax.Xpp.Common __entityBuffer = _entityCtx.getEntityRecord();

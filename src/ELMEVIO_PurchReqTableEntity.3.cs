@@ -1,8 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [System.Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_PurchReqTableEntity.ELMEVIO_PurchReqTableEntityDebuggerProxy))]
     public partial class ELMEVIO_PurchReqTableEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -14,7 +11,7 @@ namespace Dynamics.AX.Application
             /// is written. Returns false as soon as a pre-save or checked save step fails. A
             /// missing lookup record raises an error.
             /// </summary>
-            protected override bool saveDataSources([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            protected override bool saveDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::saveDataSources", 305);
                 // The scope flag returned here decides in the finally block whether the scope is
@@ -23,7 +20,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     bool result = true;
-                    Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext dsCtx = default(Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext);
+                    DataEntityDataSourceRuntimeContext dsCtx = default(DataEntityDataSourceRuntimeContext);
                     if (!preSaveDataSource(_entityCtx, "CompanyInfoDefault"))
                     {
                         return false;
@@ -83,7 +80,7 @@ namespace Dynamics.AX.Application
                         // was found.
                         dsCtx.setDataSaved(true);
                     }
-                    else if (dsCtx.getDatabaseOperation() == Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.Delete)
+                    else if (dsCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Delete)
                     {
                         // A delete on a read-only lookup is treated as done, so the related record
                         // is left in place.
@@ -138,7 +135,7 @@ namespace Dynamics.AX.Application
                         }
                         dsCtx.setDataSaved(true);
                     }
-                    else if (dsCtx.getDatabaseOperation() == Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.Delete)
+                    else if (dsCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Delete)
                     {
                         dsCtx.setDataSaved(true);
                     }
@@ -189,7 +186,7 @@ namespace Dynamics.AX.Application
                         }
                         dsCtx.setDataSaved(true);
                     }
-                    else if (dsCtx.getDatabaseOperation() == Microsoft.Dynamics.Ax.Xpp.DataEntityDatabaseOperation.Delete)
+                    else if (dsCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Delete)
                     {
                         dsCtx.setDataSaved(true);
                     }
@@ -239,14 +236,14 @@ namespace Dynamics.AX.Application
             /// justification reason are then marked saved with no operation, so a delete through
             /// the entity never removes those shared records.
             /// </summary>
-            protected override bool deleteDataSources([System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx)
+            protected override bool deleteDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::deleteDataSources", 379);
                 bool executionTraceEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Solutions");
                 try
                 {
                     bool result = true;
-                    Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext dsCtx = default(Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext);
+                    DataEntityDataSourceRuntimeContext dsCtx = default(DataEntityDataSourceRuntimeContext);
                     if (!preSaveDataSource(_entityCtx, "PurchReqTable"))
                     {
                         return false;

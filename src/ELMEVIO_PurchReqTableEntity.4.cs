@@ -12,9 +12,6 @@ namespace Dynamics.AX.Application
     /// <remarks>
     /// This class was automatically generated.
     /// </remarks>
-    [CompilerTypeAttribute(CompilerElementType.Table)]
-    [DebuggerTypeProxyAttribute(typeof(ELMEVIO_PurchReqTableEntity.ELMEVIO_PurchReqTableEntityDebuggerProxy))]
-    [Serializable]
     public partial class ELMEVIO_PurchReqTableEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -17,11 +17,6 @@ using System.Diagnostics.Contracts;
 #pragma warning disable 168
 namespace Dynamics.AX.Application
 {
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_PurchReqTableEntity.ELMEVIO_PurchReqTableEntityDebuggerProxy))]
-    
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
-    [System.Serializable]
-    
     public partial class ELMEVIO_PurchReqTableEntity
     {
         private partial class __Persister__ : SysDataEntityPersister

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// </summary>
     [
         System.Diagnostics.DebuggerTypeProxyAttribute(typeof(Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity.ELMEVIO_PurchReqTableEntityDebuggerProxy)),
-        CompilerTypeAttribute(CompilerElementType.BusinessEntity),
+        CompilerTypeAttribute(CompilerElementType.DataEntityView),
         SerializableAttribute()
     ]
     public partial class ELMEVIO_PurchReqTableEntity : Common
