@@ -131,6 +131,115 @@ namespace Dynamics.AX.Application
                 }
                 return foundBuffer;
             }
+
+            /// <summary>
+            /// Finds the journal by RecId.
+            /// </summary>
+            private VendPackingSlipJour LookForUniqueKeyMatch_DS1(
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity,
+                [In] VendPackingSlipJour _vendPackingSlipJour)
+            {
+                VendPackingSlipJour vendPackingSlipJour = new VendPackingSlipJour();
+                vendPackingSlipJour.SetNullCursor();
+                vendPackingSlipJour.Find(vendPackingSlipJour.__tablehandle());
+                vendPackingSlipJour.ForUpdate();
+                vendPackingSlipJour.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendPackingSlipJour, PredefinedFunctions.Fieldname2id(vendPackingSlipJour.__tablehandle(), "RecId")), new valueNode(_vendPackingSlipJour.RecId), 18), vendPackingSlipJour);
+                vendPackingSlipJour.EndFind();
+                return vendPackingSlipJour;
+            }
+
+            /// <summary>
+            /// Finds the vendor by account number first, then by party within the company.
+            /// </summary>
+            private VendTable LookForUniqueKeyMatch_DS2(
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity,
+                [In] VendTable _vendTable)
+            {
+                VendTable vendTable = new VendTable();
+                vendTable.SetNullCursor();
+                vendTable.Find(vendTable.__tablehandle());
+                vendTable.ForUpdate();
+                vendTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, VendTable.__k_AccountNum_ID), new valueNode(_vendTable.AccountNum), 18), vendTable);
+                vendTable.EndFind();
+                if (TrueFalseHelper.TrueFalse(vendTable))
+                {
+                    return vendTable;
+                }
+                vendTable.Find(vendTable.__tablehandle());
+                vendTable.ForUpdate();
+                vendTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, VendTable.__k_Party_ID), new valueNode(_vendTable.Party), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, PredefinedFunctions.Fieldname2id(vendTable.__tablehandle(), "dataAreaId")), new valueNode(_vendTable.dataAreaId), 18),
+                    13), vendTable);
+                vendTable.EndFind();
+                return vendTable;
+            }
+
+            /// <summary>
+            /// Finds the party by its party number.
+            /// </summary>
+            private DirPartyTable LookForUniqueKeyMatch_DS3(
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity,
+                [In] DirPartyTable _dirPartyTable)
+            {
+                DirPartyTable dirPartyTable = new DirPartyTable();
+                dirPartyTable.SetNullCursor();
+                dirPartyTable.Find(dirPartyTable.__tablehandle());
+                dirPartyTable.ForUpdate();
+                dirPartyTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyTable, DirPartyTable.__k_PartyNumber_ID), new valueNode(_dirPartyTable.PartyNumber), 18), dirPartyTable);
+                dirPartyTable.EndFind();
+                return dirPartyTable;
+            }
+
+            /// <summary>
+            /// Finds the vendor by account number first, then by party within the company.
+            /// </summary>
+            private VendTable LookForUniqueKeyMatch_DS4(
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity,
+                [In] VendTable _vendTableOrder)
+            {
+                VendTable vendTable = new VendTable();
+                vendTable.SetNullCursor();
+                vendTable.Find(vendTable.__tablehandle());
+                vendTable.ForUpdate();
+                vendTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, VendTable.__k_AccountNum_ID), new valueNode(_vendTableOrder.AccountNum), 18), vendTable);
+                vendTable.EndFind();
+                if (TrueFalseHelper.TrueFalse(vendTable))
+                {
+                    return vendTable;
+                }
+                vendTable.Find(vendTable.__tablehandle());
+                vendTable.ForUpdate();
+                vendTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, VendTable.__k_Party_ID), new valueNode(_vendTableOrder.Party), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendTable, PredefinedFunctions.Fieldname2id(vendTable.__tablehandle(), "dataAreaId")), new valueNode(_vendTableOrder.dataAreaId), 18),
+                    13), vendTable);
+                vendTable.EndFind();
+                return vendTable;
+            }
+
+            /// <summary>
+            /// Finds the party by its party number.
+            /// </summary>
+            private DirPartyTable LookForUniqueKeyMatch_DS5(
+                [In] ELMEVIO_VendPackingSlipJourEntity _elmeVio_VendPackingSlipJourEntity,
+                [In] DirPartyTable _dirPartyTableOrder)
+            {
+                DirPartyTable dirPartyTable = new DirPartyTable();
+                dirPartyTable.SetNullCursor();
+                dirPartyTable.Find(dirPartyTable.__tablehandle());
+                dirPartyTable.ForUpdate();
+                dirPartyTable.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dirPartyTable, DirPartyTable.__k_PartyNumber_ID), new valueNode(_dirPartyTableOrder.PartyNumber), 18), dirPartyTable);
+                dirPartyTable.EndFind();
+                return dirPartyTable;
+            }
         }
     }
 }
