@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
             /// DirPartyTableOrder, in that order. Any other id goes to the extension handler. Each
             /// branch always hands a non-null entity record to its check.
             /// </summary>
-            protected override System.Boolean isAnyMappedDataSourceFieldSet([In] Microsoft.Dynamics.Ax.Xpp.DataEntityRuntimeContext _entityCtx, [In] Microsoft.Dynamics.Ax.Xpp.DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            protected override System.Boolean isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 System.Boolean scopeEntered = false;
                 try {
