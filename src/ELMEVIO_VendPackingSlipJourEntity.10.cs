@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Xpp;
     using Microsoft.Dynamics.Ax.Xpp;
 
     

@@ -1,6 +1,5 @@
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
