@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System.Runtime.CompilerServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp;
 
 
     public partial class ELMEVIO_VendPackingSlipTransEntity : Microsoft.Dynamics.Ax.Xpp.Common

@@ -50,10 +50,8 @@ namespace Dynamics.AX.Application
 
             private void mapToMatchingRecord_DS2(DataEntityDataSourceRuntimeContext _dataSourceCtx, EcoResCategory _ecoResCategory, EcoResCategory _matchingRecord)
             {
-                // The category is matched by its name. Every mapping in these methods passes
-                // DatabaseOperation.Select, so a field is copied only when the context's operation
-                // matches it.
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _ecoResCategory, EcoResCategory.__k_Name_ID, _matchingRecord, EcoResCategory.__k_Name_ID, DatabaseOperation.Select);
+                // The category is matched by its name.
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _ecoResCategory, EcoResCategory.__k_Name_ID, _matchingRecord, EcoResCategory.__k_Name_ID, 1);
                 this.mapToMatchingRecordExtensions(_dataSourceCtx, EntityName, _ecoResCategory, _matchingRecord);
                 // Only a category whose concrete table is PCClass gets a second extension pass at
                 // the PCClass level. The matching record may be of another type, so a null-cursor
@@ -81,40 +79,40 @@ namespace Dynamics.AX.Application
                 // Every inventory dimension field is copied so the matching record can identify
                 // the same dimension combination. A dimension left out here is not copied to the
                 // matching record before it is selected.
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventDimId_ID, _matchingRecord, InventDim.__k_inventDimId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_configId_ID, _matchingRecord, InventDim.__k_configId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventBatchId_ID, _matchingRecord, InventDim.__k_inventBatchId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventColorId_ID, _matchingRecord, InventDim.__k_InventColorId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventGtdId_RU_ID, _matchingRecord, InventDim.__k_InventGtdId_RU_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventLocationId_ID, _matchingRecord, InventDim.__k_InventLocationId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventOwnerId_RU_ID, _matchingRecord, InventDim.__k_InventOwnerId_RU_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventProfileId_RU_ID, _matchingRecord, InventDim.__k_InventProfileId_RU_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventSerialId_ID, _matchingRecord, InventDim.__k_inventSerialId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSiteId_ID, _matchingRecord, InventDim.__k_InventSiteId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSizeId_ID, _matchingRecord, InventDim.__k_InventSizeId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStatusId_ID, _matchingRecord, InventDim.__k_InventStatusId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStyleId_ID, _matchingRecord, InventDim.__k_InventStyleId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_LicensePlateId_ID, _matchingRecord, InventDim.__k_LicensePlateId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSLocationId_ID, _matchingRecord, InventDim.__k_wMSLocationId_ID, DatabaseOperation.Select);
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSPalletId_ID, _matchingRecord, InventDim.__k_wMSPalletId_ID, DatabaseOperation.Select);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventDimId_ID, _matchingRecord, InventDim.__k_inventDimId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_configId_ID, _matchingRecord, InventDim.__k_configId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventBatchId_ID, _matchingRecord, InventDim.__k_inventBatchId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventColorId_ID, _matchingRecord, InventDim.__k_InventColorId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventGtdId_RU_ID, _matchingRecord, InventDim.__k_InventGtdId_RU_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventLocationId_ID, _matchingRecord, InventDim.__k_InventLocationId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventOwnerId_RU_ID, _matchingRecord, InventDim.__k_InventOwnerId_RU_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventProfileId_RU_ID, _matchingRecord, InventDim.__k_InventProfileId_RU_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_inventSerialId_ID, _matchingRecord, InventDim.__k_inventSerialId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSiteId_ID, _matchingRecord, InventDim.__k_InventSiteId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventSizeId_ID, _matchingRecord, InventDim.__k_InventSizeId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStatusId_ID, _matchingRecord, InventDim.__k_InventStatusId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_InventStyleId_ID, _matchingRecord, InventDim.__k_InventStyleId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_LicensePlateId_ID, _matchingRecord, InventDim.__k_LicensePlateId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSLocationId_ID, _matchingRecord, InventDim.__k_wMSLocationId_ID, 1);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _inventDim, InventDim.__k_wMSPalletId_ID, _matchingRecord, InventDim.__k_wMSPalletId_ID, 1);
                 this.mapToMatchingRecordExtensions(_dataSourceCtx, EntityName, _inventDim, _matchingRecord);
             }
 
             private void mapToMatchingRecord_DS5(DataEntityDataSourceRuntimeContext _dataSourceCtx, PurchTable _purchTable, PurchTable _matchingRecord)
             {
                 // The purchase order is matched by PurchId alone.
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _purchTable, PurchTable.__k_PurchId_ID, _matchingRecord, PurchTable.__k_PurchId_ID, DatabaseOperation.Select);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _purchTable, PurchTable.__k_PurchId_ID, _matchingRecord, PurchTable.__k_PurchId_ID, 1);
                 this.mapToMatchingRecordExtensions(_dataSourceCtx, EntityName, _purchTable, _matchingRecord);
             }
 
             private void mapToMatchingRecord_DS6(DataEntityDataSourceRuntimeContext _dataSourceCtx, ResourceView _rESOURCEVIEW, ResourceView _matchingRecord)
             {
                 // The resource is matched by name, and the worker is copied below.
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _rESOURCEVIEW, ResourceView.__k_Name_ID, _matchingRecord, ResourceView.__k_Name_ID, DatabaseOperation.Select);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _rESOURCEVIEW, ResourceView.__k_Name_ID, _matchingRecord, ResourceView.__k_Name_ID, 1);
                 this.mapToMatchingRecordExtensions(_dataSourceCtx, EntityName, _rESOURCEVIEW, _matchingRecord);
                 // Worker is copied after the extension hook runs, so an extension's value for
                 // Worker on the matching record is overwritten by the source value.
-                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _rESOURCEVIEW, ResourceView.__k_Worker_ID, _matchingRecord, ResourceView.__k_Worker_ID, DatabaseOperation.Select);
+                this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _rESOURCEVIEW, ResourceView.__k_Worker_ID, _matchingRecord, ResourceView.__k_Worker_ID, 1);
             }
 
             protected override void mapDataSourceToMatchingRecord(DataEntityDataSourceRuntimeContext _dataSourceCtx, Common _matchingRecord)

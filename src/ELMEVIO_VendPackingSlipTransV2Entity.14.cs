@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp;
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
     using System;
 
