@@ -124,6 +124,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static bool IsEmpty(object value)
         {
+            if (value == null)
+            {
+                return true;
+            }
             if (value is string)
             {
                 return ((string)value).Length == 0;
