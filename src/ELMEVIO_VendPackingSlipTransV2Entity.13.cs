@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
                     // The enter trace is written inside try and the exit trace in finally. That
                     // way every enter has a matching exit, even when the query throws. Both must
                     // use the same method name and id, here 1315.
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::hasDataSourceRecordChanged_DS4", 1315U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::hasDataSourceRecordChanged_DS4", 1315U);
                     if (!EqualHelper.Equal(_originalRecord.PurchId, _updatedRecord.PurchId))
                     {
                         return true;
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     // Runs on every return path, including the early return true above.
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::hasDataSourceRecordChanged_DS4", 1315U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::hasDataSourceRecordChanged_DS4", 1315U);
                 }
             }
 
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // The trace id 1334 must match the one in the exit trace in finally.
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS1", 1334U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS1", 1334U);
                     {
                         var __vendPackingSlipTrans = new VendPackingSlipTrans();
                         // Starts from an empty cursor so that leftover field values cannot leak
@@ -70,12 +70,12 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, VendPackingSlipTrans.__k_SourceDocumentLine_ID), new valueNode(_vendPackingSlipTrans.SourceDocumentLine), NodeType.Equal),
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PredefinedFunctions.Fieldname2id(__cursor.__tablehandle(), @"Partition")), new valueNode(_vendPackingSlipTrans.Partition), NodeType.Equal),
-                                NodeType.LogicalAnd
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, VendPackingSlipTrans.__k_SourceDocumentLine_ID), new valueNode(_vendPackingSlipTrans.SourceDocumentLine), 18),
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PredefinedFunctions.Fieldname2id(__cursor.__tablehandle(), @"Partition")), new valueNode(_vendPackingSlipTrans.Partition), 18),
+                                13
                                 ),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PredefinedFunctions.Fieldname2id(__cursor.__tablehandle(), @"dataAreaId")), new valueNode(_vendPackingSlipTrans.dataAreaId), NodeType.Equal),
-                            NodeType.LogicalAnd
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PredefinedFunctions.Fieldname2id(__cursor.__tablehandle(), @"dataAreaId")), new valueNode(_vendPackingSlipTrans.dataAreaId), 18),
+                            13
                             ), __dataBuffer);
                         __dataBuffer.EndFind();
                         // The found record and the not-found buffer take the same return path.
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS1", 1334U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS1", 1334U);
                 }
             }
 
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // The trace id 1366 must match the one in the exit trace in finally.
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS2", 1366U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS2", 1366U);
                     {
                         var __inventDim = new InventDim();
                         __inventDim.SetNullCursor();
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                         __dataBuffer.FirstOnly();
                         var __cursor = __dataBuffer;
                         PredefinedFunctions.Where(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, InventDim.__k_inventDimId_ID), new valueNode(_inventDim.inventDimId), NodeType.Equal), __dataBuffer);
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, InventDim.__k_inventDimId_ID), new valueNode(_inventDim.inventDimId), 18), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
                         {
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
                         // The hash comparison covers dimensions whose id differs from, or is
                         // missing in, the incoming record but whose values are identical.
                         PredefinedFunctions.Where(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, InventDim.__k_SHA1HashHex_ID), new valueNode(_inventDim.SHA1HashHex), NodeType.Equal), __dataBuffer);
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, InventDim.__k_SHA1HashHex_ID), new valueNode(_inventDim.SHA1HashHex), 18), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
                         {
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS2", 1366U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS2", 1366U);
                 }
             }
 
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // The trace id 1424 must match the one in the exit trace in finally.
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS4", 1424U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS4", 1424U);
                     {
                         var __purchTable = new PurchTable();
                         __purchTable.SetNullCursor();
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         __dataBuffer.FirstOnly();
                         var __cursor = __dataBuffer;
                         PredefinedFunctions.Where(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PurchTable.__k_PurchId_ID), new valueNode(_purchTable.PurchId), NodeType.Equal), __dataBuffer);
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor, PurchTable.__k_PurchId_ID), new valueNode(_purchTable.PurchId), 18), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
                         {
@@ -186,12 +186,12 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
                                 PredefinedFunctions.newBinNode(
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PurchTable.__k_SourceDocumentHeader_ID), new valueNode(_purchTable.SourceDocumentHeader), NodeType.Equal),
-                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PredefinedFunctions.Fieldname2id(__cursor2.__tablehandle(), @"Partition")), new valueNode(_purchTable.Partition), NodeType.Equal),
-                                NodeType.LogicalAnd
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PurchTable.__k_SourceDocumentHeader_ID), new valueNode(_purchTable.SourceDocumentHeader), 18),
+                                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PredefinedFunctions.Fieldname2id(__cursor2.__tablehandle(), @"Partition")), new valueNode(_purchTable.Partition), 18),
+                                13
                                 ),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PredefinedFunctions.Fieldname2id(__cursor2.__tablehandle(), @"dataAreaId")), new valueNode(_purchTable.dataAreaId), NodeType.Equal),
-                            NodeType.LogicalAnd
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor2, PredefinedFunctions.Fieldname2id(__cursor2.__tablehandle(), @"dataAreaId")), new valueNode(_purchTable.dataAreaId), 18),
+                            13
                             ), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
@@ -206,9 +206,9 @@ namespace Dynamics.AX.Application
                         // alone. This is reached only after both earlier keys found nothing.
                         PredefinedFunctions.Where(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor3, PurchTable.__k_OrderAccount_ID), new valueNode(_purchTable.OrderAccount), NodeType.Equal),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor3, PurchTable.__k_PurchId_ID), new valueNode(_purchTable.PurchId), NodeType.Equal),
-                            NodeType.LogicalAnd
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor3, PurchTable.__k_OrderAccount_ID), new valueNode(_purchTable.OrderAccount), 18),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor3, PurchTable.__k_PurchId_ID), new valueNode(_purchTable.PurchId), 18),
+                            13
                             ), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
                         // already carries the row's record id, and for a record not yet saved that
                         // id is usually zero.
                         PredefinedFunctions.Where(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor4, PredefinedFunctions.Fieldname2id(__cursor4.__tablehandle(), @"RecId")), new valueNode(_purchTable.RecId), NodeType.Equal), __dataBuffer);
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__cursor4, PredefinedFunctions.Fieldname2id(__cursor4.__tablehandle(), @"RecId")), new valueNode(_purchTable.RecId), 18), __dataBuffer);
                         __dataBuffer.EndFind();
                         if (TrueFalseHelper.TrueFalse(__dataBuffer))
                         {
@@ -234,7 +234,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS4", 1424U);
+                    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::LookForUniqueKeyMatch_DS4", 1424U);
                 }
             }
 

@@ -1,6 +1,5 @@
 using global::System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
