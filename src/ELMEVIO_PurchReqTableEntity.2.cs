@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
@@ -61,7 +60,7 @@ namespace Dynamics.AX.Application
                     // once here, after extensions have also had the chance to map and validate.
                     if (validateFieldFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((global::Microsoft.Dynamics.AX.Xpp.Support.ErrorCodes)(18));
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
                 }
                 finally
@@ -305,7 +304,7 @@ namespace Dynamics.AX.Application
                     // logged before the save is aborted.
                     if (__failedDataSourceValidation)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((global::Microsoft.Dynamics.AX.Xpp.Support.ErrorCodes)(18));
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
                 }
                 finally

@@ -7,8 +7,6 @@ using System.Diagnostics.Contracts;
 
    using Microsoft.Dynamics.Ax.Xpp;
    using Microsoft.Dynamics.AX.XppExecutionTraces;
-   using Microsoft.Dynamics.AX.Xpp.Support;
-   using Microsoft.Dynamics.AX.Metadata;
 
 
 #pragma warning disable 1591
@@ -58,7 +56,7 @@ namespace Dynamics.AX.Application
                             // The first lookup filters on DataArea. A row found this way is
                             // returned even if its PartyNumber differs from the one on
                             // _companyInfoDefault.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper1, CompanyInfo.__k_DataArea_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_companyInfoDefault.DataArea), (Microsoft.Dynamics.Ax.Xpp.ExprOp)18), curr_CompanyInfo);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper1, CompanyInfo.__k_DataArea_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_companyInfoDefault.DataArea), 18), curr_CompanyInfo);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).EndFind();
                         // On a hit, the method returns at once and the PartyNumber lookup never
@@ -84,7 +82,7 @@ namespace Dynamics.AX.Application
                             // The fallback filters on PartyNumber, read through the DirPartyTable
                             // view of _companyInfoDefault because PartyNumber is a DirPartyTable
                             // field.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((DirPartyTable)_companyInfoDefault).PartyNumber), (Microsoft.Dynamics.Ax.Xpp.ExprOp)18), curr_CompanyInfo);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((DirPartyTable)_companyInfoDefault).PartyNumber), 18), curr_CompanyInfo);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo))
@@ -128,7 +126,7 @@ namespace Dynamics.AX.Application
                             // FirstOnly is set above, so if several workers share the
                             // PersonnelNumber, only one is returned. Which one is not fixed by
                             // this code.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper4, HcmWorker.__k_PersonnelNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_originator.PersonnelNumber), (Microsoft.Dynamics.Ax.Xpp.ExprOp)18), curr_HcmWorker);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper4, HcmWorker.__k_PersonnelNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_originator.PersonnelNumber), 18), curr_HcmWorker);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker))
@@ -172,7 +170,7 @@ namespace Dynamics.AX.Application
                             // FirstOnly limits the result to one row. Duplicate Reason values
                             // would resolve to a single record, and which one is not fixed by this
                             // code.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper6, PurchReqBusinessJustificationCodes.__k_Reason_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_purchReqBusinessJustificationCodes.Reason), (Microsoft.Dynamics.Ax.Xpp.ExprOp)18), curr_PurchReqBusinessJustificationCodes);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper6, PurchReqBusinessJustificationCodes.__k_Reason_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_purchReqBusinessJustificationCodes.Reason), 18), curr_PurchReqBusinessJustificationCodes);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes))
