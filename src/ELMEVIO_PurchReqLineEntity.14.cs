@@ -2,7 +2,6 @@ namespace Dynamics.AX.Application
 {
     using System;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Xpp.Support;
     
     public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

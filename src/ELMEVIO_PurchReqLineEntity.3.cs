@@ -946,7 +946,7 @@ namespace Dynamics.AX.Application
                 // recorded as set by the caller. Delete skips this step because it writes no field
                 // values.
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())), false)).VerifyKernelClass());
+                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())))).VerifyKernelClass());
                 // These two flags tell the runtime context to resolve the financial dimension
                 // sources and to supply the company's country/region code during the save. They
                 // are set before persistEntity reads the context, and all three write operations
@@ -997,7 +997,7 @@ namespace Dynamics.AX.Application
                 // operation, then the dimension and country flags. A change to one should be
                 // carried over to the other.
                 trackFieldExternallySet(false);
-                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())), false)).VerifyKernelClass());
+                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())))).VerifyKernelClass());
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(_entityCtx);
@@ -1036,7 +1036,7 @@ namespace Dynamics.AX.Application
                 }
                 // The delete context is built without first turning off field tracking, unlike
                 // insert and update.
-                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())), false)).VerifyKernelClass());
+                DataEntityRuntimeContext _entityCtx = ((DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, ((DataEntityPersister)(new ELMEVIO_PurchReqLineEntity.__Persister__().VerifyKernelClass())))).VerifyKernelClass());
                 _entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 _entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(_entityCtx);
