@@ -4,8 +4,6 @@ using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
 {
-    [System.Serializable]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceTransEntity.ELMEVIO_CustInvoiceTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceTransEntity : Common
     {
         private partial class __Persister__ : SysDataEntityPersister
@@ -19,7 +17,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS5(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 // Stays false until EnterPublisherScope succeeds, so the finally block only leaves
@@ -67,7 +65,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS6(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -113,7 +111,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS7(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -158,7 +156,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS8(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -248,7 +246,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS9(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;
@@ -291,7 +289,7 @@ namespace Dynamics.AX.Application
             [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS10(
                 [In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity,
-                [In] string disabledConfigKey,
+                [In] string disabledConfigKey = null,
                 [In] bool useDefaultDisabledConfigKey = true)
             {
                 bool publisherScopeEntered = false;

@@ -1,13 +1,9 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using Microsoft.Dynamics.Ax.Xpp;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     
-    [System.Serializable()]
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
-    [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustTransOpenEntity.ELMEVIO_CustTransOpenEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransOpenEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {
         /// <summary>
@@ -36,66 +32,66 @@ namespace Dynamics.AX.Application
                     // The currency amount and the accounting-currency amount are mapped as two
                     // separate fields. Neither is derived from the other here, so a caller that
                     // changes one must supply the other itself.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AmountCur_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_AmountCur_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AmountCur_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_AmountCur_ID, 1);
                     #line 340 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AmountMST_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_AmountMST_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AmountMST_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_AmountMST_ID, 1);
                     #line 341 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_BankDiscNoticeDeadline_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_BankDiscNoticeDeadline_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_BankDiscNoticeDeadline_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_BankDiscNoticeDeadline_ID, 1);
                     #line 342 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_BankLCExportLine_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_BankLCExportLine_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_BankLCExportLine_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_BankLCExportLine_ID, 1);
                     #line 343 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CashDiscDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_CashDiscDate_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CashDiscDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_CashDiscDate_ID, 1);
                     #line 344 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // This is a ledger dimension reference. It is passed through as a raw field
                     // value, like the others, with no lookup or check at this step.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CashDiscountLedgerDimension_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_CashDiscountLedgerDimension_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CashDiscountLedgerDimension_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_CashDiscountLedgerDimension_ID, 1);
                     #line 345 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_DueDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_DueDate_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_DueDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_DueDate_ID, 1);
                     #line 346 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ExchAdjUnrealized_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ExchAdjUnrealized_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ExchAdjUnrealized_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ExchAdjUnrealized_ID, 1);
                     #line 347 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ExchAdjUnrealizedReporting_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ExchAdjUnrealizedReporting_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ExchAdjUnrealizedReporting_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ExchAdjUnrealizedReporting_ID, 1);
                     #line 348 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineAmount_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineAmount_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineAmount_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineAmount_BR_ID, 1);
                     #line 349 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineAmountPaymCur_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineAmountPaymCur_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineAmountPaymCur_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineAmountPaymCur_BR_ID, 1);
                     #line 350 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineCode_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineCode_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_FineCode_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_FineCode_BR_ID, 1);
                     #line 351 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestAmount_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestAmount_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestAmount_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestAmount_BR_ID, 1);
                     #line 352 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestAmountPaymCur_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestAmountPaymCur_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestAmountPaymCur_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestAmountPaymCur_BR_ID, 1);
                     #line 353 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestCode_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestCode_BR_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_InterestCode_BR_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_InterestCode_BR_ID, 1);
                     #line 354 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_LastInterestDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_LastInterestDate_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_LastInterestDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_LastInterestDate_ID, 1);
                     #line 355 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_PossibleCashDisc_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_PossibleCashDisc_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_PossibleCashDisc_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_PossibleCashDisc_ID, 1);
                     #line 356 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // RefRecId is written back like any other field. Changing it moves the open
                     // record to a different referenced row, so it belongs with the other key-like
                     // values whenever the mapping list is edited.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_RefRecId_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_RefRecId_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_RefRecId_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_RefRecId_ID, 1);
                     #line 357 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ReportingCurrencyAmount_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ReportingCurrencyAmount_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_ReportingCurrencyAmount_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_ReportingCurrencyAmount_ID, 1);
                     #line 358 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The regional _IN, _BR and settlement fields are mapped unconditionally.
                     // Whether a field applies to the company's region is not checked at this step.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettledLinePercent_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettledLinePercent_IN_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettledLinePercent_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettledLinePercent_IN_ID, 1);
                     #line 359 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettledTotalAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettledTotalAmount_IN_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettledTotalAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettledTotalAmount_IN_ID, 1);
                     #line 360 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettlementPriorityCashDiscDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettlementPriorityCashDiscDate_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_SettlementPriorityCashDiscDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_SettlementPriorityCashDiscDate_ID, 1);
                     #line 361 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TaxWithholdAmountOrigin_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TaxWithholdAmountOrigin_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TaxWithholdAmountOrigin_IN_ID, 1);
                     #line 362 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TCSAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TCSAmount_IN_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TCSAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TCSAmount_IN_ID, 1);
                     #line 363 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TDSAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TDSAmount_IN_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TDSAmount_IN_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TDSAmount_IN_ID, 1);
                     #line 364 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TransDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TransDate_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_TransDate_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_TransDate_ID, 1);
                     #line 365 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_UseCashDisc_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_UseCashDisc_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_UseCashDisc_ID, _custTransOpen, Dynamics.AX.Application.CustTransOpen.__k_UseCashDisc_ID, 1);
                     #line 367 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The extension hook runs after every standard mapping. Extensions therefore
                     // see the values already copied and can overwrite them; moving this call
@@ -133,7 +129,7 @@ namespace Dynamics.AX.Application
                     #line 346 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The entity field and the CustTable field share the name AccountNum. The
                     // value is copied as is, with no lookup of an existing customer at this step.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AccountNum_ID, _custTable, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_AccountNum_ID, _custTable, Dynamics.AX.Application.CustTable.__k_AccountNum_ID, 1);
                     #line 348 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The extension hook runs before tracking is switched off, for the same reason
                     // as in the CustTransOpen mapping.
@@ -169,7 +165,7 @@ namespace Dynamics.AX.Application
                     #line 402 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The entity field CustomerName maps to the party field Name, so the names
                     // differ on the two sides. Renaming either field means updating this call.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CustomerName_ID, _dirPartyTable, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CustomerName_ID, _dirPartyTable, Dynamics.AX.Application.DirPartyTable.__k_Name_ID, 1);
                     #line 404 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The extension hook runs once for the base DirPartyTable view before any
                     // derived type is checked. Tracking is then switched off on the concrete
@@ -356,16 +352,16 @@ namespace Dynamics.AX.Application
                             "w_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::mapToDataSource" +
                             "_DS5", 410);
                     #line 412 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Voucher_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Voucher_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Voucher_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Voucher_ID, 1);
                     #line 413 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The currency code goes to CustTrans, while the currency amount goes to
                     // CustTransOpen. The two are mapped in different methods, so a change to one
                     // mapping does not carry over to the other.
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CurrencyCode_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_CurrencyCode_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_CurrencyCode_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_CurrencyCode_ID, 1);
                     #line 414 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Invoice_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Invoice_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Invoice_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Invoice_ID, 1);
                     #line 415 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
-                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Txt_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Txt_ID, Microsoft.Dynamics.Ax.Xpp.DatabaseFieldCategory.DataSource);
+                    this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_CustTransOpenEntity, Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity.__k_Txt_ID, _custTrans, Dynamics.AX.Application.CustTrans.__k_Txt_ID, 1);
                     #line 417 "DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp"
                     // The extension hook runs after the four standard fields, so extensions can
                     // read or override them.

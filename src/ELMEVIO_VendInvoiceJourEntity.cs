@@ -1,12 +1,10 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Pipeline;
-using Microsoft.Dynamics.Ax.Xpp.Serialization;
-using Microsoft.Dynamics.AX.Xpp.Support;
 
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.AxClass), Serializable]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerType(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView), Serializable]
+	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendInvoiceJourEntity.ELMEVIO_VendInvoiceJourEntityDebuggerProxy))]
 	public partial class ELMEVIO_VendInvoiceJourEntity : Common
 	{
 		/// <summary>
