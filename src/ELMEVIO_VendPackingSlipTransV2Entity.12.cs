@@ -252,6 +252,55 @@ namespace Dynamics.AX.Application
             }
 
             /// <summary>
+            /// Returns whether any entity field mapped to the 'InventDim' data source is set.
+            /// </summary>
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2( [System.Runtime.InteropServices.In] ELMEVIO_VendPackingSlipTransV2Entity _elmeVio_VendPackingSlipTransV2Entity,
+                                                                     [System.Runtime.InteropServices.In] string disabledConfigKey = null,
+                                                                     [System.Runtime.InteropServices.In] bool _useDefaultConfigKey = true)
+            {
+                if (_useDefaultConfigKey)
+                {
+                    disabledConfigKey = null;
+                }
+                if (_elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventDimId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_configId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_inventBatchId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventColorId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventGtdId_RU_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventLocationId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventOwnerId_RU_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventProfileId_RU_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_inventSerialId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventSiteId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventSizeId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventStatusId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_InventStyleId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_LicensePlateId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_wMSLocationId_ID) ||
+                    _elmeVio_VendPackingSlipTransV2Entity.isFieldSet(ELMEVIO_VendPackingSlipTransV2Entity.__k_wMSPalletId_ID))
+                {
+                    return true;
+                }
+                return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendPackingSlipTransV2Entity, "InventDim", disabledConfigKey);
+            }
+
+            /// <summary>
+            /// Returns whether any entity field mapped to the given data source is set.
+            /// </summary>
+            protected override bool isAnyMappedDataSourceFieldSet( [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx,
+                                                                  [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
+            {
+                switch (_dataSourceCtx.id())
+                {
+                    case 2: // InventDim
+                        return this.isAnyMappedDataSourceFieldSet_DS2(getMapTableOrEmpty<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord() ?? new Microsoft.Dynamics.Ax.Xpp.Common()));
+                    case 4: // PurchTable
+                        return this.isAnyMappedDataSourceFieldSet_DS4(getMapTableOrEmpty<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord() ?? new Microsoft.Dynamics.Ax.Xpp.Common()));
+                }
+                return this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+            }
+
+            /// <summary>
             /// Returns whether any of the view fields in the entity have changed.
             /// </summary>
             protected override bool hasDataSourceRecordChanged(

@@ -121,14 +121,17 @@ namespace ELMEVIO.Tests
         [Fact]
         public void OptionalDataSourceWithNothingSetWritesNoRow()
         {
-            int exitCode = Import.Run("ELMEVIO_VendPackingSlipTransEntity", out string output,
-                "insert PackingSlipId=PS-1; SourceDocumentLine=501; ItemId=A1; Qty=10");
+            int exitCode = Import.Run("ELMEVIO_VendPackingSlipTransV2Entity", out string output,
+                "insert SourceDocumentLine=601; ItemId=B1; OrigPurchid=PO-6",
+                "insert SourceDocumentLine=602; ItemId=B2");
 
             Assert.True(exitCode == 0, output);
-            Assert.Single(InMemoryDatabase.Rows("VendPackingSlipTrans"));
-            Assert.Empty(InMemoryDatabase.Rows("EcoResCategory"));
+            var lines = InMemoryDatabase.Rows("VendPackingSlipTrans");
+            Assert.Equal("PO-6", lines[0]["OrigPurchid"]);
+            lines[1].TryGetValue("OrigPurchid", out object purchId);
+            Assert.True(string.IsNullOrEmpty((string)purchId));
+            Assert.Single(InMemoryDatabase.Rows("PurchTable"));
             Assert.Empty(InMemoryDatabase.Rows("InventDim"));
-            Assert.Empty(InMemoryDatabase.Rows("PurchTable"));
         }
 
         [Fact]
