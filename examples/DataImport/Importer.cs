@@ -86,6 +86,7 @@ namespace DataImport
             if (operation == "insert")
             {
                 entity = (Common)Activator.CreateInstance(entityType);
+                inserted.Add(entity);
             }
             else if (operation == "update" || operation == "delete")
             {
@@ -169,7 +170,6 @@ namespace DataImport
                 {
                     case "insert":
                         entity.insert();
-                        inserted.Add(entity);
                         break;
                     case "update":
                         entity.update();
