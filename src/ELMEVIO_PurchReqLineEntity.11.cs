@@ -3,9 +3,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Collections;
-    using Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity;
-    using Microsoft.Dynamics.Ax.Xpp.MorphX.Persistence;
     
     
     public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common
@@ -14,9 +11,9 @@ namespace Dynamics.AX.Application
         {
         
             private bool validateDataSource_DS1(
-                    [In] Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity.DataEntityRuntimeContext _entityCtx, 
+                    [In] DataEntityRuntimeContext _entityCtx, 
                     [In] Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity _elmeVio_PurchReqLineEntity, 
-                    [In] Microsoft.Dynamics.Ax.Xpp.MorphX.DataEntity.DataEntityDataSourceRuntimeContext _dataSourceCtx, 
+                    [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, 
                     [In] PurchReqLine _purchReqLine)
             {
                 System.Boolean returnValue;

@@ -1,6 +1,5 @@
 using global::System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using System.Runtime.InteropServices;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
@@ -8,7 +7,7 @@ namespace Dynamics.AX.Application
 {
 	public partial class ELMEVIO_VendPackingSlipTransV2Entity : Microsoft.Dynamics.Ax.Xpp.Common
 	{
-		private partial class __Persister__ : global::Dynamics.AX.Application.SysDataEntityPersister
+		private partial class __Persister__ : SysDataEntityPersister
 		{
 			/// <summary>
 			/// Copies the saved parent keys onto the receipt line: InventDim.inventDimId into
@@ -151,12 +150,12 @@ namespace Dynamics.AX.Application
 							inventDim = new InventDim();
 							inventDim.SetNullCursor();
 						}
-						// When no InventDim field is set, a pending update or create is dropped to
+						// When no InventDim field is set, a pending update or insert is dropped to
 						// None, so an empty dimension record is neither written nor overwritten. A
 						// Delete operation is left as it is.
 						if (!this.isAnyFieldSet_DS2(inventDim, dataEntityDataSourceRuntimeContext, _entityCtx))
 						{
-							if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Create)
+							if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Insert)
 							{
 								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
 							}
@@ -170,11 +169,11 @@ namespace Dynamics.AX.Application
 								buffer2.SetNullCursor();
 							}
 							// A RecId of 0 means the buffer holds no stored row, so an update is
-							// switched to a create. A blank dimension record is therefore inserted
+							// switched to an insert. A blank dimension record is therefore inserted
 							// instead of an update that matches nothing.
 							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer2.RecId, 0))
 							{
-								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Create);
+								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 							}
 						}
 						((DataEntityPersister)this).saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);
@@ -205,10 +204,10 @@ namespace Dynamics.AX.Application
 								purchTable.SetNullCursor();
 							}
 							// Same rule as for InventDim: an order with no fields set is not
-							// written, and an update on a buffer with RecId 0 becomes a create.
+							// written, and an update on a buffer with RecId 0 becomes an insert.
 							if (!this.isAnyFieldSet_DS4(purchTable, dataEntityDataSourceRuntimeContext, _entityCtx))
 							{
-								if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Create)
+								if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update || dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Insert)
 								{
 									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
 								}
@@ -223,7 +222,7 @@ namespace Dynamics.AX.Application
 								}
 								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer4.RecId, 0))
 								{
-									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Create);
+									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 								}
 							}
 							((DataEntityPersister)this).saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);
