@@ -120,6 +120,7 @@ namespace DataImport
             // The row lands in the staging table first, typed as the staging table has it.
             Common source;
             Common staging = null;
+            string field = null;
             try
             {
                 source = staging = stagingType == null ? null : (Common)Activator.CreateInstance(stagingType);
@@ -129,6 +130,7 @@ namespace DataImport
                 }
                 foreach (var value in values)
                 {
+                    field = value.Key;
                     PropertyInfo property = source.GetType().GetProperty(value.Key);
                     if (property == null || !property.CanWrite || (staging != null && StagingOnlyFields.Contains(value.Key)))
                     {
@@ -140,7 +142,7 @@ namespace DataImport
             }
             catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException)
             {
-                output.WriteLine($"  Error: {e.Message}");
+                output.WriteLine($"  Error: {field}: {e.Message}");
                 return false;
             }
             if (staging != null)
