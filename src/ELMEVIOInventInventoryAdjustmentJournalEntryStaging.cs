@@ -7,7 +7,7 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-  [CompilerTypeAttribute((CompilerElementType) 2)]
+  [CompilerTypeAttribute(CompilerElementType.Table)]
   [DebuggerTypeProxy(typeof (ELMEVIOInventInventoryAdjustmentJournalEntryStaging.ELMEVIOInventInventoryAdjustmentJournalEntryStagingDebuggerProxy))]
   [Serializable]
   public class ELMEVIOInventInventoryAdjustmentJournalEntryStaging : Common

@@ -8,7 +8,7 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application {
 	[Serializable]
-	[CompilerTypeAttribute((CompilerElementType)2)]
+	[CompilerTypeAttribute(CompilerElementType.Table)]
 	[DebuggerTypeProxy(typeof(ELMEVIOInventSumStaging.ELMEVIOInventSumStagingDebuggerProxy))]
 	public class ELMEVIOInventSumStaging : Common {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

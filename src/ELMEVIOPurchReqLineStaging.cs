@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     using System.CodeDom.Compiler;
     using System.Diagnostics;
 
-    [CompilerTypeAttribute((CompilerElementType) 2)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [Serializable, DebuggerTypeProxyAttribute(typeof(ELMEVIOPurchReqLineStaging.ELMEVIOPurchReqLineStagingDebuggerProxy))]
     public class ELMEVIOPurchReqLineStaging : Common
     {
