@@ -1,6 +1,6 @@
 // Stand-in of the host runtime: the host's small application classes that the project's entities call
-// (DictTable, DataCursorState, EcoResAttributeDefaultValueHelper, NumberSeq, SysComputedColumn, SysQuery,
-// XppSessionStaticVariableHelper and the trace segment XppExecutionTraceSegments.ClassMethod), plainly and in memory.
+// (DictTable, EcoResAttributeDefaultValueHelper, NumberSeq, SysComputedColumn, SysQuery and
+// XppSessionStaticVariableHelper), plainly and in memory.
 namespace Dynamics.AX.Application
 {
     using System;
@@ -33,11 +33,6 @@ namespace Dynamics.AX.Application
             }
             return null;
         }
-    }
-
-    public enum DataCursorState
-    {
-        Null,
     }
 
     // The default value of an attribute type. The stand-in holds no default values and no rules for them.
@@ -119,17 +114,6 @@ namespace Dynamics.AX.Application
         public static void SetObjectInSession(object key, object value)
         {
             objects[key] = value;
-        }
-    }
-
-    public static class XppExecutionTraceSegments
-    {
-        // A trace point in a class method, by its place in the source.
-        public class ClassMethod
-        {
-            public ClassMethod(string sourcePath, string className, string methodName, uint line, int column)
-            {
-            }
         }
     }
 }

@@ -22,7 +22,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private bool tracking = true;
         private HashSet<int> skippedFields;
         private Dictionary<int, Common> viewDataSources;
-        private Dictionary<string, Stack<int>> cocCounters;
         private int findTableId;
         private exprNode where;
         // Set when this buffer is a map cast over another record (CastHelper.CastCommon):
@@ -43,8 +42,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public object Cursor { get; set; }
-
-        public object CursorState { get; set; }
 
         public bool NullCursor { get; set; }
 
@@ -334,7 +331,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             copy.setFields = new HashSet<int>(setFields);
             copy.skippedFields = null;
             copy.viewDataSources = null;
-            copy.cocCounters = null;
             copy.where = null;
             return copy;
         }
@@ -483,30 +479,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         protected virtual string getDataEntityWritableDataSourceIds()
         {
             return "";
-        }
-
-        // Chain-of-command recursion counters, a stack per method name.
-        public Stack<int> CurrentCoCRecursionCounter(string methodName)
-        {
-            if (cocCounters == null)
-            {
-                cocCounters = new Dictionary<string, Stack<int>>();
-            }
-            Stack<int> counter;
-            if (!cocCounters.TryGetValue(methodName, out counter))
-            {
-                counter = new Stack<int>();
-                cocCounters[methodName] = counter;
-            }
-            return counter;
-        }
-
-        public void RemoveCurrentCoCRecursionCounter(string methodName)
-        {
-            if (cocCounters != null)
-            {
-                cocCounters.Remove(methodName);
-            }
         }
     }
 }
