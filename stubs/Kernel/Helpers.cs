@@ -148,13 +148,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    // The fields of a select's aggregation list; the stand-in's selects always load whole rows.
     public class FieldList
     {
-        private readonly List<int> fieldIds = new List<int>();
-
         public void Add(int fieldId, int arrayIndex)
         {
-            fieldIds.Add(fieldId);
         }
     }
 
