@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
 
                 // Only InvoiceAccount is mapped from the customer source; OrderAccount comes from
                 // the invoice header in the method above.
-                isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustInvoiceTransEntity, ELMEVIO_CustInvoiceTransEntity.__k_InvoiceAccount_ID, "ELMEVIO_CustInvoiceTransEntity.InvoiceAccount", _custTable, CustTable.__k_InvoiceAccount_ID, false, false, true, 1) && isValid;
+                isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustInvoiceTransEntity, ELMEVIO_CustInvoiceTransEntity.__k_InvoiceAccount_ID, "ELMEVIO_CustInvoiceTransEntity.InvoiceAccount", _custTable, CustTable.__k_AccountNum_ID, false, false, true, 1) && isValid;
                 isValid = this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustInvoiceTransEntity, _dataSourceCtx, _custTable) && isValid;
 
                 ret = isValid;

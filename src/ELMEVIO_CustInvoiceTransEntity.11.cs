@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                         "", 1230);
                     //
                     // Map from ELMEVIO_CustInvoiceTransEntity._EntityViewDataSource._CustTable.<DataEntityProperty> to ELMEVIO_CustInvoiceTransEntity.<InvoiceAccount_>:
-                    mapDataSourceFieldToEntityField(_custTable, CustTable.__k_InvoiceAccount_ID, _elmeVio_CustInvoiceTransEntity, ELMEVIO_CustInvoiceTransEntity.__k_InvoiceAccount_ID, false);
+                    mapDataSourceFieldToEntityField(_custTable, CustTable.__k_AccountNum_ID, _elmeVio_CustInvoiceTransEntity, ELMEVIO_CustInvoiceTransEntity.__k_InvoiceAccount_ID, false);
                     //
                     // Map for datasource (DataEntityDataSourceName '_DS3'):
                     mapFromDataSourceExtensions(_dataSourceCtx, _custTable, _elmeVio_CustInvoiceTransEntity);

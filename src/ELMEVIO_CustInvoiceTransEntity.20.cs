@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::mapToMatchingRecord_DS3", 2411u);
                     {
-                        this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, CustTable.__k_InvoiceAccount_ID, _matchingRecord, CustTable.__k_InvoiceAccount_ID, 1);
+                        this.mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _custTable, CustTable.__k_AccountNum_ID, _matchingRecord, CustTable.__k_AccountNum_ID, 1);
                         // The hook sits between the two field copies. Extensions see the invoice
                         // account already copied, and the party field not yet copied. An extension
                         // that sets the party field may have its value replaced by the next line.

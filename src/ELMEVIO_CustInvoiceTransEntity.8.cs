@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
                         _elmeVio_CustInvoiceTransEntity,
                         ELMEVIO_CustInvoiceTransEntity.__k_InvoiceAccount_ID,
                         _custTable,
-                        CustTable.__k_InvoiceAccount_ID,
+                        CustTable.__k_AccountNum_ID,
                         1);
                     // Hooks run after the standard mapping, then tracking is turned off, in the
                     // same order as for the header.

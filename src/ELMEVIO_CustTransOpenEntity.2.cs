@@ -304,9 +304,8 @@ namespace Dynamics.AX.Application
                         _dirCustTable = new Dynamics.AX.Application.CustTable();
                         _dirCustTable.SetNullCursor();
                     }
-                    // AccountNum is first taken from CustTable. It is then overwritten from
-                    // CustTrans below whenever the two differ, so the CustTrans account is the one
-                    // that is kept. The value is cut to the length of the CustAccount type. For
+                    // AccountNum is taken from CustTable, and only from it; CustTrans gives the
+                    // RefRecId below. The value is cut to the length of the CustAccount type. For
                     // example, a source value longer than CustAccount allows is stored truncated
                     // rather than rejected here.
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_custTransOpen.AccountNum, _dirCustTable.AccountNum))
@@ -328,10 +327,6 @@ namespace Dynamics.AX.Application
                     {
                         _dirCustTrans = new Dynamics.AX.Application.CustTrans();
                         _dirCustTrans.SetNullCursor();
-                    }
-                    if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_custTransOpen.AccountNum, _dirCustTrans.AccountNum))
-                    {
-                        _custTransOpen.AccountNum = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_dirCustTrans.AccountNum, "CustAccount");
                     }
                     // RefRecId links the open entry to its transaction. If the CustTrans buffer is
                     // empty, a null cursor is used in its place and its RecId is copied instead.

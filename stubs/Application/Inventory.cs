@@ -1012,9 +1012,10 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_LicensePlateId_ID); }
             set { this.FieldSet(value, __k_LicensePlateId_ID); }
         }
+        // The hash of the buffer's own dimension values, so that a lookup by it finds the row of the same values.
         public object SHA1HashHex
         {
-            get { return (object)this.Field(__k_SHA1HashHex_ID); }
+            get { return InventInventoryDimensionEntityFieldsMapping.Hash(this); }
             set { this.FieldSet(value, __k_SHA1HashHex_ID); }
         }
         public string configId

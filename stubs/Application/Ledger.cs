@@ -43,9 +43,9 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_Name_ID); }
             set { this.FieldSet(value, __k_Name_ID); }
         }
-        public object PrimaryForLegalEntity
+        public long PrimaryForLegalEntity
         {
-            get { return (object)this.Field(__k_PrimaryForLegalEntity_ID); }
+            get { return (long)this.Field(__k_PrimaryForLegalEntity_ID); }
             set { this.FieldSet(value, __k_PrimaryForLegalEntity_ID); }
         }
     }
@@ -293,9 +293,9 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_Description_ID); }
             set { this.FieldSet(value, __k_Description_ID); }
         }
-        public object HashKey
+        public System.Guid HashKey
         {
-            get { return (object)this.Field(__k_HashKey_ID); }
+            get { return (System.Guid)this.Field(__k_HashKey_ID); }
             set { this.FieldSet(value, __k_HashKey_ID); }
         }
         public int IsDraft

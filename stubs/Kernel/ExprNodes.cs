@@ -85,7 +85,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 return Values.Same(fieldValue, Read(otherField, row));
             }
             object value = ((valueNode)other).value ?? field.record.FieldDefault(field.fieldId);
-            // A record reference that is not set (RecId 0) names no row: alone, or beside the
+            // A record reference or a key Guid that is not set (0, empty) names no row: alone, or beside the
             // company only, it matches nothing, so that a foreign key still unset at the find
             // never matches a row holding 0. Beside a set key value (a string or a reference) it
             // is a part of that key and matches a row holding 0, as a database does.
@@ -130,7 +130,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static bool IsUnsetReference(object value)
         {
-            return value is long && (long)value == 0;
+            return (value is long && (long)value == 0) || (value is Guid && (Guid)value == Guid.Empty);
         }
 
         private static bool IsNumber(object value)

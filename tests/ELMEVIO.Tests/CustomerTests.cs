@@ -47,6 +47,7 @@ namespace ELMEVIO.Tests
             var open = Assert.Single(InMemoryDatabase.Rows("CustTransOpen"));
             Assert.Equal(75m, open["AmountCur"]);
             Assert.Equal(trans["RecId"], open["RefRecId"]);
+            Assert.Equal("C001", open["AccountNum"]);
         }
 
         [Fact]
@@ -90,9 +91,9 @@ namespace ELMEVIO.Tests
         public void CustInvoiceTransWritesLinesWithItemAndDimension()
         {
             int exitCode = Import.Run("ELMEVIO_CustInvoiceTransEntity", out string output,
-                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=1; ItemId=A0001; ItemName=Widget; Qty=2; LineAmount=20; InventSiteId=1",
-                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=2; Qty=1; LineAmount=10",
-                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=3; LineAmount=99",
+                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=1; ItemId=A0001; ItemName=Widget; Qty=2; LineAmount=20; InventSiteId=1; InvoiceAccount=C001",
+                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=2; Qty=1; LineAmount=10; InvoiceAccount=C002",
+                "insert InvoiceId=CI-1; InvoiceDate=2026-03-01; LineNum=3; LineAmount=99; InvoiceAccount=C001",
                 "update 2 Qty=4; LineAmount=40",
                 "delete 3");
 
@@ -108,6 +109,8 @@ namespace ELMEVIO.Tests
             Assert.Equal("CI-1", lines[1]["InvoiceId"]);
             Assert.Equal(4m, lines[1]["Qty"]);
             Assert.Equal(40m, lines[1]["LineAmount"]);
+            Assert.Equal(new[] { "C001", "C002" }, InMemoryDatabase.Rows("CustTable").Select(c => c["AccountNum"]));
+            Assert.Equal(new[] { "C001", "C002", "C001" }, InMemoryDatabase.Rows("CustInvoiceJour").Select(j => j["InvoiceAccount"]));
         }
 
         [Fact]

@@ -23,11 +23,13 @@ namespace ELMEVIO.Tests
             int exitCode = Import.Run("ELMEVIO_InventTransEntity", out string output,
                 "insert ItemId=A0001; ItemName=Bolt M6; inventDimId=DIM-001; InventSiteId=S1; InventLocationId=W1; InventTransOriginInventTransId=LOT-001; OriginReferenceId=PO-001; Qty=10",
                 "insert ItemId=A0002; inventDimId=DIM-002; InventSiteId=S1; InventLocationId=W2; InventTransOriginInventTransId=LOT-002; Qty=-3",
+                "insert ItemId=A0001; InventSiteId=S1; InventLocationId=W1; InventTransOriginInventTransId=LOT-003; Qty=1",
                 "update 1 Qty=12; CostAmountPosted=30.60",
                 "delete 2");
 
             Assert.True(exitCode == 0, output);
-            var trans = Assert.Single(InMemoryDatabase.Rows("InventTrans"));
+            Assert.Equal("DIM-001", InMemoryDatabase.Rows("InventTrans").Last()["inventDimId"]);
+            var trans = InMemoryDatabase.Rows("InventTrans").First();
             Assert.Equal(12m, trans["Qty"]);
             Assert.Equal(30.60m, trans["CostAmountPosted"]);
             Assert.Equal("A0001", trans["ItemId"]);

@@ -96,14 +96,17 @@ namespace ELMEVIO.Tests
             int exitCode = Import.Run("ELMEVIO_DimensionFocusBalanceEntity", out string output,
                 "insert DimensionSet=MainAccount-Department; Company=USMF; FocusLedgerDimension=5637160001; AccountingDate=2024-01-31; DebitAccountingCurrencyAmount=1500.00",
                 "insert DimensionSet=MainAccount-Department; Company=USMF; FocusLedgerDimension=5637160002; AccountingDate=2024-01-31; DebitAccountingCurrencyAmount=200.00",
+                "insert DimensionSet=Region-ProductLine; Company=BEBR; FocusLedgerDimension=5637160001; AccountingDate=2024-01-31; DebitAccountingCurrencyAmount=20.00",
                 "update 1 DebitAccountingCurrencyAmount=1550.00",
                 "delete 2");
 
             Assert.True(exitCode == 0, output);
-            var balance = Assert.Single(InMemoryDatabase.Rows("DimensionFocusBalance"));
-            Assert.Equal(1550.00m, balance["DebitAccountingCurrencyAmount"]);
-            Assert.Equal(InMemoryDatabase.Rows("Ledger").Single()["RecId"], balance["Ledger"]);
-            Assert.Equal(InMemoryDatabase.Rows("DimensionHierarchy").Single()["RecId"], balance["FocusDimensionHierarchy"]);
+            var balances = InMemoryDatabase.Rows("DimensionFocusBalance");
+            Assert.Equal(1550.00m, balances[0]["DebitAccountingCurrencyAmount"]);
+            Assert.Equal(new[] { "USMF", "BEBR" }, InMemoryDatabase.Rows("Ledger").Select(l => l["Name"]));
+            Assert.Equal(new[] { "MainAccount-Department", "Region-ProductLine" }, InMemoryDatabase.Rows("DimensionHierarchy").Select(h => h["Name"]));
+            Assert.Equal(InMemoryDatabase.Rows("Ledger").Select(l => l["RecId"]), balances.Select(b => b["Ledger"]));
+            Assert.Equal(InMemoryDatabase.Rows("DimensionHierarchy").Select(h => h["RecId"]), balances.Select(b => b["FocusDimensionHierarchy"]));
         }
 
         [Fact]
