@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 namespace Dynamics.AX.Application
 {
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [CompilerTypeAttribute((CompilerElementType)2)]
     [DebuggerTypeProxy(typeof(ELMEVIOEcoResProductBarcodeStaging.ELMEVIOEcoResProductBarcodeStagingDebuggerProxy))]
     public class ELMEVIOEcoResProductBarcodeStaging : Common
     {

@@ -7,7 +7,7 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application
 {
-  [CompilerTypeAttribute(CompilerElementType.Table)]
+  [CompilerTypeAttribute((CompilerElementType) 2)]
   [DebuggerTypeProxy(typeof (ELMEVIOInventInventoryAdjustmentJournalEntryStaging.ELMEVIOInventInventoryAdjustmentJournalEntryStagingDebuggerProxy))]
   [Serializable]
   public class ELMEVIOInventInventoryAdjustmentJournalEntryStaging : Common

@@ -8,7 +8,7 @@ using System.Diagnostics;
 
 namespace Dynamics.AX.Application {
 	[Serializable]
-	[CompilerTypeAttribute(CompilerElementType.Table)]
+	[CompilerTypeAttribute((CompilerElementType)2)]
 	[DebuggerTypeProxy(typeof(ELMEVIOInventSumStaging.ELMEVIOInventSumStagingDebuggerProxy))]
 	public class ELMEVIOInventSumStaging : Common {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]

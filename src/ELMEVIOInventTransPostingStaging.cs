@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using System.Diagnostics;
     
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [CompilerTypeAttribute((CompilerElementType)2)]
     [DebuggerTypeProxy(typeof(ELMEVIOInventTransPostingStaging.ELMEVIOInventTransPostingStagingDebuggerProxy))]
     public class ELMEVIOInventTransPostingStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {

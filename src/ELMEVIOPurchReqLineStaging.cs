@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application
     using System.CodeDom.Compiler;
     using System.Diagnostics;
 
-    [CompilerTypeAttribute(CompilerElementType.Table)]
+    [CompilerTypeAttribute((CompilerElementType) 2)]
     [Serializable, DebuggerTypeProxyAttribute(typeof(ELMEVIOPurchReqLineStaging.ELMEVIOPurchReqLineStagingDebuggerProxy))]
     public class ELMEVIOPurchReqLineStaging : Common
     {

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
 {
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIOVendInvoiceTransStaging.ELMEVIOVendInvoiceTransStagingDebuggerProxy))]
     [System.Serializable()]
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
+    [CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
     public class ELMEVIOVendInvoiceTransStaging : Microsoft.Dynamics.Ax.Xpp.Common
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
 
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute((CompilerElementType)2)]
     [DebuggerTypeProxy(typeof(ELMEVIO_BankAccountTransEntity.ELMEVIO_BankAccountTransEntityDebuggerProxy))]
     public partial class ELMEVIO_BankAccountTransEntity : Common
     {

@@ -1,7 +1,7 @@
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)2)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_CustInvoiceJourEntity.ELMEVIO_CustInvoiceJourEntityDebuggerProxy))]
     public partial class ELMEVIO_CustInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
 
             private bool hasDataSourceRecordChanged_DS3(CustTable _originalRecord, CustTable _updatedRecord)
             {
-                return !EqualHelper.Equal(_originalRecord.InvoiceAccount, _updatedRecord.InvoiceAccount);
+                return !EqualHelper.Equal(_originalRecord.AccountNum, _updatedRecord.AccountNum);
             }
 
             private bool hasDataSourceRecordChanged_DS4(DirPartyTable _originalRecord, DirPartyTable _updatedRecord)

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
 
     [Serializable]
-    [CompilerType(CompilerElementType.DataEntityView)]
+    [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(ELMEVIO_CustTransEntity.ELMEVIO_CustTransEntityDebuggerProxy))]
     public partial class ELMEVIO_CustTransEntity : Common
     {

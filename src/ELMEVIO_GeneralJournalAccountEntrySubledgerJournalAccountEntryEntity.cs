@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
     /// The <c>ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity</c> class is the base class for data entity <c>ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity</c>.
     /// </summary>
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntityDebuggerProxy))]
     public class ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity : Common
     {

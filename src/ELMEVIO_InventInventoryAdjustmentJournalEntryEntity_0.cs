@@ -11,7 +11,7 @@ using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 namespace Dynamics.AX.Application
 {
     [Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(Dynamics.AX.Application.ELMEVIO_InventInventoryAdjustmentJournalEntryEntity.ELMEVIO_InventInventoryAdjustmentJournalEntryEntityDebuggerProxy))]
     public partial class ELMEVIO_InventInventoryAdjustmentJournalEntryEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
     [System.SerializableAttribute]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventPostingEntity.ELMEVIO_InventPostingEntityDebuggerProxy))]
     public partial class ELMEVIO_InventPostingEntity : Common
     {

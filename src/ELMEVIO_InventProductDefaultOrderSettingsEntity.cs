@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     
     
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(ELMEVIO_InventProductDefaultOrderSettingsEntity.ELMEVIO_InventProductDefaultOrderSettingsEntityDebuggerProxy))]
     public partial class ELMEVIO_InventProductDefaultOrderSettingsEntity : Common
     {

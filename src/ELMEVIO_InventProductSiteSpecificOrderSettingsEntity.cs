@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 {
     #region Classes
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_InventProductSiteSpecificOrderSettingsEntity.ELMEVIO_InventProductSiteSpecificOrderSettingsEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [System.Serializable]
     public partial class ELMEVIO_InventProductSiteSpecificOrderSettingsEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

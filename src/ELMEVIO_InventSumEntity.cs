@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.Ax.Xpp;
     
     
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType=Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(ELMEVIO_InventSumEntity.ELMEVIO_InventSumEntityDebuggerProxy))]
     [Serializable()]
     public partial class ELMEVIO_InventSumEntity : Microsoft.Dynamics.Ax.Xpp.Common

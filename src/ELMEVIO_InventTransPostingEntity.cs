@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     
     [System.SerializableAttribute()]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_InventTransPostingEntity.ELMEVIO_InventTransPostingEntityDebuggerProxy))]
     public class ELMEVIO_InventTransPostingEntity : Common
     {

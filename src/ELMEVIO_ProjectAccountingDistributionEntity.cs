@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
 
     [Serializable]
-    [CompilerType(CompilerElementType.DataEntityView), DebuggerTypeProxy(typeof(ELMEVIO_ProjectAccountingDistributionEntity.ELMEVIO_ProjectAccountingDistributionEntityDebuggerProxy))]
+    [CompilerType(CompilerElementType.Table), DebuggerTypeProxy(typeof(ELMEVIO_ProjectAccountingDistributionEntity.ELMEVIO_ProjectAccountingDistributionEntityDebuggerProxy))]
     public partial class ELMEVIO_ProjectAccountingDistributionEntity : Common
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

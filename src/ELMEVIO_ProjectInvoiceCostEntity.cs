@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.DataEntityView)]
+    [CompilerType(CompilerElementType.Table)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceCostEntity.ELMEVIO_ProjectInvoiceCostEntityDebuggerProxy))]
     [Serializable]
     public class ELMEVIO_ProjectInvoiceCostEntity : Common

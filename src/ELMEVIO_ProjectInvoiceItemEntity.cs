@@ -6,7 +6,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 namespace Dynamics.AX.Application
 {
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType = Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table)]
 	[DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceItemEntity.ELMEVIO_ProjectInvoiceItemEntityDebuggerProxy))]
 	[Serializable]
 	public partial class ELMEVIO_ProjectInvoiceItemEntity : Microsoft.Dynamics.Ax.Xpp.Common

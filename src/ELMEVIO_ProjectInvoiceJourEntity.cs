@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application
 	/// entity in the application.
 	/// </para>
 	/// </summary>
-	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
 	[System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_ProjectInvoiceJourEntity.ELMEVIO_ProjectInvoiceJourEntityDebuggerProxy))]
 	[System.SerializableAttribute()]
 	public partial class ELMEVIO_ProjectInvoiceJourEntity : Microsoft.Dynamics.Ax.Xpp.Common

@@ -5,7 +5,7 @@ namespace Dynamics.AX.Application
     
     
     [System.Diagnostics.DebuggerTypeProxyAttribute(typeof(ELMEVIO_PurchReqLineEntity.ELMEVIO_PurchReqLineEntityDebuggerProxy))]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(2)))]
     [System.SerializableAttribute()]
     public partial class ELMEVIO_PurchReqLineEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

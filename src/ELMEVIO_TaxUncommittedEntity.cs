@@ -5,7 +5,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [Serializable]
-    [CompilerType(CompilerElementType.DataEntityView)]
+    [CompilerType(CompilerElementType.Table)]
     [DebuggerTypeProxy(typeof(ELMEVIO_TaxUncommittedEntity.ELMEVIO_TaxUncommittedEntityDebuggerProxy))]
     public partial class ELMEVIO_TaxUncommittedEntity : Common
     {

@@ -16,7 +16,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.View)]
     [System.Serializable]
     [DebuggerTypeProxy(typeof(ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity.ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntityDebuggerProxy))]
     public partial class ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity : Common

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The ELMEVIO_VendBankAccountEntity class extends Microsoft.Dynamics.Ax.Xpp.Common based class.
     /// </summary>
-    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView),
+    [CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Table),
         DebuggerTypeProxy(typeof(ELMEVIO_VendBankAccountEntity.ELMEVIO_VendBankAccountEntityDebuggerProxy)),
         Serializable]
     public partial class ELMEVIO_VendBankAccountEntity : Microsoft.Dynamics.Ax.Xpp.Common

@@ -8,7 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [
-        CompilerTypeAttribute(CompilerElementType.DataEntityView)
+        CompilerTypeAttribute(CompilerElementType.Table)
     ]
     [DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendInvoiceTransEntity.ELMEVIO_VendInvoiceTransEntityDebuggerProxy))]
     [SerializableAttribute()]

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     
     
     [Serializable]
-    [CompilerTypeAttribute(CompilerElementType.DataEntityView)]
+    [CompilerTypeAttribute((CompilerElementType)2)]
     [DebuggerTypeProxyAttribute(typeof(ELMEVIO_VendPackingSlipTransV2Entity.ELMEVIO_VendPackingSlipTransV2EntityDebuggerProxy))]
     public partial class ELMEVIO_VendPackingSlipTransV2Entity : Common
     {

@@ -3,7 +3,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     [System.Serializable]
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.DataEntityView)]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType) 2)]
     [System.Diagnostics.DebuggerTypeProxy(typeof(ELMEVIO_VendTransEntity.ELMEVIO_VendTransEntityDebuggerProxy))]
     public partial class ELMEVIO_VendTransEntity : Microsoft.Dynamics.Ax.Xpp.Common
     {

@@ -23,16 +23,6 @@ namespace Dynamics.AX.Application
         public AssetTable() : base(__k_AssetTableId)
         {
         }
-        public AssetTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public AssetTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new AssetTable();
-        }
         public override int __tablehandle()
         {
             return __k_AssetTableId;
@@ -69,16 +59,6 @@ namespace Dynamics.AX.Application
         }
         public AssetBook() : base(__k_AssetBookId)
         {
-        }
-        public AssetBook(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public AssetBook(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new AssetBook();
         }
         public override int __tablehandle()
         {
@@ -168,16 +148,6 @@ namespace Dynamics.AX.Application
         }
         public AssetTrans() : base(__k_AssetTransId)
         {
-        }
-        public AssetTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public AssetTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new AssetTrans();
         }
         public override int __tablehandle()
         {
@@ -372,16 +342,6 @@ namespace Dynamics.AX.Application
         }
         public BankAccountTable() : base(__k_BankAccountTableId)
         {
-        }
-        public BankAccountTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public BankAccountTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new BankAccountTable();
         }
         public override int __tablehandle()
         {
@@ -896,16 +856,6 @@ namespace Dynamics.AX.Application
         }
         public BankAccountTrans() : base(__k_BankAccountTransId)
         {
-        }
-        public BankAccountTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public BankAccountTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new BankAccountTrans();
         }
         public override int __tablehandle()
         {

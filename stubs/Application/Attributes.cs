@@ -4,21 +4,6 @@ namespace Dynamics.AX.Application
 {
     using System;
 
-    public class XppCompilerAttribute : Attribute
-    {
-    }
-
-    public class XppSerializableAttribute : Attribute
-    {
-    }
-
-    public class ClassNameDebuggerTypeProxyAttribute : Attribute
-    {
-        public ClassNameDebuggerTypeProxyAttribute(Type proxyType)
-        {
-        }
-    }
-
     public class SysODataActionAttribute : Attribute
     {
         public SysODataActionAttribute(string name, bool value)

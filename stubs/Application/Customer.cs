@@ -10,28 +10,16 @@ namespace Dynamics.AX.Application
     {
         public static readonly int __k_CustTableId;
         public static readonly int __k_AccountNum_ID;
-        public static readonly int __k_InvoiceAccount_ID;
         public static readonly int __k_Party_ID;
         static CustTable()
         {
             __k_CustTableId = PredefinedFunctions.Tablename2id("CustTable");
             ReflectionCallHelper.InitializeXppType("CustTable");
             __k_AccountNum_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "AccountNum");
-            __k_InvoiceAccount_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "InvoiceAccount");
             __k_Party_ID = PredefinedFunctions.Fieldname2id(__k_CustTableId, "Party");
         }
         public CustTable() : base(__k_CustTableId)
         {
-        }
-        public CustTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustTable();
         }
         public override int __tablehandle()
         {
@@ -41,11 +29,6 @@ namespace Dynamics.AX.Application
         {
             get { return (string)this.Field(__k_AccountNum_ID); }
             set { this.FieldSet(value, __k_AccountNum_ID); }
-        }
-        public string InvoiceAccount
-        {
-            get { return (string)this.Field(__k_InvoiceAccount_ID); }
-            set { this.FieldSet(value, __k_InvoiceAccount_ID); }
         }
         public long Party
         {
@@ -224,16 +207,6 @@ namespace Dynamics.AX.Application
         public CustTrans() : base(__k_CustTransId)
         {
         }
-        public CustTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustTrans();
-        }
         public override int __tablehandle()
         {
             return __k_CustTransId;
@@ -331,16 +304,6 @@ namespace Dynamics.AX.Application
         public CustTransOpen() : base(__k_CustTransOpenId)
         {
         }
-        public CustTransOpen(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustTransOpen(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustTransOpen();
-        }
         public override int __tablehandle()
         {
             return __k_CustTransOpenId;
@@ -430,16 +393,6 @@ namespace Dynamics.AX.Application
         }
         public CustSettlement() : base(__k_CustSettlementId)
         {
-        }
-        public CustSettlement(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustSettlement(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustSettlement();
         }
         public override int __tablehandle()
         {
@@ -677,16 +630,6 @@ namespace Dynamics.AX.Application
         }
         public CustInvoiceJour() : base(__k_CustInvoiceJourId)
         {
-        }
-        public CustInvoiceJour(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustInvoiceJour(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustInvoiceJour();
         }
         public override int __tablehandle()
         {
@@ -927,16 +870,6 @@ namespace Dynamics.AX.Application
         public CustInvoiceTrans() : base(__k_CustInvoiceTransId)
         {
         }
-        public CustInvoiceTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CustInvoiceTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CustInvoiceTrans();
-        }
         // The host numbers each new invoice line in the order lines are created; the entities find a line by its
         // invoice, invoice date and that number.
         public override void __doInsert()
@@ -1000,16 +933,6 @@ namespace Dynamics.AX.Application
         }
         public SalesTable() : base(__k_SalesTableId)
         {
-        }
-        public SalesTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public SalesTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new SalesTable();
         }
         public override int __tablehandle()
         {

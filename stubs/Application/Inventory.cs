@@ -263,16 +263,6 @@ namespace Dynamics.AX.Application
         public InventTable() : base(__k_InventTableId)
         {
         }
-        public InventTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventTable();
-        }
         public override int __tablehandle()
         {
             return __k_InventTableId;
@@ -933,16 +923,6 @@ namespace Dynamics.AX.Application
         public InventDim() : base(__k_InventDimId)
         {
         }
-        public InventDim(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventDim(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventDim();
-        }
         // The host numbers each new dimension combination and keeps the hash of its values, by which it is found.
         public override void __doInsert()
         {
@@ -1082,16 +1062,6 @@ namespace Dynamics.AX.Application
         public InventInventoryDimensionEntityFieldsMapping() : base(__k_InventInventoryDimensionEntityFieldsMappingId)
         {
         }
-        public InventInventoryDimensionEntityFieldsMapping(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventInventoryDimensionEntityFieldsMapping(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventInventoryDimensionEntityFieldsMapping();
-        }
         public override int __tablehandle()
         {
             return __k_InventInventoryDimensionEntityFieldsMappingId;
@@ -1216,16 +1186,6 @@ namespace Dynamics.AX.Application
         }
         public InventSum() : base(__k_InventSumId)
         {
-        }
-        public InventSum(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventSum(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventSum();
         }
         public override int __tablehandle()
         {
@@ -1377,16 +1337,6 @@ namespace Dynamics.AX.Application
         public InventTrans() : base(__k_InventTransId)
         {
         }
-        public InventTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventTrans();
-        }
         public override int __tablehandle()
         {
             return __k_InventTransId;
@@ -1436,16 +1386,6 @@ namespace Dynamics.AX.Application
         }
         public InventTransOrigin() : base(__k_InventTransOriginId)
         {
-        }
-        public InventTransOrigin(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventTransOrigin(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventTransOrigin();
         }
         public override int __tablehandle()
         {
@@ -1524,16 +1464,6 @@ namespace Dynamics.AX.Application
         public InventTransPosting() : base(__k_InventTransPostingId)
         {
         }
-        public InventTransPosting(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventTransPosting(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventTransPosting();
-        }
         public override int __tablehandle()
         {
             return __k_InventTransPostingId;
@@ -1604,16 +1534,6 @@ namespace Dynamics.AX.Application
         }
         public InventPosting() : base(__k_InventPostingId)
         {
-        }
-        public InventPosting(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventPosting(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventPosting();
         }
         public override int __tablehandle()
         {
@@ -1838,16 +1758,6 @@ namespace Dynamics.AX.Application
         public InventWarehouseEntity() : base(__k_InventWarehouseEntityId)
         {
         }
-        public InventWarehouseEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventWarehouseEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventWarehouseEntity();
-        }
         public override int __tablehandle()
         {
             return __k_InventWarehouseEntityId;
@@ -1922,16 +1832,6 @@ namespace Dynamics.AX.Application
         }
         public InventInventoryAdjustmentJournalEntryEntity() : base(__k_InventInventoryAdjustmentJournalEntryEntityId)
         {
-        }
-        public InventInventoryAdjustmentJournalEntryEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventInventoryAdjustmentJournalEntryEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventInventoryAdjustmentJournalEntryEntity();
         }
         public override int __tablehandle()
         {
@@ -2069,16 +1969,6 @@ namespace Dynamics.AX.Application
         }
         public InventInventoryAdjustmentJournalEntryV2Entity() : base(__k_InventInventoryAdjustmentJournalEntryV2EntityId)
         {
-        }
-        public InventInventoryAdjustmentJournalEntryV2Entity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventInventoryAdjustmentJournalEntryV2Entity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventInventoryAdjustmentJournalEntryV2Entity();
         }
         public override int __tablehandle()
         {
@@ -2259,16 +2149,6 @@ namespace Dynamics.AX.Application
         public InventProductDefaultOrderSettingsEntity() : base(__k_InventProductDefaultOrderSettingsEntityId)
         {
         }
-        public InventProductDefaultOrderSettingsEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventProductDefaultOrderSettingsEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventProductDefaultOrderSettingsEntity();
-        }
         public override int __tablehandle()
         {
             return __k_InventProductDefaultOrderSettingsEntityId;
@@ -2379,16 +2259,6 @@ namespace Dynamics.AX.Application
         }
         public InventProductSiteSpecificOrderSettingsEntity() : base(__k_InventProductSiteSpecificOrderSettingsEntityId)
         {
-        }
-        public InventProductSiteSpecificOrderSettingsEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public InventProductSiteSpecificOrderSettingsEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new InventProductSiteSpecificOrderSettingsEntity();
         }
         public override int __tablehandle()
         {

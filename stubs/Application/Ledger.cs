@@ -24,16 +24,6 @@ namespace Dynamics.AX.Application
         public Ledger() : base(__k_LedgerId)
         {
         }
-        public Ledger(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public Ledger(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new Ledger();
-        }
         public override int __tablehandle()
         {
             return __k_LedgerId;
@@ -94,16 +84,6 @@ namespace Dynamics.AX.Application
         public AccountingDistribution() : base(__k_AccountingDistributionId)
         {
         }
-        public AccountingDistribution(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public AccountingDistribution(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new AccountingDistribution();
-        }
         public override int __tablehandle()
         {
             return __k_AccountingDistributionId;
@@ -138,16 +118,6 @@ namespace Dynamics.AX.Application
         }
         public DimensionCombinationEntity() : base(__k_DimensionCombinationEntityId)
         {
-        }
-        public DimensionCombinationEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public DimensionCombinationEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DimensionCombinationEntity();
         }
         public override int __tablehandle()
         {
@@ -193,16 +163,6 @@ namespace Dynamics.AX.Application
         }
         public DimensionFocusBalance() : base(__k_DimensionFocusBalanceId)
         {
-        }
-        public DimensionFocusBalance(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public DimensionFocusBalance(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DimensionFocusBalance();
         }
         public override int __tablehandle()
         {
@@ -268,16 +228,6 @@ namespace Dynamics.AX.Application
         }
         public DimensionHierarchy() : base(__k_DimensionHierarchyId)
         {
-        }
-        public DimensionHierarchy(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public DimensionHierarchy(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DimensionHierarchy();
         }
         public override int __tablehandle()
         {
@@ -376,16 +326,6 @@ namespace Dynamics.AX.Application
         public GeneralJournalAccountEntryEntity() : base(__k_GeneralJournalAccountEntryEntityId)
         {
         }
-        public GeneralJournalAccountEntryEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public GeneralJournalAccountEntryEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new GeneralJournalAccountEntryEntity();
-        }
         public override int __tablehandle()
         {
             return __k_GeneralJournalAccountEntryEntityId;
@@ -410,16 +350,6 @@ namespace Dynamics.AX.Application
         }
         public GeneralJournalAccountEntrySubledgerJournalAccountEntry() : base(__k_GeneralJournalAccountEntrySubledgerJournalAccountEntryId)
         {
-        }
-        public GeneralJournalAccountEntrySubledgerJournalAccountEntry(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public GeneralJournalAccountEntrySubledgerJournalAccountEntry(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new GeneralJournalAccountEntrySubledgerJournalAccountEntry();
         }
         public override int __tablehandle()
         {
@@ -480,16 +410,6 @@ namespace Dynamics.AX.Application
         }
         public SubledgerJournalAccountEntry() : base(__k_SubledgerJournalAccountEntryId)
         {
-        }
-        public SubledgerJournalAccountEntry(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public SubledgerJournalAccountEntry(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new SubledgerJournalAccountEntry();
         }
         public override int __tablehandle()
         {
@@ -607,16 +527,6 @@ namespace Dynamics.AX.Application
         }
         public SubledgerJournalAccountEntryDistribution() : base(__k_SubledgerJournalAccountEntryDistributionId)
         {
-        }
-        public SubledgerJournalAccountEntryDistribution(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public SubledgerJournalAccountEntryDistribution(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new SubledgerJournalAccountEntryDistribution();
         }
         public override int __tablehandle()
         {
@@ -748,16 +658,6 @@ namespace Dynamics.AX.Application
         }
         public TaxTrans() : base(__k_TaxTransId)
         {
-        }
-        public TaxTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public TaxTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new TaxTrans();
         }
         public override int __tablehandle()
         {
@@ -904,16 +804,6 @@ namespace Dynamics.AX.Application
         }
         public TaxUncommitted() : base(__k_TaxUncommittedId)
         {
-        }
-        public TaxUncommitted(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public TaxUncommitted(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new TaxUncommitted();
         }
         public override int __tablehandle()
         {

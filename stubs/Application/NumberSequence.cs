@@ -19,16 +19,6 @@ namespace Dynamics.AX.Application
         public NumberSequenceTable() : base(__k_NumberSequenceTableId)
         {
         }
-        public NumberSequenceTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public NumberSequenceTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new NumberSequenceTable();
-        }
         public override int __tablehandle()
         {
             return __k_NumberSequenceTableId;
@@ -66,16 +56,6 @@ namespace Dynamics.AX.Application
         }
         public NumberSequenceScope() : base(__k_NumberSequenceScopeId)
         {
-        }
-        public NumberSequenceScope(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public NumberSequenceScope(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new NumberSequenceScope();
         }
         public override int __tablehandle()
         {

@@ -50,13 +50,6 @@ namespace Dynamics.AX.Application
         public DirPartyTable(int internalCallerId) : base(internalCallerId)
         {
         }
-        public DirPartyTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DirPartyTable();
-        }
         // The host numbers each new party from a number sequence; the entities find parties by that number.
         public override void __doInsert()
         {
@@ -155,13 +148,6 @@ namespace Dynamics.AX.Application
         public DirOrganizationBase(int internalCallerId) : base(internalCallerId)
         {
         }
-        public DirOrganizationBase(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DirOrganizationBase();
-        }
         public override int __tablehandle()
         {
             return __k_DirOrganizationBaseId;
@@ -178,16 +164,6 @@ namespace Dynamics.AX.Application
         public DirOrganization() : base(__k_DirOrganizationId)
         {
         }
-        public DirOrganization(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public DirOrganization(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DirOrganization();
-        }
         public override int __tablehandle()
         {
             return __k_DirOrganizationId;
@@ -203,16 +179,6 @@ namespace Dynamics.AX.Application
         }
         public DirPerson() : base(__k_DirPersonId)
         {
-        }
-        public DirPerson(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public DirPerson(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new DirPerson();
         }
         public override int __tablehandle()
         {
@@ -233,13 +199,6 @@ namespace Dynamics.AX.Application
         public OMInternalOrganization(int internalCallerId) : base(internalCallerId)
         {
         }
-        public OMInternalOrganization(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new OMInternalOrganization();
-        }
         public override int __tablehandle()
         {
             return __k_OMInternalOrganizationId;
@@ -257,16 +216,6 @@ namespace Dynamics.AX.Application
         }
         public CompanyInfo() : base(__k_CompanyInfoId)
         {
-        }
-        public CompanyInfo(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public CompanyInfo(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new CompanyInfo();
         }
         public override int __tablehandle()
         {
@@ -289,16 +238,6 @@ namespace Dynamics.AX.Application
         public OMOperatingUnit() : base(__k_OMOperatingUnitId)
         {
         }
-        public OMOperatingUnit(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public OMOperatingUnit(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new OMOperatingUnit();
-        }
         public override int __tablehandle()
         {
             return __k_OMOperatingUnitId;
@@ -314,16 +253,6 @@ namespace Dynamics.AX.Application
         }
         public OMTeam() : base(__k_OMTeamId)
         {
-        }
-        public OMTeam(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public OMTeam(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new OMTeam();
         }
         public override int __tablehandle()
         {
@@ -344,16 +273,6 @@ namespace Dynamics.AX.Application
         }
         public HcmWorker() : base(__k_HcmWorkerId)
         {
-        }
-        public HcmWorker(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public HcmWorker(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new HcmWorker();
         }
         public override int __tablehandle()
         {
@@ -386,16 +305,6 @@ namespace Dynamics.AX.Application
         }
         public ResourceView() : base(__k_ResourceViewId)
         {
-        }
-        public ResourceView(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ResourceView(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ResourceView();
         }
         public override int __tablehandle()
         {

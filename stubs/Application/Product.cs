@@ -20,16 +20,6 @@ namespace Dynamics.AX.Application
         public EcoResProduct() : base(__k_EcoResProductId)
         {
         }
-        public EcoResProduct(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResProduct(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResProduct();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResProductId;
@@ -70,16 +60,6 @@ namespace Dynamics.AX.Application
         public EcoResCategory() : base(__k_EcoResCategoryId)
         {
         }
-        public EcoResCategory(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResCategory(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResCategory();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResCategoryId;
@@ -113,16 +93,6 @@ namespace Dynamics.AX.Application
         public EcoResCategoryHierarchy() : base(__k_EcoResCategoryHierarchyId)
         {
         }
-        public EcoResCategoryHierarchy(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResCategoryHierarchy(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResCategoryHierarchy();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResCategoryHierarchyId;
@@ -146,16 +116,6 @@ namespace Dynamics.AX.Application
         public PCClass() : base(__k_PCClassId)
         {
         }
-        public PCClass(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PCClass(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PCClass();
-        }
         public override int __tablehandle()
         {
             return __k_PCClassId;
@@ -175,16 +135,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResAttributeType() : base(__k_EcoResAttributeTypeId)
         {
-        }
-        public EcoResAttributeType(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResAttributeType(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResAttributeType();
         }
         public override int __tablehandle()
         {
@@ -224,16 +174,6 @@ namespace Dynamics.AX.Application
         public EcoResAttribute() : base(__k_EcoResAttributeId)
         {
         }
-        public EcoResAttribute(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResAttribute(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResAttribute();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResAttributeId;
@@ -268,16 +208,6 @@ namespace Dynamics.AX.Application
         public EcoResValue() : base(__k_EcoResValueId)
         {
         }
-        public EcoResValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResValue();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResValueId;
@@ -293,16 +223,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResBooleanValue() : base(__k_EcoResBooleanValueId)
         {
-        }
-        public EcoResBooleanValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResBooleanValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResBooleanValue();
         }
         public override int __tablehandle()
         {
@@ -320,16 +240,6 @@ namespace Dynamics.AX.Application
         public EcoResCurrencyValue() : base(__k_EcoResCurrencyValueId)
         {
         }
-        public EcoResCurrencyValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResCurrencyValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResCurrencyValue();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResCurrencyValueId;
@@ -345,16 +255,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResDateTimeValue() : base(__k_EcoResDateTimeValueId)
         {
-        }
-        public EcoResDateTimeValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResDateTimeValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResDateTimeValue();
         }
         public override int __tablehandle()
         {
@@ -372,16 +272,6 @@ namespace Dynamics.AX.Application
         public EcoResFloatValue() : base(__k_EcoResFloatValueId)
         {
         }
-        public EcoResFloatValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResFloatValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResFloatValue();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResFloatValueId;
@@ -398,16 +288,6 @@ namespace Dynamics.AX.Application
         public EcoResIntValue() : base(__k_EcoResIntValueId)
         {
         }
-        public EcoResIntValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResIntValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResIntValue();
-        }
         public override int __tablehandle()
         {
             return __k_EcoResIntValueId;
@@ -423,16 +303,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResTextValue() : base(__k_EcoResTextValueId)
         {
-        }
-        public EcoResTextValue(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResTextValue(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResTextValue();
         }
         public override int __tablehandle()
         {
@@ -469,16 +339,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResProductAttributeValueEntity() : base(__k_EcoResProductAttributeValueEntityId)
         {
-        }
-        public EcoResProductAttributeValueEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResProductAttributeValueEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResProductAttributeValueEntity();
         }
         public override int __tablehandle()
         {
@@ -536,16 +396,6 @@ namespace Dynamics.AX.Application
         }
         public EcoResProductBarcodeEntity() : base(__k_EcoResProductBarcodeEntityId)
         {
-        }
-        public EcoResProductBarcodeEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public EcoResProductBarcodeEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new EcoResProductBarcodeEntity();
         }
         public override int __tablehandle()
         {
@@ -669,16 +519,6 @@ namespace Dynamics.AX.Application
         public PriceDiscTable() : base(__k_PriceDiscTableId)
         {
         }
-        public PriceDiscTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PriceDiscTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PriceDiscTable();
-        }
         public override int __tablehandle()
         {
             return __k_PriceDiscTableId;
@@ -722,16 +562,6 @@ namespace Dynamics.AX.Application
         }
         public TradeOpenTradeAgreementJournalHeaderV2Entity() : base(__k_TradeOpenTradeAgreementJournalHeaderV2EntityId)
         {
-        }
-        public TradeOpenTradeAgreementJournalHeaderV2Entity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public TradeOpenTradeAgreementJournalHeaderV2Entity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new TradeOpenTradeAgreementJournalHeaderV2Entity();
         }
         public override int __tablehandle()
         {

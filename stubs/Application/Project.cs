@@ -170,16 +170,6 @@ namespace Dynamics.AX.Application
         public ProjInvoiceJour() : base(__k_ProjInvoiceJourId)
         {
         }
-        public ProjInvoiceJour(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ProjInvoiceJour(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ProjInvoiceJour();
-        }
         public override int __tablehandle()
         {
             return __k_ProjInvoiceJourId;
@@ -252,16 +242,6 @@ namespace Dynamics.AX.Application
         public ProjInvoiceCost() : base(__k_ProjInvoiceCostId)
         {
         }
-        public ProjInvoiceCost(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ProjInvoiceCost(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ProjInvoiceCost();
-        }
         public override int __tablehandle()
         {
             return __k_ProjInvoiceCostId;
@@ -330,16 +310,6 @@ namespace Dynamics.AX.Application
         }
         public ProjInvoiceEmpl() : base(__k_ProjInvoiceEmplId)
         {
-        }
-        public ProjInvoiceEmpl(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ProjInvoiceEmpl(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ProjInvoiceEmpl();
         }
         public override int __tablehandle()
         {
@@ -470,16 +440,6 @@ namespace Dynamics.AX.Application
         public ProjInvoiceItem() : base(__k_ProjInvoiceItemId)
         {
         }
-        public ProjInvoiceItem(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ProjInvoiceItem(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ProjInvoiceItem();
-        }
         public override int __tablehandle()
         {
             return __k_ProjInvoiceItemId;
@@ -531,16 +491,6 @@ namespace Dynamics.AX.Application
         }
         public ProjectAccountingDistribution() : base(__k_ProjectAccountingDistributionId)
         {
-        }
-        public ProjectAccountingDistribution(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public ProjectAccountingDistribution(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new ProjectAccountingDistribution();
         }
         public override int __tablehandle()
         {

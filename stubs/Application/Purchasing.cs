@@ -25,16 +25,6 @@ namespace Dynamics.AX.Application
         public PurchTable() : base(__k_PurchTableId)
         {
         }
-        public PurchTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PurchTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PurchTable();
-        }
         public override int __tablehandle()
         {
             return __k_PurchTableId;
@@ -108,16 +98,6 @@ namespace Dynamics.AX.Application
         }
         public PurchReqTable() : base(__k_PurchReqTableId)
         {
-        }
-        public PurchReqTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PurchReqTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PurchReqTable();
         }
         public override int __tablehandle()
         {
@@ -370,16 +350,6 @@ namespace Dynamics.AX.Application
         public PurchReqLine() : base(__k_PurchReqLineId)
         {
         }
-        public PurchReqLine(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PurchReqLine(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PurchReqLine();
-        }
         public override int __tablehandle()
         {
             return __k_PurchReqLineId;
@@ -422,16 +392,6 @@ namespace Dynamics.AX.Application
         }
         public PurchReqBusinessJustificationCodes() : base(__k_PurchReqBusinessJustificationCodesId)
         {
-        }
-        public PurchReqBusinessJustificationCodes(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public PurchReqBusinessJustificationCodes(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new PurchReqBusinessJustificationCodes();
         }
         public override int __tablehandle()
         {

@@ -23,16 +23,6 @@ namespace Dynamics.AX.Application
         public VendTable() : base(__k_VendTableId)
         {
         }
-        public VendTable(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendTable(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendTable();
-        }
         public override int __tablehandle()
         {
             return __k_VendTableId;
@@ -238,16 +228,6 @@ namespace Dynamics.AX.Application
         public VendTrans() : base(__k_VendTransId)
         {
         }
-        public VendTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendTrans();
-        }
         public override int __tablehandle()
         {
             return __k_VendTransId;
@@ -357,16 +337,6 @@ namespace Dynamics.AX.Application
         public VendTransOpen() : base(__k_VendTransOpenId)
         {
         }
-        public VendTransOpen(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendTransOpen(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendTransOpen();
-        }
         public override int __tablehandle()
         {
             return __k_VendTransOpenId;
@@ -472,16 +442,6 @@ namespace Dynamics.AX.Application
         }
         public VendSettlement() : base(__k_VendSettlementId)
         {
-        }
-        public VendSettlement(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendSettlement(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendSettlement();
         }
         public override int __tablehandle()
         {
@@ -752,16 +712,6 @@ namespace Dynamics.AX.Application
         public VendInvoiceJour() : base(__k_VendInvoiceJourId)
         {
         }
-        public VendInvoiceJour(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendInvoiceJour(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendInvoiceJour();
-        }
         public override int __tablehandle()
         {
             return __k_VendInvoiceJourId;
@@ -1019,16 +969,6 @@ namespace Dynamics.AX.Application
         public VendInvoiceTrans() : base(__k_VendInvoiceTransId)
         {
         }
-        public VendInvoiceTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendInvoiceTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendInvoiceTrans();
-        }
         public override int __tablehandle()
         {
             return __k_VendInvoiceTransId;
@@ -1134,16 +1074,6 @@ namespace Dynamics.AX.Application
         }
         public VendPackingSlipJour() : base(__k_VendPackingSlipJourId)
         {
-        }
-        public VendPackingSlipJour(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendPackingSlipJour(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendPackingSlipJour();
         }
         public override int __tablehandle()
         {
@@ -1309,16 +1239,6 @@ namespace Dynamics.AX.Application
         public VendPackingSlipTrans() : base(__k_VendPackingSlipTransId)
         {
         }
-        public VendPackingSlipTrans(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendPackingSlipTrans(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendPackingSlipTrans();
-        }
         public override int __tablehandle()
         {
             return __k_VendPackingSlipTransId;
@@ -1475,16 +1395,6 @@ namespace Dynamics.AX.Application
         public VendVendorBankAccountEntity() : base(__k_VendVendorBankAccountEntityId)
         {
         }
-        public VendVendorBankAccountEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendVendorBankAccountEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendVendorBankAccountEntity();
-        }
         public override int __tablehandle()
         {
             return __k_VendVendorBankAccountEntityId;
@@ -1522,16 +1432,6 @@ namespace Dynamics.AX.Application
         }
         public VendVendorGroupEntity() : base(__k_VendVendorGroupEntityId)
         {
-        }
-        public VendVendorGroupEntity(int internalCallerId) : base(internalCallerId)
-        {
-        }
-        public VendVendorGroupEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor otherCursor) : base(otherCursor)
-        {
-        }
-        public override Common makeRecord()
-        {
-            return new VendVendorGroupEntity();
         }
         public override int __tablehandle()
         {

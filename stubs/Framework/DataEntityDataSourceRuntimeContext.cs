@@ -8,10 +8,6 @@ namespace Dynamics.AX.Application
     {
         private readonly string dataSourceName;
         private readonly int dataSourceId;
-        internal readonly int runtimeId;
-        // As initializeDataSource passes them: the second marks a read-only data source, the
-        // first an optional (outer-joined) one. The stand-in driver reads none of them.
-        internal readonly bool[] flags;
         private Common buffer;
         private DataEntityDatabaseOperation operation;
         private bool saved;
@@ -19,14 +15,12 @@ namespace Dynamics.AX.Application
         // An update's or delete's root data source whose row was not found.
         internal bool unmatched;
 
-        internal DataEntityDataSourceRuntimeContext(string name, Common buffer, int id, int runtimeId, DataEntityDatabaseOperation operation, bool[] flags)
+        internal DataEntityDataSourceRuntimeContext(string name, Common buffer, int id, DataEntityDatabaseOperation operation)
         {
             dataSourceName = name;
             this.buffer = buffer;
             dataSourceId = id;
-            this.runtimeId = runtimeId;
             this.operation = operation;
-            this.flags = flags;
         }
 
         public string name()

@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
 
         public void initializeDataSource(DataEntityRuntimeContext _entityCtx, string name, Common buffer, int id, int runtimeId, bool flag1, bool flag2, bool flag3, bool flag4, bool flag5)
         {
-            _entityCtx.dataSources.Add(new DataEntityDataSourceRuntimeContext(name, buffer, id, runtimeId, _entityCtx.getDatabaseOperation(), new[] { flag1, flag2, flag3, flag4, flag5 }));
+            _entityCtx.dataSources.Add(new DataEntityDataSourceRuntimeContext(name, buffer, id, _entityCtx.getDatabaseOperation()));
         }
 
         public int getDataSourceId(string name)

@@ -9,19 +9,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     {
         private readonly DateTime value;
 
-        public Date(Date other)
-        {
-            value = other.value;
-        }
-
         public Date(DateTime value)
         {
             this.value = DateTime.SpecifyKind(value.Date, DateTimeKind.Unspecified);
-        }
-
-        public DateTime Value
-        {
-            get { return value; }
         }
 
         public static Date Parse(string text)
@@ -58,19 +48,9 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 
         private readonly DateTime value;
 
-        public utcdatetime(utcdatetime other)
-        {
-            value = other.value;
-        }
-
         public utcdatetime(DateTime value)
         {
             this.value = DateTime.SpecifyKind(value, DateTimeKind.Utc);
-        }
-
-        public DateTime Value
-        {
-            get { return value; }
         }
 
         public static utcdatetime Parse(string text)

@@ -64,11 +64,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             get { return Field(SystemFields.Partition); }
         }
 
-        public int TableId
-        {
-            get { return __tablehandle(); }
-        }
-
         public virtual int __tablehandle()
         {
             return tableId;

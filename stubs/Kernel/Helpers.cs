@@ -159,21 +159,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
     // Debugger views of a record's system and extension fields.
     public class TableSystemFields
     {
-        private readonly Common record;
-
         public TableSystemFields(Common record)
         {
-            this.record = record;
         }
     }
 
     public class TableExtensionFields
     {
-        private readonly Common record;
-
         public TableExtensionFields(Common record)
         {
-            this.record = record;
         }
     }
 
