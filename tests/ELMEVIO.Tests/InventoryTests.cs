@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -8,15 +7,6 @@ namespace ELMEVIO.Tests
 {
     public class InventoryTests
     {
-        // Imports into the database as it stands, after rows another import or the test put there.
-        static int ImportMore(string entityName, out string output, params string[] lines)
-        {
-            var writer = new StringWriter();
-            int exitCode = DataImport.Importer.Run(entityName, "test", lines, writer);
-            output = writer.ToString();
-            return exitCode;
-        }
-
         [Fact]
         public void InventTransWritesTheTransactionAndItsItemDimensionAndOrigin()
         {
@@ -67,10 +57,8 @@ namespace ELMEVIO.Tests
         [Fact]
         public void InventTransPostingWritesThePostingOfAnExistingOrigin()
         {
-            Assert.Equal(0, Import.Run("ELMEVIO_InventTransOriginEntity", out string output, "insert InventTransId=LOT-001; ReferenceId=PO-001"));
-            long originRecId = (long)InMemoryDatabase.Rows("InventTransOrigin").Single()["RecId"];
-
-            int exitCode = ImportMore("ELMEVIO_InventTransPostingEntity", out output,
+            var origin = new InventTransOrigin { InventTransId = "LOT-001", ReferenceId = "PO-001" };
+            int exitCode = Import.RunSeeded(origin.insert, "ELMEVIO_InventTransPostingEntity", out string output,
                 "insert Voucher=INV-0001; TransDate=2024-03-01; InventTransPostingType=1; InventTransOrigin_InventTransId=LOT-001; ItemId=A0001; ItemName=Bolt M6",
                 "insert Voucher=INV-0002; TransDate=2024-03-02; InventTransPostingType=1; InventTransOrigin_InventTransId=LOT-001; ItemId=A0001",
                 "update 1 IsPosted=Yes; PostingType=20",
@@ -80,7 +68,7 @@ namespace ELMEVIO.Tests
             var posting = Assert.Single(InMemoryDatabase.Rows("InventTransPosting"));
             Assert.Equal("INV-0001", posting["Voucher"]);
             Assert.Equal(NoYes.Yes, posting["IsPosted"]);
-            Assert.Equal(originRecId, posting["InventTransOrigin"]);
+            Assert.Equal(origin.RecId, posting["InventTransOrigin"]);
             Assert.Equal("A0001", posting["ItemId"]);
             Assert.Equal("Bolt M6", Assert.Single(InMemoryDatabase.Rows("InventTable"))["NameAlias"]);
             Assert.Single(InMemoryDatabase.Rows("InventTransOrigin"));
@@ -109,11 +97,8 @@ namespace ELMEVIO.Tests
         [Fact]
         public void InventPostingWritesThePostingSetupAndLinksItsCategory()
         {
-            InMemoryDatabase.Reset();
             var category = new EcoResCategory { Name = "Fasteners" };
-            category.insert();
-
-            int exitCode = ImportMore("ELMEVIO_InventPostingEntity", out string output,
+            int exitCode = Import.RunSeeded(category.insert, "ELMEVIO_InventPostingEntity", out string output,
                 "insert InventAccountType=1; ItemCode=0; ItemRelation=A0001; CustVendCode=2; TaxGroupId=VAT",
                 "insert InventAccountType=2; ItemCode=0; ItemRelation=A0002; CustVendCode=2",
                 "update 1 CategoryName=Fasteners",

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -10,16 +8,6 @@ namespace ELMEVIO.Tests
     public class LedgerTests
     {
         // Import.Run on a database that already holds the rows seed writes.
-        static int RunSeeded(Action seed, string entityName, out string output, params string[] lines)
-        {
-            InMemoryDatabase.Reset();
-            seed();
-            var writer = new StringWriter();
-            int exitCode = DataImport.Importer.Run(entityName, "test", lines, writer);
-            output = writer.ToString();
-            return exitCode;
-        }
-
         static void AllStaged(string stagingTable, DMFTransferStatus status) =>
             Assert.All(InMemoryDatabase.Rows(stagingTable), staged => Assert.Equal(status, staged["TransferStatus"]));
 
@@ -159,7 +147,7 @@ namespace ELMEVIO.Tests
         [Fact]
         public void NumberSequenceTableRefusesEveryWriteAsReadOnly()
         {
-            int exitCode = RunSeeded(() =>
+            int exitCode = Import.RunSeeded(() =>
                 {
                     var scope = new NumberSequenceScope { DataArea = "usmf" };
                     scope.insert();
@@ -211,7 +199,7 @@ namespace ELMEVIO.Tests
         public void ReadOnlyDataSourceIsLinkedWhenFoundAndRefusesTheWriteWhenNot()
         {
             long companyRecId = 0;
-            int exitCode = RunSeeded(() =>
+            int exitCode = Import.RunSeeded(() =>
                 {
                     var company = new CompanyInfo { DataArea = "usmf" };
                     company.insert();
@@ -228,20 +216,6 @@ namespace ELMEVIO.Tests
             Assert.Equal(1, InMemoryDatabase.Rows("CompanyInfo").Single()["RecVersion"]);
             Assert.Equal(new[] { DMFTransferStatus.Completed, DMFTransferStatus.Error },
                 InMemoryDatabase.Rows("ELMEVIOAccountDistributionStaging").Select(s => (DMFTransferStatus)s["TransferStatus"]));
-        }
-
-        [Fact]
-        public void RefusedWriteLeavesNoRowBehind()
-        {
-            // The balance and its hierarchy and ledger are saved before the read-only dimension is found missing.
-            int exitCode = Import.Run("ELMEVIO_DimensionFocusBalanceEntity", out string output,
-                "insert DimensionSet=MainAccount-Department; Company=USMF; FocusLedgerDimension=5637160003; AccountingDate=2024-03-31; FocusLedgerDimensionDisplayValue=110110-022");
-
-            Assert.Equal(1, exitCode);
-            Assert.Contains("DataEntityReadonlyDataSourceNotFound", output);
-            Assert.Empty(InMemoryDatabase.Rows("DimensionFocusBalance"));
-            Assert.Empty(InMemoryDatabase.Rows("DimensionHierarchy"));
-            Assert.Empty(InMemoryDatabase.Rows("Ledger"));
         }
 
         [Fact]

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -138,15 +137,12 @@ namespace ELMEVIO.Tests
         [Fact]
         public void AttributeValueOfAReferenceTypeIsRefused()
         {
-            InMemoryDatabase.Reset();
-            new EcoResAttributeType { Name = "Link", DataType = AttributeDataType_Values.Reference }.insert();
-            var output = new StringWriter();
-
-            int exitCode = DataImport.Importer.Run("ELMEVIO_EcoResProductAttributeValueEntity", "test",
-                new[] { "insert ProductNumber=A1; AttributeTypeName=Link; AttributeName=Manual; TextValue=x" }, output);
+            int exitCode = Import.RunSeeded(new EcoResAttributeType { Name = "Link", DataType = AttributeDataType_Values.Reference }.insert,
+                "ELMEVIO_EcoResProductAttributeValueEntity", out string output,
+                "insert ProductNumber=A1; AttributeTypeName=Link; AttributeName=Manual; TextValue=x");
 
             Assert.Equal(1, exitCode);
-            Assert.Contains("ReferenceTypeIsNotSupported", output.ToString());
+            Assert.Contains("ReferenceTypeIsNotSupported", output);
             Assert.Empty(InMemoryDatabase.Rows("EcoResProductAttributeValueEntity"));
         }
     }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -8,20 +7,6 @@ namespace ELMEVIO.Tests
 {
     public class PurchasingTests
     {
-        // The import on a database that already holds the given rows (the read-only sources these entities look up).
-        private static int ImportOver(Common[] existing, string entityName, out string output, params string[] lines)
-        {
-            InMemoryDatabase.Reset();
-            foreach (Common row in existing)
-            {
-                row.insert();
-            }
-            var writer = new StringWriter();
-            int exitCode = DataImport.Importer.Run(entityName, "test", lines, writer);
-            output = writer.ToString();
-            return exitCode;
-        }
-
         [Fact]
         public void VendPackingSlipJourWritesJournalVendorsAndParties()
         {
@@ -86,7 +71,7 @@ namespace ELMEVIO.Tests
         public void PurchReqTableWritesRequisitionWithItsRequester()
         {
             var worker = new HcmWorker { PersonnelNumber = "000123" };
-            int exitCode = ImportOver(new Common[] { worker }, "ELMEVIO_PurchReqTableEntity", out string output,
+            int exitCode = Import.RunSeeded(worker.insert, "ELMEVIO_PurchReqTableEntity", out string output,
                 "insert PurchReqId=PR-1; PurchReqName=Chairs; Originator_PersonnelNumber=000123",
                 "insert PurchReqId=PR-2; PurchReqName=Toner",
                 "update 1 PurchReqName=Chairs and desks",
@@ -104,7 +89,7 @@ namespace ELMEVIO.Tests
         public void PurchReqLineWritesLinesOfTheirRequisition()
         {
             var header = new PurchReqTable { PurchReqId = "PR-1" };
-            int exitCode = ImportOver(new Common[] { header }, "ELMEVIO_PurchReqLineEntity", out string output,
+            int exitCode = Import.RunSeeded(header.insert, "ELMEVIO_PurchReqLineEntity", out string output,
                 "insert SourceDocumentLine=701; SequenceNumber=1; ItemId=C1; PurchQty=4; PurchReqTable_PurchReqId=PR-1",
                 "insert SourceDocumentLine=702; SequenceNumber=2; ItemId=C2; PurchQty=1; PurchReqTable_PurchReqId=PR-1",
                 "update 1 PurchQty=6",

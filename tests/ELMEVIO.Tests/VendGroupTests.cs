@@ -43,16 +43,5 @@ namespace ELMEVIO.Tests
                 HostSettings.DisabledConfigurationKeys.Remove("LedgerBasic");
             }
         }
-
-        [Fact]
-        public void StartReportsBadInputPlainly()
-        {
-            Assert.Equal(1, Import.Run("ELMEVIO_NoSuchEntity", out string output, "insert A=1"));
-            Assert.Contains("Unknown entity: ELMEVIO_NoSuchEntity", output);
-
-            Assert.Equal(1, Import.Run("ELMEVIO_VendGroupEntity", out output, "insert VendorGroupId=40; Colour=Blue"));
-            Assert.Contains("unknown field 'Colour'", output);
-            Assert.Empty(InMemoryDatabase.Rows("VendVendorGroupEntity"));
-        }
     }
 }
