@@ -999,6 +999,7 @@ namespace Dynamics.AX.Application
                     int[] keyFieldIds = new int[]
                     {
                         InventInventoryAdjustmentJournalEntryEntity.__k_JournalNumber_ID,
+                        InventInventoryAdjustmentJournalEntryEntity.__k_LineNumber_ID,
                         InventInventoryAdjustmentJournalEntryEntity.__k_ItemNumber_ID,
                         InventInventoryAdjustmentJournalEntryEntity.__k_ProductConfigurationId_ID,
                         InventInventoryAdjustmentJournalEntryEntity.__k_ProductColorId_ID,
@@ -1012,9 +1013,10 @@ namespace Dynamics.AX.Application
                         InventInventoryAdjustmentJournalEntryEntity.__k_LicensePlateNumber_ID,
                         InventInventoryAdjustmentJournalEntryEntity.__k_InventoryStatusId_ID
                     };
-                    string[] keyValues = new string[]
+                    object[] keyValues = new object[]
                     {
                         _inventInventoryAdjustmentJournalEntryEntity.JournalNumber,
+                        _inventInventoryAdjustmentJournalEntryEntity.LineNumber,
                         _inventInventoryAdjustmentJournalEntryEntity.ItemNumber,
                         _inventInventoryAdjustmentJournalEntryEntity.ProductConfigurationId,
                         _inventInventoryAdjustmentJournalEntryEntity.ProductColorId,

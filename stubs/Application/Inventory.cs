@@ -1877,6 +1877,11 @@ namespace Dynamics.AX.Application
             get { return (string)this.Field(__k_LicensePlateNumber_ID); }
             set { this.FieldSet(value, __k_LicensePlateNumber_ID); }
         }
+        public decimal LineNumber
+        {
+            get { return (decimal)this.Field(__k_LineNumber_ID); }
+            set { this.FieldSet(value, __k_LineNumber_ID); }
+        }
         public string ProductColorId
         {
             get { return (string)this.Field(__k_ProductColorId_ID); }
