@@ -223,11 +223,10 @@ namespace Dynamics.AX.Application
                         ((Microsoft.Dynamics.Ax.Xpp.Common)__source_Originator).SetNullCursor();
                     }
 
-                    // Unlike the company and justification references, the originator is copied
-                    // unconditionally: when the Originator buffer is missing or of the bare Common
-                    // type, the null cursor's RecId is written, so the requisition's Originator
-                    // follows the entity's originator even when that is empty.
-                    if ((_purchReqTable).Originator != (__source_Originator).RecId)
+                    // Same guard as the company reference: the originator id is written only after
+                    // conflict detection or when a worker record is present, so an unset
+                    // originator never clears an existing value.
+                    if (((_entityCtx.getRuntimeContextByName(@"Originator").conflictDetectionInvoked()) || (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)__source_Originator))) && ((_purchReqTable).Originator != (__source_Originator).RecId))
                     {
                         (_purchReqTable).Originator = (__source_Originator).RecId;
                     }
