@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                             Dynamics.AX.Application.HcmWorker buffer = ((Dynamics.AX.Application.HcmWorker)dsCtx.getBuffer());
                             // Same check as for the company, using the worker keys Person and
                             // PersonnelNumber.
-                            if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(buffer.Person) == false) || (string.IsNullOrEmpty(buffer.PersonnelNumber) == false))
+                            if ((Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(buffer.Person) == true) || (string.IsNullOrEmpty(buffer.PersonnelNumber) == false))
                             {
                                 object[] keyFieldNames = new object[2];
                                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ContainerPack("Person"), 0, keyFieldNames);
