@@ -201,7 +201,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 string name = PredefinedFunctions.FieldName(fieldId);
                 PropertyInfo property = name == null ? null : FindProperty(GetType(), name);
                 type = property == null ? null : property.PropertyType;
-                byId[fieldId] = type;
+                // A boolean field holds an int: its generated getter reads it as one.
+                byId[fieldId] = type = type == typeof(bool) ? typeof(int) : type;
             }
             return type;
         }
