@@ -15,6 +15,8 @@ namespace ELMEVIO.Tests
             "ItemNumber=A1; ProcurementSiteId=SITE1", "ItemNumber=A2", "ProcurementSiteId=SITE2", "ProcurementSiteId", "SITE2")]
         [InlineData("ELMEVIO_InventProductSiteSpecificOrderSettingsEntity", "InventProductSiteSpecificOrderSettingsEntity",
             "ItemNumber=A1; OperationalSiteId=SITE1; SalesWarehouseId=WH1", "ItemNumber=A1; OperationalSiteId=SITE2", "SalesWarehouseId=WH2", "SalesWarehouseId", "WH2")]
+        [InlineData("ELMEVIO_InventProductSiteSpecificOrderSettingsEntity", "InventProductSiteSpecificOrderSettingsEntity",
+            "ItemNumber=A1; OperationalSiteId=SITE1", "ItemNumber=A1; OperationalSiteId=SITE2", "IsSalesATPIncludingPlannedOrders=true", "IsSalesATPIncludingPlannedOrders", 1)]
         [InlineData("ELMEVIO_InventInventoryAdjustmentJournalEntryEntity", "InventInventoryAdjustmentJournalEntryEntity",
             "JournalNumber=IJ1; ItemNumber=A1; ProductConfigurationId=C; ProductColorId=R; ProductSizeId=M; ProductStyleId=P; InventorySiteId=S; InventoryWarehouseId=W; ItemBatchNumber=B; ItemSerialNumber=N; WarehouseLocationId=L; LicensePlateNumber=LP; InventoryStatusId=OK; InventoryQuantity=5",
             "JournalNumber=IJ1; ItemNumber=A2; ProductConfigurationId=C; ProductColorId=R; ProductSizeId=M; ProductStyleId=P; InventorySiteId=S; InventoryWarehouseId=W; ItemBatchNumber=B; ItemSerialNumber=N; WarehouseLocationId=L; LicensePlateNumber=LP; InventoryStatusId=OK",
@@ -39,6 +41,17 @@ namespace ELMEVIO.Tests
             var row = Assert.Single(InMemoryDatabase.Rows(table));
             Assert.Equal(expected.ToString(), row[field].ToString());
             Assert.Equal(first.Split(';')[0].Split('=')[1], row[first.Split(';')[0].Split('=')[0]]);
+        }
+
+        [Fact]
+        public void AdjustmentLineUpdateChangesOnlyTheLineWithItsNumber()
+        {
+            const string key = "JournalNumber=IJ1; ItemNumber=A1; ProductConfigurationId=C; ProductColorId=R; ProductSizeId=M; ProductStyleId=P; InventorySiteId=S; InventoryWarehouseId=W; ItemBatchNumber=B; ItemSerialNumber=N; WarehouseLocationId=L; LicensePlateNumber=LP; InventoryStatusId=OK";
+            int exitCode = Import.Run("ELMEVIO_InventInventoryAdjustmentJournalEntryEntity", out string output,
+                "insert LineNumber=1; InventoryQuantity=5; " + key, "insert LineNumber=2; InventoryQuantity=6; " + key, "update 2 InventoryQuantity=9");
+
+            Assert.True(exitCode == 0, output);
+            Assert.Equal(new object[] { 5m, 9m }, InMemoryDatabase.Rows("InventInventoryAdjustmentJournalEntryEntity").Select(l => l["InventoryQuantity"]));
         }
 
         [Fact]
