@@ -40,17 +40,17 @@ namespace Dynamics.AX.Application
                 // during key propagation are not counted as caller-supplied.
                 trackFieldExternallySet(false);
                 
-                DataEntityRuntimeContext POSTCS_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
                     DataEntityDatabaseOperation.Insert,
                     this,
                     (ELMEVIO_CustSettlementEntity.__Persister__)new ELMEVIO_CustSettlementEntity.__Persister__().VerifyKernelClass())
                     .VerifyKernelClass();
                 // Both flags apply to every operation on this entity. Insert, update and delete
                 // set them identically, so changing one requires changing all three.
-                POSTCS_entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
-                POSTCS_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+                entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+                entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 
-                persistEntity(POSTCS_entityCtx);
+                persistEntity(entityCtx);
                 
                 // The post handler runs only when persistEntity returns normally. If it throws,
                 // the post handler is skipped, while the finally block still closes the trace and
@@ -101,15 +101,15 @@ namespace Dynamics.AX.Application
             
                 trackFieldExternallySet(false);
                 
-                DataEntityRuntimeContext POSTCS_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
                     DataEntityDatabaseOperation.Update,
                     this,
                     (ELMEVIO_CustSettlementEntity.__Persister__)new ELMEVIO_CustSettlementEntity.__Persister__().VerifyKernelClass())
                     .VerifyKernelClass();
-                POSTCS_entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
-                POSTCS_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+                entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+                entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 
-                persistEntity(POSTCS_entityCtx);
+                persistEntity(entityCtx);
                 
                 if (cp != null)
                 {
@@ -155,15 +155,15 @@ namespace Dynamics.AX.Application
             
                 // Delete does not clear field tracking, unlike insert and update, because it
                 // writes no field values.
-                DataEntityRuntimeContext POSTCS_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
+                DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(
                     DataEntityDatabaseOperation.Delete,
                     this,
                     (ELMEVIO_CustSettlementEntity.__Persister__)new ELMEVIO_CustSettlementEntity.__Persister__().VerifyKernelClass())
                     .VerifyKernelClass();
-                POSTCS_entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
-                POSTCS_entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+                entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+                entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 
-                persistEntity(POSTCS_entityCtx);
+                persistEntity(entityCtx);
                 
                 if (cr != null)
                 {
@@ -335,26 +335,26 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::foreignKeyPropagation_DS4", 51);
-                    DirPartyTable _as = asDirPartyTable(_entityCtx.getRuntimeContextByName("DirPartyTable").getBuffer());
+                    DirPartyTable dirPartyTable = asDirPartyTable(_entityCtx.getRuntimeContextByName("DirPartyTable").getBuffer());
                     
                     // The field is assigned only when it differs, so an unchanged Party is not
                     // marked as modified on update.
-                    if (_custTable.Party != ((Common)_as).RecId)
+                    if (_custTable.Party != ((Common)dirPartyTable).RecId)
                     {
-                        _custTable.Party = ((Common)_as).RecId;
+                        _custTable.Party = ((Common)dirPartyTable).RecId;
                     }
                     
-                    bool _do = false;
+                    bool validationFailed = false;
                     
                     // The propagated value is validated at once, and a failure throws instead of
                     // returning false, so the whole entity operation stops before CustTable is
                     // written.
                     if (!validateDataSourceField(_entityCtx.getRuntimeContextByName("CustTable").getDatabaseOperation(), @"CustTable.Party", _custTable, CustTable.__k_Party_ID, false, false, false, 1))
                     {
-                        _do = true;
+                        validationFailed = true;
                     }
                     
-                    if (_do)
+                    if (validationFailed)
                     {
                         throw XppExceptions.Throw(18);
                     }
@@ -375,25 +375,25 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::foreignKeyPropagation_DS1", 75);
-                    CustTable _as = asCustTable(_entityCtx.getRuntimeContextByName("CustTable").getBuffer());
+                    CustTable custTable = asCustTable(_entityCtx.getRuntimeContextByName("CustTable").getBuffer());
                     
-                    if (!EqualHelper.Equal(_custSettlement.AccountNum, _as.AccountNum))
+                    if (!EqualHelper.Equal(_custSettlement.AccountNum, custTable.AccountNum))
                     {
                         // The value is truncated to the CustAccount extended data type length, so
                         // a longer source string is cut down instead of failing on save.
-                        _custSettlement.AccountNum = EdtHelper.GetEdtStringTruncated(_as.AccountNum, @"CustAccount");
+                        _custSettlement.AccountNum = EdtHelper.GetEdtStringTruncated(custTable.AccountNum, @"CustAccount");
                     }
                     
-                    bool _do = false;
+                    bool validationFailed = false;
                     
                     // A failed validation throws rather than returning false. The caller never
                     // sees a partial save result for this source.
                     if (!validateDataSourceField(_entityCtx.getRuntimeContextByName("CustSettlement").getDatabaseOperation(), @"CustSettlement.AccountNum", _custSettlement, CustSettlement.__k_AccountNum_ID, false, false, false, 1))
                     {
-                        _do = true;
+                        validationFailed = true;
                     }
                     
-                    if (_do)
+                    if (validationFailed)
                     {
                         throw XppExceptions.Throw(18);
                     }
@@ -416,7 +416,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::saveDataSources", 145);
                     isManagedSessionStateScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"SelviZa");
-                    bool _do = true;
+                    bool result = true;
                     
                     if (!preSaveDataSource(_entityCtx, @"DirPartyTable"))
                     {
@@ -424,16 +424,16 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("DirPartyTable");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("DirPartyTable");
                         
-                        foreignKeyPropagationExtensions(_entityCtx, _as);
+                        foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                         
-                        detectConflictForDataSource(_entityCtx, _as);
+                        detectConflictForDataSource(_entityCtx, dataSourceCtx);
                         
                         // A false result from saving a source stops the chain, and the remaining
                         // sources are not saved. For DirPartyTable that means nothing below it is
                         // written.
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -449,17 +449,17 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("CustTable");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("CustTable");
                         
-                        foreignKeyPropagationExtensions(_entityCtx, _as);
+                        foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                         
                         // The party key is set after the extension hook runs, so the DirPartyTable
                         // RecId overwrites any Party value an extension assigned here.
-                        this.foreignKeyPropagation_DS4(_entityCtx, asCustTable(_as.getBuffer()));
+                        this.foreignKeyPropagation_DS4(_entityCtx, asCustTable(dataSourceCtx.getBuffer()));
                         
-                        detectConflictForDataSource(_entityCtx, _as);
+                        detectConflictForDataSource(_entityCtx, dataSourceCtx);
                         
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -475,17 +475,17 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("CustSettlement");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("CustSettlement");
                         
-                        foreignKeyPropagationExtensions(_entityCtx, _as);
+                        foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                         
                         // Likewise, AccountNum taken from CustTable wins over any value an
                         // extension hook set on the settlement.
-                        this.foreignKeyPropagation_DS1(_entityCtx, asCustSettlement(_as.getBuffer()));
+                        this.foreignKeyPropagation_DS1(_entityCtx, asCustSettlement(dataSourceCtx.getBuffer()));
                         
                         // No conflict detection is done for CustSettlement, unlike the two parent
                         // sources above.
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
                     // per-source bookkeeping that preSaveDataSource opens. It is needed on the
                     // success path only, because every failure path returns early without it.
                     preSaveDataSource(_entityCtx, "");
-                    return _do;
+                    return result;
                 }
                 finally
                 {
@@ -523,7 +523,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::deleteDataSources", 209);
                     isManagedSessionStateScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"SelviZa");
-                    bool _do = true;
+                    bool result = true;
                     
                     if (!preSaveDataSource(_entityCtx, @"CustSettlement"))
                     {
@@ -531,9 +531,9 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("CustSettlement");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("CustSettlement");
                         
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -549,16 +549,16 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("CustTable");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("CustTable");
                         
                         // Marking the buffer saved and setting the operation to None turns the
                         // following saveDataSource call into a pass-through for this source, so no
                         // delete reaches CustTable.
-                        _as.setDataSaved(true);
+                        dataSourceCtx.setDataSaved(true);
                         
-                        _as.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                        dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                         
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -574,15 +574,15 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _as = _entityCtx.getRuntimeContextByName("DirPartyTable");
+                        DataEntityDataSourceRuntimeContext dataSourceCtx = _entityCtx.getRuntimeContextByName("DirPartyTable");
                         
                         // As with CustTable, the party record is kept. Only the pre/post save
                         // bookkeeping runs for it.
-                        _as.setDataSaved(true);
+                        dataSourceCtx.setDataSaved(true);
                         
-                        _as.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                        dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                         
-                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, _as))
+                        if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                         {
                             return false;
                         }
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
                     }
                     
                     preSaveDataSource(_entityCtx, "");
-                    return _do;
+                    return result;
                 }
                 finally
                 {
