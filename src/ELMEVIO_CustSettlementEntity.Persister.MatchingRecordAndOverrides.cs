@@ -64,135 +64,121 @@ namespace Dynamics.AX.Application
                     // changes the order in which extensions see the record.
                     if (_dirPartyTable.GetConcreteTable() is DirOrganizationBase)
                     {
-                        DirOrganizationBase object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as DirOrganizationBase ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        DirOrganizationBase concreteParty = _dirPartyTable.GetConcreteTable() as DirOrganizationBase ;
+                        if (concreteParty == null)
                         {
                             // A null-cursor buffer of the expected type stands in for a missing
                             // record. The extension call below then never receives null.
-                            object_DirPartyTable_ConcreteTable = new DirOrganizationBase();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new DirOrganizationBase();
+                            concreteParty.SetNullCursor();
                         }
-                        DirOrganizationBase object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
                         // The matching record is cast on its own and need not share the incoming
                         // record's concrete type. When it does not, an empty null-cursor buffer of
                         // the same type is passed, so the extension hook always gets two non-null
                         // buffers of one type.
-                        DirOrganizationBase object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as DirOrganizationBase ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        DirOrganizationBase concreteMatchingRecord = _matchingRecord.GetConcreteTable() as DirOrganizationBase ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new DirOrganizationBase();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new DirOrganizationBase();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        DirOrganizationBase object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
                     {
-                        OMInternalOrganization object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as OMInternalOrganization ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        OMInternalOrganization concreteParty = _dirPartyTable.GetConcreteTable() as OMInternalOrganization ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new OMInternalOrganization();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new OMInternalOrganization();
+                            concreteParty.SetNullCursor();
                         }
-                        OMInternalOrganization object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        OMInternalOrganization object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as OMInternalOrganization ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        OMInternalOrganization concreteMatchingRecord = _matchingRecord.GetConcreteTable() as OMInternalOrganization ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new OMInternalOrganization();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new OMInternalOrganization();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        OMInternalOrganization object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
                     {
-                        OMOperatingUnit object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as OMOperatingUnit ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        OMOperatingUnit concreteParty = _dirPartyTable.GetConcreteTable() as OMOperatingUnit ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new OMOperatingUnit();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new OMOperatingUnit();
+                            concreteParty.SetNullCursor();
                         }
-                        OMOperatingUnit object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        OMOperatingUnit object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as OMOperatingUnit ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        OMOperatingUnit concreteMatchingRecord = _matchingRecord.GetConcreteTable() as OMOperatingUnit ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new OMOperatingUnit();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new OMOperatingUnit();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        OMOperatingUnit object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMTeam)
                     {
-                        OMTeam object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as OMTeam ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        OMTeam concreteParty = _dirPartyTable.GetConcreteTable() as OMTeam ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new OMTeam();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new OMTeam();
+                            concreteParty.SetNullCursor();
                         }
-                        OMTeam object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        OMTeam object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as OMTeam ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        OMTeam concreteMatchingRecord = _matchingRecord.GetConcreteTable() as OMTeam ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new OMTeam();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new OMTeam();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        OMTeam object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
                     {
-                        CompanyInfo object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as CompanyInfo ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        CompanyInfo concreteParty = _dirPartyTable.GetConcreteTable() as CompanyInfo ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new CompanyInfo();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new CompanyInfo();
+                            concreteParty.SetNullCursor();
                         }
-                        CompanyInfo object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        CompanyInfo object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as CompanyInfo ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        CompanyInfo concreteMatchingRecord = _matchingRecord.GetConcreteTable() as CompanyInfo ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new CompanyInfo();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new CompanyInfo();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        CompanyInfo object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is DirOrganization)
                     {
-                        DirOrganization object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as DirOrganization ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        DirOrganization concreteParty = _dirPartyTable.GetConcreteTable() as DirOrganization ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new DirOrganization();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new DirOrganization();
+                            concreteParty.SetNullCursor();
                         }
-                        DirOrganization object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        DirOrganization object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as DirOrganization ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        DirOrganization concreteMatchingRecord = _matchingRecord.GetConcreteTable() as DirOrganization ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new DirOrganization();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new DirOrganization();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        DirOrganization object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                     if (_dirPartyTable.GetConcreteTable() is DirPerson)
                     {
-                        DirPerson object_DirPartyTable_ConcreteTable = _dirPartyTable.GetConcreteTable() as DirPerson ;
-                        if (object_DirPartyTable_ConcreteTable == null)
+                        DirPerson concreteParty = _dirPartyTable.GetConcreteTable() as DirPerson ;
+                        if (concreteParty == null)
                         {
-                            object_DirPartyTable_ConcreteTable = new DirPerson();
-                            object_DirPartyTable_ConcreteTable.SetNullCursor();
+                            concreteParty = new DirPerson();
+                            concreteParty.SetNullCursor();
                         }
-                        DirPerson object_DirPartyTable_ConcreteTable_casted = object_DirPartyTable_ConcreteTable;
-                        DirPerson object_matchingRecord_ConcreteTable = _matchingRecord.GetConcreteTable() as DirPerson ;
-                        if (object_matchingRecord_ConcreteTable == null)
+                        DirPerson concreteMatchingRecord = _matchingRecord.GetConcreteTable() as DirPerson ;
+                        if (concreteMatchingRecord == null)
                         {
-                            object_matchingRecord_ConcreteTable = new DirPerson();
-                            object_matchingRecord_ConcreteTable.SetNullCursor();
+                            concreteMatchingRecord = new DirPerson();
+                            concreteMatchingRecord.SetNullCursor();
                         }
-                        DirPerson object_matchingRecord_ConcreteTable_casted = object_matchingRecord_ConcreteTable;
-                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , object_DirPartyTable_ConcreteTable_casted , object_matchingRecord_ConcreteTable_casted);
+                        mapToMatchingRecordExtensions(_dataSourceCtx , "ELMEVIO_CustSettlementEntity" , concreteParty , concreteMatchingRecord);
                     }
                 }
                 finally
@@ -214,15 +200,15 @@ namespace Dynamics.AX.Application
                 // The flag starts false outside the try. The finally block then leaves the
                 // publisher scope only if EnterPublisherScope actually reported entering it,
                 // including when an exception is thrown before or during entry.
-                bool histVar_0 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::mapDataSourceToMatchingRecord", 856);
                     // This test is always true at this point. Entry into the publisher scope
                     // happens exactly once per call.
-                    if (!histVar_0)
+                    if (!publisherScopeEntered)
                     {
-                        histVar_0 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Publisher");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Publisher");
                     }
                     // Cases 1, 4 and 5 must stay in step with the data source ids assigned in
                     // initializeDataSources. An id handled here but renumbered there would fall
@@ -231,120 +217,111 @@ namespace Dynamics.AX.Application
                     {
                         case 1:
                         {
-                            ELMEVIO_CustSettlementEntity.__Persister__ object___Persister___this = this;
-                            DataEntityDataSourceRuntimeContext object_dataSourceCtx = _dataSourceCtx;
-                            Common object__dataSourceCtx_GetBuffer = _dataSourceCtx.getBuffer();
+                            Common buffer = _dataSourceCtx.getBuffer();
                             // getBuffer() may return null. A null-cursor Common is substituted so
                             // the type test below always has an object to inspect.
-                            if (object__dataSourceCtx_GetBuffer == null)
+                            if (buffer == null)
                             {
-                                object__dataSourceCtx_GetBuffer = new Common();
-                                object__dataSourceCtx_GetBuffer.SetNullCursor();
+                                buffer = new Common();
+                                buffer.SetNullCursor();
                             }
-                            CustSettlement __targetVar_0;
+                            CustSettlement record;
                             // A buffer whose runtime type is exactly Common carries no table.
                             // Casting its map table to CustSettlement is avoided, and an empty
                             // CustSettlement with a null cursor is passed instead.
-                            if (object__dataSourceCtx_GetBuffer.GetType() != typeof (Common))
+                            if (buffer.GetType() != typeof (Common))
                             {
-                                __targetVar_0 = ( CustSettlement )object__dataSourceCtx_GetBuffer.GetMapTable();
+                                record = ( CustSettlement )buffer.GetMapTable();
                             }
                             else
                             {
-                                __targetVar_0 = new CustSettlement();
-                                __targetVar_0.SetNullCursor();
+                                record = new CustSettlement();
+                                record.SetNullCursor();
                             }
-                            Common object_matchingRecord = _matchingRecord;
                             CustSettlement matchingRecord;
                             // The same unwrapping applies to the matching record. Otherwise a bare
                             // Common would be cast to the table type.
-                            if (object_matchingRecord.GetType() != typeof (Common))
+                            if (_matchingRecord.GetType() != typeof (Common))
                             {
-                                matchingRecord = ( CustSettlement )object_matchingRecord.GetMapTable();
+                                matchingRecord = ( CustSettlement )_matchingRecord.GetMapTable();
                             }
                             else
                             {
                                 matchingRecord = new CustSettlement();
                                 matchingRecord.SetNullCursor();
                             }
-                            object___Persister___this.mapToMatchingRecord_DS1(object_dataSourceCtx , __targetVar_0 , matchingRecord);
+                            this.mapToMatchingRecord_DS1(_dataSourceCtx , record , matchingRecord);
                             break;
                         }
                         case 4:
                         {
-                            ELMEVIO_CustSettlementEntity.__Persister__ object___Persister___this = this;
-                            DataEntityDataSourceRuntimeContext object_dataSourceCtx = _dataSourceCtx;
-                            Common object__dataSourceCtx_GetBuffer = _dataSourceCtx.getBuffer();
-                            if (object__dataSourceCtx_GetBuffer == null)
+                            Common buffer = _dataSourceCtx.getBuffer();
+                            if (buffer == null)
                             {
-                                object__dataSourceCtx_GetBuffer = new Common();
-                                object__dataSourceCtx_GetBuffer.SetNullCursor();
+                                buffer = new Common();
+                                buffer.SetNullCursor();
                             }
-                            CustTable __targetVar_0;
+                            CustTable record;
                             // Same rule as above: only a buffer whose type is more specific than
                             // Common is cast to CustTable.
-                            if (object__dataSourceCtx_GetBuffer.GetType() != typeof (Common))
+                            if (buffer.GetType() != typeof (Common))
                             {
-                                __targetVar_0 = ( CustTable )object__dataSourceCtx_GetBuffer.GetMapTable();
+                                record = ( CustTable )buffer.GetMapTable();
                             }
                             else
                             {
-                                __targetVar_0 = new CustTable();
-                                __targetVar_0.SetNullCursor();
+                                record = new CustTable();
+                                record.SetNullCursor();
                             }
-                            Common object_matchingRecord = _matchingRecord;
                             CustTable matchingRecord;
-                            if (object_matchingRecord.GetType() != typeof (Common))
+                            if (_matchingRecord.GetType() != typeof (Common))
                             {
-                                matchingRecord = ( CustTable )object_matchingRecord.GetMapTable();
+                                matchingRecord = ( CustTable )_matchingRecord.GetMapTable();
                             }
                             else
                             {
                                 matchingRecord = new CustTable();
                                 matchingRecord.SetNullCursor();
                             }
-                            object___Persister___this.mapToMatchingRecord_DS4(object_dataSourceCtx , __targetVar_0 , matchingRecord);
+                            this.mapToMatchingRecord_DS4(_dataSourceCtx , record , matchingRecord);
                             break;
                         }
                         case 5:
                         {
-                            ELMEVIO_CustSettlementEntity.__Persister__ object___Persister___this = this;
-                            DataEntityDataSourceRuntimeContext object_dataSourceCtx = _dataSourceCtx;
-                            Common object__dataSourceCtx_GetBuffer = _dataSourceCtx.getBuffer();
-                            if (object__dataSourceCtx_GetBuffer == null)
+                            Common buffer = _dataSourceCtx.getBuffer();
+                            if (buffer == null)
                             {
-                                object__dataSourceCtx_GetBuffer = new Common();
-                                object__dataSourceCtx_GetBuffer.SetNullCursor();
+                                buffer = new Common();
+                                buffer.SetNullCursor();
                             }
-                            DirPartyTable __targetVar_0;
+                            DirPartyTable record;
                             // For the party source, the map table is resolved to its concrete
                             // table before the cast. The DS5 mapper can then test derived party
                             // types on it.
-                            if (object__dataSourceCtx_GetBuffer.GetType() != typeof (Common))
+                            if (buffer.GetType() != typeof (Common))
                             {
                                 // The buffer is cast to DirPartyTable only after
                                 // GetConcreteTable(), so the runtime instance may be any derived
                                 // party type. The concrete-type checks in mapToMatchingRecord_DS5
                                 // rely on this, because they test the same object again.
-                                __targetVar_0 = ( DirPartyTable )object__dataSourceCtx_GetBuffer.GetMapTable().GetConcreteTable();
+                                record = ( DirPartyTable )buffer.GetMapTable().GetConcreteTable();
                             }
                             else
                             {
-                                __targetVar_0 = new DirPartyTable();
-                                __targetVar_0.SetNullCursor();
+                                record = new DirPartyTable();
+                                record.SetNullCursor();
                             }
-                            Common object_matchingRecord = _matchingRecord;
                             DirPartyTable matchingRecord;
-                            if (object_matchingRecord.GetType() != typeof (Common))
+                            if (_matchingRecord.GetType() != typeof (Common))
                             {
-                                matchingRecord = ( DirPartyTable )object_matchingRecord.GetMapTable().GetConcreteTable();
+                                matchingRecord = ( DirPartyTable )_matchingRecord.GetMapTable().GetConcreteTable();
                             }
                             else
                             {
                                 matchingRecord = new DirPartyTable();
                                 matchingRecord.SetNullCursor();
                             }
-                            object___Persister___this.mapToMatchingRecord_DS5(object_dataSourceCtx , __targetVar_0 , matchingRecord);
+                            this.mapToMatchingRecord_DS5(_dataSourceCtx , record , matchingRecord);
                             break;
                         }
                         default:
@@ -362,7 +339,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::mapDataSourceToMatchingRecord", 856);
                     // Leaves the scope only when it was entered. This keeps EnterPublisherScope
                     // and LeavePublisherScope balanced for the session.
-                    if (histVar_0)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Publisher");
                     }
@@ -376,13 +353,13 @@ namespace Dynamics.AX.Application
             protected override void validateConfigurationKeys(
                 [System.Runtime.InteropServices.InAttribute()] DataEntityRuntimeContext _entityCtx )
             {
-                bool histVar_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::validateConfigurationKeys", 865);
-                    if (!histVar_1)
+                    if (!publisherScopeEntered)
                     {
-                        histVar_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Publisher");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Publisher");
                     }
                     // The key is looked up by name at run time. A misspelt name here would change
                     // which key is checked.
@@ -391,11 +368,11 @@ namespace Dynamics.AX.Application
                         object[] args = new object[1];
                         // The label text is a format string. Its first placeholder is filled with
                         // the key name, so the error names the disabled key.
-                        string arg0 = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("ApplicationPlatform" , "DataEntityConfigKeyDisabled");
+                        string format = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("ApplicationPlatform" , "DataEntityConfigKeyDisabled");
                         args[0] = "LedgerBasic";
                         // Global.error records the message before the exception is thrown, so the
                         // user sees the text even though the throw ends the call.
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(arg0 , args)));
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(format , args)));
                     }
                 }
                 finally
@@ -403,7 +380,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::validateConfigurationKeys", 865);
                     // The scope is left here as well when the configuration-key check throws.
                     // Skipping this would leave the session inside the scope after the error.
-                    if (histVar_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Publisher");
                     }
@@ -420,98 +397,92 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] Common _originalRecord , 
                 [System.Runtime.InteropServices.InAttribute()] Common _updatedRecord )
             {
-                bool histVar_2 = false;
+                bool publisherScopeEntered = false;
                 // This starts as false so that the variable is definitely assigned. It is only
                 // returned after the try block has completed normally.
-                bool __result__ = default(bool);
+                bool result = default(bool);
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged", 882);
-                    if (!histVar_2)
+                    if (!publisherScopeEntered)
                     {
-                        histVar_2 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Publisher");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Publisher");
                     }
                     // The default is true. Data source 1 and any unlisted id are always treated as
                     // changed, and never skipped as unchanged.
-                    System.Boolean returnVar_0 = true;
+                    System.Boolean changed = true;
                     switch (_dataSourceId)
                     {
                         case 4:
                         {
-                            ELMEVIO_CustSettlementEntity.__Persister__ object___Persister___this = this;
-                            Common object_originalRecord = _originalRecord;
-                            CustTable __targetVar_0;
+                            CustTable originalRecord;
                             // An original record that is a bare Common is replaced with an empty
                             // CustTable. Its AccountNum then compares against the updated value as
                             // an empty field.
-                            if (object_originalRecord.GetType() != typeof (Common))
+                            if (_originalRecord.GetType() != typeof (Common))
                             {
-                                __targetVar_0 = ( CustTable )object_originalRecord.GetMapTable();
+                                originalRecord = ( CustTable )_originalRecord.GetMapTable();
                             }
                             else
                             {
-                                __targetVar_0 = new CustTable();
-                                __targetVar_0.SetNullCursor();
+                                originalRecord = new CustTable();
+                                originalRecord.SetNullCursor();
                             }
-                            Common object_updatedRecord = _updatedRecord;
                             CustTable updatedRecord;
-                            if (object_updatedRecord.GetType() != typeof (Common))
+                            if (_updatedRecord.GetType() != typeof (Common))
                             {
-                                updatedRecord = ( CustTable )object_updatedRecord.GetMapTable();
+                                updatedRecord = ( CustTable )_updatedRecord.GetMapTable();
                             }
                             else
                             {
                                 updatedRecord = new CustTable();
                                 updatedRecord.SetNullCursor();
                             }
-                            returnVar_0 = object___Persister___this.hasDataSourceRecordChanged_DS4(__targetVar_0 , updatedRecord);
+                            changed = this.hasDataSourceRecordChanged_DS4(originalRecord , updatedRecord);
                             break;
                         }
                         case 5:
                         {
-                            ELMEVIO_CustSettlementEntity.__Persister__ object___Persister___this = this;
-                            Common object_originalRecord = _originalRecord;
-                            DirPartyTable __targetVar_0;
-                            if (object_originalRecord.GetType() != typeof (Common))
+                            DirPartyTable originalRecord;
+                            if (_originalRecord.GetType() != typeof (Common))
                             {
                                 // Both party buffers are resolved to concrete tables, matching how
                                 // the mapping step unwraps them. Name is read from the same
                                 // instance type in both methods.
-                                __targetVar_0 = ( DirPartyTable )object_originalRecord.GetMapTable().GetConcreteTable();
+                                originalRecord = ( DirPartyTable )_originalRecord.GetMapTable().GetConcreteTable();
                             }
                             else
                             {
-                                __targetVar_0 = new DirPartyTable();
-                                __targetVar_0.SetNullCursor();
+                                originalRecord = new DirPartyTable();
+                                originalRecord.SetNullCursor();
                             }
-                            Common object_updatedRecord = _updatedRecord;
                             DirPartyTable updatedRecord;
-                            if (object_updatedRecord.GetType() != typeof (Common))
+                            if (_updatedRecord.GetType() != typeof (Common))
                             {
-                                updatedRecord = ( DirPartyTable )object_updatedRecord.GetMapTable().GetConcreteTable();
+                                updatedRecord = ( DirPartyTable )_updatedRecord.GetMapTable().GetConcreteTable();
                             }
                             else
                             {
                                 updatedRecord = new DirPartyTable();
                                 updatedRecord.SetNullCursor();
                             }
-                            returnVar_0 = object___Persister___this.hasDataSourceRecordChanged_DS5(__targetVar_0 , updatedRecord);
+                            changed = this.hasDataSourceRecordChanged_DS5(originalRecord , updatedRecord);
                             break;
                         }
                     }
                     // The result is copied out before the finally block runs. The trace and scope
                     // cleanup there cannot alter the returned value.
-                    __result__ = returnVar_0;
+                    result = changed;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged", 882);
-                    if (histVar_2)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Publisher");
                     }
                 }
-                return __result__;
+                return result;
             }
 
             /// <summary>
@@ -523,13 +494,13 @@ namespace Dynamics.AX.Application
             protected override void initializeDataSources(
                 [System.Runtime.InteropServices.InAttribute()] DataEntityRuntimeContext _entityCtx )
             {
-                bool histVar_3 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::initializeDataSources", 889);
-                    if (!histVar_3)
+                    if (!publisherScopeEntered)
                     {
-                        histVar_3 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Publisher");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Publisher");
                     }
                     // The names passed here must match those used by getDataSourceId and
                     // getDataSourceRuntimeId. A mismatch would give the dispatch in
@@ -544,7 +515,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::initializeDataSources", 889);
-                    if (histVar_3)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Publisher");
                     }
@@ -559,7 +530,7 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] CustTable _originalRecord , 
                 [System.Runtime.InteropServices.InAttribute()] CustTable _updatedRecord )
             {
-                bool returnVar_1;
+                bool changed;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged_DS4", 897);
@@ -568,18 +539,18 @@ namespace Dynamics.AX.Application
                     // versions gives false (unchanged); "C-001" against "C-002" gives true.
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_originalRecord.AccountNum , _updatedRecord.AccountNum))
                     {
-                        returnVar_1 = true;
+                        changed = true;
                     }
                     else
                     {
-                        returnVar_1 = false;
+                        changed = false;
                     }
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged_DS4", 897);
                 }
-                return returnVar_1;
+                return changed;
             }
 
             /// <summary>
@@ -590,7 +561,7 @@ namespace Dynamics.AX.Application
                 [System.Runtime.InteropServices.InAttribute()] DirPartyTable _originalRecord , 
                 [System.Runtime.InteropServices.InAttribute()] DirPartyTable _updatedRecord )
             {
-                bool returnVar_1;
+                bool changed;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged_DS5", 905);
@@ -598,18 +569,18 @@ namespace Dynamics.AX.Application
                     // returns false; changing it to "Contoso Ltd" returns true.
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_originalRecord.Name , _updatedRecord.Name))
                     {
-                        returnVar_1 = true;
+                        changed = true;
                     }
                     else
                     {
-                        returnVar_1 = false;
+                        changed = false;
                     }
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::hasDataSourceRecordChanged_DS5", 905);
                 }
-                return returnVar_1;
+                return changed;
             }
 
         }
