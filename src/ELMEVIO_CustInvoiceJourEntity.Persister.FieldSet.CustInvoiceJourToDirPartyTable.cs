@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 // Starts false so that if the enter trace throws before EnterPublisherScope runs,
                 // the finally block does not leave a scope this call never entered.
-                bool _a_isNested = false;
+                bool publisherScopeEntered = false;
 
                 // Declared outside the try so that each return can assign it inside the try while
                 // the finally block still runs. The finally block never changes it, so the value
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
                     // The value returned here decides whether the finally block leaves the scope.
                     // The scope name, 90 and "SelviZa" must stay identical to the arguments of
                     // LeavePublisherScope below, or the enter and leave will not pair up.
-                    _a_isNested = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "SelviZa");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "SelviZa");
                     // When useDefaultConfigKey is true, which is its recorded default, the
                     // disabledConfigKey passed in is thrown away and null goes to the extension
                     // check. A caller that wants its own key applied must pass false as well as
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application
                         1475u);
                     // The scope is left only when the enter call returned true. A false return
                     // means this call entered nothing, so no leave is owed.
-                    if (_a_isNested)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "SelviZa");
                 }
             }
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
             {
                 // Starts false for the same reason as in the first method: the finally block must
                 // not leave a scope that was never entered.
-                bool _a_isNested = false;
+                bool publisherScopeEntered = false;
 
                 bool result;
                 try
@@ -661,7 +661,7 @@ namespace Dynamics.AX.Application
                         1485u);
                     // The scope name, 90 and "SelviZa" must match the LeavePublisherScope call in
                     // the finally block below.
-                    _a_isNested = ManagedSessionState.EnterPublisherScope(
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(
                         "class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "SelviZa");
                     // As in the first method, the default of true discards the disabledConfigKey
                     // passed in. The caller must pass false for its key to reach the extension
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2",
                         1485u);
                     // The scope is left only when EnterPublisherScope returned true above.
-                    if (_a_isNested)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "SelviZa");
                 }
             }
@@ -712,7 +712,7 @@ namespace Dynamics.AX.Application
             {
                 // Starts false so the finally block does not leave a scope that this call never
                 // entered.
-                bool _a_isNested = false;
+                bool publisherScopeEntered = false;
 
                 bool result;
                 try
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application
                         1495u);
                     // The scope name, 90 and "SelviZa" must match the LeavePublisherScope call in
                     // the finally block below.
-                    _a_isNested = ManagedSessionState.EnterPublisherScope(
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(
                         "class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "SelviZa");
                     // The default of true discards the disabledConfigKey passed in. Pass false to
                     // have the key reach the extension check.
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3",
                         1495u);
                     // The scope is left only when EnterPublisherScope returned true above.
-                    if (_a_isNested)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "SelviZa");
                 }
             }

@@ -127,14 +127,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                var __callMgdStackFramePublic_186 = false;
+                var publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::doMapEntityToDataSource", 1115);
                     // The flag records whether a publisher scope was actually entered, so the
                     // finally block leaves the scope only in that case and never unbalances the
                     // session state.
-                    __callMgdStackFramePublic_186 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
                     // Dispatch is by the data source id from the runtime context. Ids 1 to 10 each
                     // have their own mapping method, and any other id goes to the extension hook,
                     // so a data source added through extensions is still mapped.
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::doMapEntityToDataSource", 1115);
-                    if (__callMgdStackFramePublic_186)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
                     }

@@ -144,14 +144,14 @@ namespace Dynamics.AX.Application
 
 			// Starts false so the finally block skips LeavePublisherScope when entering the scope
 			// throws or never happens.
-			bool _wpp_sec_enable___ = false;
+			bool publisherScopeEntered = false;
 
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::mapDataSourceToMatchingRecord", 2610);
 				// The publisher scope is left in the finally block only when entering it returned
 				// true, so an exception in the switch cannot leave the scope open.
-				_wpp_sec_enable___ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Works");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Works");
 
 				#endregion
 
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::mapDataSourceToMatchingRecord", 2610);
-				if (_wpp_sec_enable___)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Works");
 				}

@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             protected override bool isAnyMappedDataSourceFieldSet([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool returnResult;
-            	bool _autoScopePublisher = false;
+            	bool publisherScopeEntered = false;
 
                 try
                 {
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                     // The returned flag records whether this call actually opened a publisher
                     // scope; the finally block leaves the scope only when it did, so scopes stay
                     // balanced.
-                    _autoScopePublisher = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
 
 
 
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                     // a check throws.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustSettlementEntity+__Persister__::isAnyMappedDataSourceFieldSet", 631u);
                     
-                    if (_autoScopePublisher)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
                     }
