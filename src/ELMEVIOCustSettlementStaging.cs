@@ -680,11 +680,11 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOCustSettlementStaging orig()
         {
-            Common _base = base.orig();
+            Common record = base.orig();
             ELMEVIOCustSettlementStaging result;
-            if (_base.GetType() != typeof(Common))
+            if (record.GetType() != typeof(Common))
             {
-                result = (ELMEVIOCustSettlementStaging) _base.GetMapTable();
+                result = (ELMEVIOCustSettlementStaging) record.GetMapTable();
             }
             else
             {
@@ -697,11 +697,11 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOCustSettlementStaging data()
         {
-            Common _base = base.data();
+            Common record = base.data();
             ELMEVIOCustSettlementStaging result;
-            if (_base.GetType() != typeof(Common))
+            if (record.GetType() != typeof(Common))
             {
-                result = (ELMEVIOCustSettlementStaging) _base.GetMapTable();
+                result = (ELMEVIOCustSettlementStaging) record.GetMapTable();
             }
             else
             {
@@ -714,11 +714,11 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOCustSettlementStaging data(Common _source)
         {
-            Common _base = base.data(_source);
+            Common record = base.data(_source);
             ELMEVIOCustSettlementStaging result;
-            if (_base.GetType() != typeof(Common))
+            if (record.GetType() != typeof(Common))
             {
-                result = (ELMEVIOCustSettlementStaging) _base.GetMapTable();
+                result = (ELMEVIOCustSettlementStaging) record.GetMapTable();
             }
             else
             {

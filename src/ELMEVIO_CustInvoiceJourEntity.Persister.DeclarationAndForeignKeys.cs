@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			private bool isAnyFieldSet_DS6([In] DirPartyTable _dirPartyTable1, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DataEntityRuntimeContext _entityCtx)
 			{
-				bool __Ret;
+				bool anyFieldSet;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS6", 97);
@@ -169,11 +169,11 @@ namespace Dynamics.AX.Application
 					// asked on that table.
 					if (((DirPartyTable)_dirPartyTable1.GetConcreteTable()).isFieldSet(DirPartyTable.__k_Name_ID))
 					{
-						__Ret = true;
+						anyFieldSet = true;
 					}
 					else
 					{
-						__Ret = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _dirPartyTable1);
+						anyFieldSet = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _dirPartyTable1);
 					}
 				}
 				finally
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS6", 97);
 				}
 
-				return __Ret;
+				return anyFieldSet;
 			}
 
 			/// <summary>
@@ -244,18 +244,18 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			private bool isAnyFieldSet_DS5([In] HcmWorker _hCMWorker, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DataEntityRuntimeContext _entityCtx)
 			{
-				bool __Ret;
+				bool anyFieldSet;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS5", 131);
 
 					if (_hCMWorker.isFieldSet(HcmWorker.__k_Person_ID))
 					{
-						__Ret = true;
+						anyFieldSet = true;
 					}
 					else
 					{
-						__Ret = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _hCMWorker);
+						anyFieldSet = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _hCMWorker);
 					}
 				}
 				finally
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS5", 131);
 				}
 
-				return __Ret;
+				return anyFieldSet;
 			}
 
 			/// <summary>
@@ -327,18 +327,18 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			private bool isAnyFieldSet_DS4([In] SalesTable _salesTable, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DataEntityRuntimeContext _entityCtx)
 			{
-				bool __Ret;
+				bool anyFieldSet;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS4", 165);
 
 					if (_salesTable.isFieldSet(SalesTable.__k_SalesId_ID))
 					{
-						__Ret = true;
+						anyFieldSet = true;
 					}
 					else
 					{
-						__Ret = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _salesTable);
+						anyFieldSet = isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _salesTable);
 					}
 				}
 				finally
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceJourEntity+__Persister__::isAnyFieldSet_DS4", 165);
 				}
 
-				return __Ret;
+				return anyFieldSet;
 			}
 
 			/// <summary>

@@ -308,13 +308,13 @@ namespace Dynamics.AX.Application {
         		// A new persister and runtime context are built for every call; nothing is cached
         		// across inserts. VerifyKernelClass is applied to both objects before they are
         		// used.
-        		DataEntityRuntimeContext __ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+        		DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
         		// Both custom properties are set on every insert, update and delete context. If
         		// one is dropped here, it has to be dropped in the other two operations as well,
         		// or the three will persist differently.
-        		__ctx.setCustomProperty("__HasDimensionDataSources__", true);
-        		__ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
-        		this.persistEntity(__ctx);
+        		entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+        		entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+        		this.persistEntity(entityCtx);
         		// If delegate 2 is non-null, the outer check above was true, so __xppEventArgs was
         		// assigned there and is not the default value here.
         		if (((object)(jw)) != null)
@@ -363,10 +363,10 @@ namespace Dynamics.AX.Application {
         		// External-field tracking is cleared here for update just as it is for insert.
         		// Delete does not make this call.
         		this.trackFieldExternallySet(false);
-        		DataEntityRuntimeContext __ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
-        		__ctx.setCustomProperty("__HasDimensionDataSources__", true);
-        		__ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
-        		this.persistEntity(__ctx);
+        		DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+        		entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+        		entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+        		this.persistEntity(entityCtx);
         		if (((object)(jy)) != null)
         		{
         			__xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -406,10 +406,10 @@ namespace Dynamics.AX.Application {
         		}
         		// A fresh persister is created for the delete. The delete context carries the same
         		// two custom properties as insert and update.
-        		DataEntityRuntimeContext __ctx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
-        		__ctx.setCustomProperty("__HasDimensionDataSources__", true);
-        		__ctx.setCustomProperty("__NeedsCountryRegionCode__", true);
-        		this.persistEntity(__ctx);
+        		DataEntityRuntimeContext entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (ELMEVIO_CustInvoiceTransEntity.__Persister__)new ELMEVIO_CustInvoiceTransEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+        		entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
+        		entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
+        		this.persistEntity(entityCtx);
         		if (((object)(ka)) != null)
         		{
         			// As in the other operations, the post handler gets the args object already

@@ -27,9 +27,8 @@ namespace Dynamics.AX.Application
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 90, @"Contoso Works");
                     // The result starts as a null-cursor Common so that any path that does not
                     // assign it still returns a typed empty buffer rather than a C# null.
-                    Common ret_s0 = new Common();
-                    ((Common)(ret_s0)).SetNullCursor();
-                    ret = ret_s0;
+                    ret = new Common();
+                    ret.SetNullCursor();
                     // Each data source id selects exactly one table and one
                     // LookForUniqueKeyMatch_DSn. Id 1 is the invoice line, 2 the header, 3 the
                     // customer, 4 the party, 5 the sales order, 6 the worker, 7 the worker's

@@ -28,20 +28,19 @@ namespace Dynamics.AX.Application
                 // replacement. Extensions bound to either type both see the record.
                 if (_ecoResCategory.GetConcreteTable() is PCClass)
                 {
-                    PCClass PCClassLoc;
+                    PCClass pCClass;
                     // When the concrete table resolves to null, a null-cursor PCClass is passed
                     // instead, so extension handlers never receive a null buffer.
                     if ((object)((PCClass)_ecoResCategory.GetConcreteTable()) == null)
                     {
-                        PCClassLoc = new PCClass();
-                        PCClassLoc.SetNullCursor();
+                        pCClass = new PCClass();
+                        pCClass.SetNullCursor();
                     }
                     else
                     {
-                        PCClassLoc = ((PCClass)_ecoResCategory.GetConcreteTable());
+                        pCClass = ((PCClass)_ecoResCategory.GetConcreteTable());
                     }
-                    PCClass _pCClass = PCClassLoc;
-                    mapFromDataSourceExtensions(_dataSourceCtx, _pCClass, _elmeVio_CustInvoiceTransEntity);
+                    mapFromDataSourceExtensions(_dataSourceCtx, pCClass, _elmeVio_CustInvoiceTransEntity);
                 }
                 _elmeVio_CustInvoiceTransEntity.fromViewDataSource(_dataSourceCtx.id(), _ecoResCategory);
                 }
@@ -94,7 +93,7 @@ namespace Dynamics.AX.Application
         
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool _stateScopeIdLoc = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                 #pragma warning restore 162, 219, 612, 618
@@ -102,51 +101,51 @@ namespace Dynamics.AX.Application
                 // The scope is entered before dispatch, and the flag records whether it was
                 // entered, so the finally block leaves it only when entering succeeded. The name
                 // and number passed here must match the LeavePublisherScope call below.
-                _stateScopeIdLoc = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Partners");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Partners");
                 // Data source ids 1 to 10 each route to their own mapFromDataSource_DSn method.
                 // Any other id goes to the extension handler, so sources added by extensions are
                 // still mapped.
-                int _switchVar0 = _dataSourceCtx.id();
-                if (EqualHelper.Equal(_switchVar0, 1))
+                int dataSourceId = _dataSourceCtx.id();
+                if (EqualHelper.Equal(dataSourceId, 1))
                 {
                     this.mapFromDataSource_DS1(_dataSourceCtx, toTableBuffer<CustInvoiceTrans>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 2))
+                else if (EqualHelper.Equal(dataSourceId, 2))
                 {
                     this.mapFromDataSource_DS2(_dataSourceCtx, toTableBuffer<CustInvoiceJour>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 3))
+                else if (EqualHelper.Equal(dataSourceId, 3))
                 {
                     this.mapFromDataSource_DS3(_dataSourceCtx, toTableBuffer<CustTable>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 4))
+                else if (EqualHelper.Equal(dataSourceId, 4))
                 {
                     // Party data sources (4 and 7) and the category source (9) request the
                     // concrete table, because these tables can hold derived record types. All
                     // other sources use the buffer as mapped.
                     this.mapFromDataSource_DS4(_dataSourceCtx, toTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 5))
+                else if (EqualHelper.Equal(dataSourceId, 5))
                 {
                     this.mapFromDataSource_DS5(_dataSourceCtx, toTableBuffer<SalesTable>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 6))
+                else if (EqualHelper.Equal(dataSourceId, 6))
                 {
                     this.mapFromDataSource_DS6(_dataSourceCtx, toTableBuffer<HcmWorker>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 7))
+                else if (EqualHelper.Equal(dataSourceId, 7))
                 {
                     this.mapFromDataSource_DS7(_dataSourceCtx, toTableBuffer<DirPartyTable>(_dataSourceCtx.getBuffer(), true), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 8))
+                else if (EqualHelper.Equal(dataSourceId, 8))
                 {
                     this.mapFromDataSource_DS8(_dataSourceCtx, toTableBuffer<InventDim>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 9))
+                else if (EqualHelper.Equal(dataSourceId, 9))
                 {
                     this.mapFromDataSource_DS9(_dataSourceCtx, toTableBuffer<EcoResCategory>(_dataSourceCtx.getBuffer(), true), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
-                else if (EqualHelper.Equal(_switchVar0, 10))
+                else if (EqualHelper.Equal(dataSourceId, 10))
                 {
                     this.mapFromDataSource_DS10(_dataSourceCtx, toTableBuffer<InventTable>(_dataSourceCtx.getBuffer(), false), toTableBuffer<ELMEVIO_CustInvoiceTransEntity>(_entityCtx.getEntityRecord(), false));
                 }
@@ -162,7 +161,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::doMapDataSourceToEntity", 1402);
                     // Only a scope that was actually entered is left. A failure before or during
                     // EnterPublisherScope leaves the flag false and skips the call.
-                    if (_stateScopeIdLoc)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Partners");
                     }

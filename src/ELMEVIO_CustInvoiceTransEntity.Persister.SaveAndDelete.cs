@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Labs");
                     // Nothing below ever changes this value, so reaching the end always returns
                     // true.
-                    System.Boolean toRet_ = true;
+                    System.Boolean result = true;
                     var _entityCtx_ = _entityCtx;
                     {
                         DataEntityDataSourceRuntimeContext dsCtx;
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
 
                         preSaveDataSource(_entityCtx_, "");
                     }
-                    return toRet_;
+                    return result;
                 }
                 finally
                 {
@@ -569,7 +569,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::deleteDataSources", 0x315);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Labs");
-                    System.Boolean toRet_ = true;
+                    System.Boolean result = true;
                     var _entityCtx_ = _entityCtx;
                     {
                         DataEntityDataSourceRuntimeContext dsCtx;
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application
 
                         preSaveDataSource(_entityCtx_, "");
                     }
-                    return toRet_;
+                    return result;
                 }
                 finally
                 {

@@ -88,16 +88,15 @@ namespace Dynamics.AX.Application
                         PCClass pCClass;
                         // GetConcreteTable() is called a second time here. The null-cursor
                         // fallback runs only if this second call does not yield a PCClass, even
-                        // though the first call did. That keeps _pCClass from ever being null.
+                        // though the first call did. That keeps pCClass from ever being null.
                         if ((pCClass = (_ecoResCategory.GetConcreteTable() as PCClass)) == null)
                         {
                             pCClass = new PCClass();
                             pCClass.SetNullCursor();
                         }
-                        PCClass _pCClass = pCClass;
                         if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                         {
-                            ret = (!this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustInvoiceTransEntity, _dataSourceCtx, _pCClass)) ? false : ret;
+                            ret = (!this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustInvoiceTransEntity, _dataSourceCtx, pCClass)) ? false : ret;
                         }
                     }
                     result = ret;
