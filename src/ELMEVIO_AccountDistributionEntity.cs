@@ -381,48 +381,48 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIO_AccountDistributionEntity orig()
         {
-            Common c = base.orig();
-            ELMEVIO_AccountDistributionEntity tmp;
-            if (c.GetType() != typeof(Common))
+            Common record = base.orig();
+            ELMEVIO_AccountDistributionEntity result;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = (ELMEVIO_AccountDistributionEntity)c.GetMapTable();
+                result = (ELMEVIO_AccountDistributionEntity)record.GetMapTable();
             }
             else
             {
-                tmp = new ELMEVIO_AccountDistributionEntity();
-                tmp.SetNullCursor();
+                result = new ELMEVIO_AccountDistributionEntity();
+                result.SetNullCursor();
             }
-            return tmp;
+            return result;
         }
         public ELMEVIO_AccountDistributionEntity data()
         {
-            Common c = base.data();
-            ELMEVIO_AccountDistributionEntity tmp;
-            if (c.GetType() != typeof(Common))
+            Common record = base.data();
+            ELMEVIO_AccountDistributionEntity result;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = (ELMEVIO_AccountDistributionEntity)c.GetMapTable();
+                result = (ELMEVIO_AccountDistributionEntity)record.GetMapTable();
             }
             else
             {
-                tmp = new ELMEVIO_AccountDistributionEntity();
-                tmp.SetNullCursor();
+                result = new ELMEVIO_AccountDistributionEntity();
+                result.SetNullCursor();
             }
-            return tmp;
+            return result;
         }
         public ELMEVIO_AccountDistributionEntity data(Common _buf)
         {
-            Common c = base.data(_buf);
-            ELMEVIO_AccountDistributionEntity tmp;
-            if (c.GetType() != typeof(Common))
+            Common record = base.data(_buf);
+            ELMEVIO_AccountDistributionEntity result;
+            if (record.GetType() != typeof(Common))
             {
-                tmp = (ELMEVIO_AccountDistributionEntity)c.GetMapTable();
+                result = (ELMEVIO_AccountDistributionEntity)record.GetMapTable();
             }
             else
             {
-                tmp = new ELMEVIO_AccountDistributionEntity();
-                tmp.SetNullCursor();
+                result = new ELMEVIO_AccountDistributionEntity();
+                result.SetNullCursor();
             }
-            return tmp;
+            return result;
         }
         public override void __doInsert()
         {
@@ -432,12 +432,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doInsert", 13);
                 __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doInsert", 0x5a, "Northwind Labs");
-                if ((((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg) != null) || (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch) != null))
+                if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
-                    if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg) != null)
+                    if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg != null)
                     {
-                        ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg)(__xppEventArgs);
+                        Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg(__xppEventArgs);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -445,10 +445,10 @@ namespace Dynamics.AX.Application
                 __entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 __entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(__entityCtx);
-                if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch) != null)
+                if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch != null)
                 {
                     __xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch)(__xppEventArgs);
+                    Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch(__xppEventArgs);
                 }
             }
             finally
@@ -468,12 +468,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doUpdate", 0x1a);
                 __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doUpdate", 0x5a, "Northwind Labs");
-                if ((((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci) != null) || (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj) != null))
+                if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
-                    if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci) != null)
+                    if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci != null)
                     {
-                        ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci)(__xppEventArgs);
+                        Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci(__xppEventArgs);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -481,10 +481,10 @@ namespace Dynamics.AX.Application
                 __entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 __entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(__entityCtx);
-                if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj) != null)
+                if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj != null)
                 {
                     __xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj)(__xppEventArgs);
+                    Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj(__xppEventArgs);
                 }
             }
             finally
@@ -504,22 +504,22 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doDelete", 0x24);
                 __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doDelete", 0x5a, "Northwind Labs");
-                if ((((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck) != null) || (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl) != null))
+                if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
-                    if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck) != null)
+                    if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck != null)
                     {
-                        ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck)(__xppEventArgs);
+                        Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck(__xppEventArgs);
                     }
                 }
                 DataEntityRuntimeContext __entityCtx = (DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)(new __Persister__().VerifyKernelClass())).VerifyKernelClass());
                 __entityCtx.setCustomProperty("__HasDimensionDataSources__", true);
                 __entityCtx.setCustomProperty("__NeedsCountryRegionCode__", true);
                 this.persistEntity(__entityCtx);
-                if (((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl) != null)
+                if (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl != null)
                 {
                     __xppEventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ((XppPrePostDelegate)Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl)(__xppEventArgs);
+                    Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl(__xppEventArgs);
                 }
             }
             finally
@@ -1555,9 +1555,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("AmountSource");
-                    DistributionAmountSource? tmp2 = tmp != null ? (DistributionAmountSource?)(DistributionAmountSource)(int)tmp : null;
-                    return tmp2;
+                    object display = debuggedObject.GetDebuggerDisplay("AmountSource");
+                    return display != null ? (DistributionAmountSource?)(DistributionAmountSource)(int)display : null;
                 }
                 set
                 {
@@ -1590,9 +1589,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("MonetaryAmount");
-                    MonetaryAmount? tmp2 = tmp != null ? (MonetaryAmount?)(MonetaryAmount)(int)tmp : null;
-                    return tmp2;
+                    object display = debuggedObject.GetDebuggerDisplay("MonetaryAmount");
+                    return display != null ? (MonetaryAmount?)(MonetaryAmount)(int)display : null;
                 }
                 set
                 {
@@ -1636,9 +1634,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("ReferenceRole");
-                    AccountingDistributionReferenceRole? tmp2 = tmp != null ? (AccountingDistributionReferenceRole?)(AccountingDistributionReferenceRole)(int)tmp : null;
-                    return tmp2;
+                    object display = debuggedObject.GetDebuggerDisplay("ReferenceRole");
+                    return display != null ? (AccountingDistributionReferenceRole?)(AccountingDistributionReferenceRole)(int)display : null;
                 }
                 set
                 {
@@ -1693,9 +1690,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("Type");
-                    AccountRole? tmp2 = tmp != null ? (AccountRole?)(AccountRole)(int)tmp : null;
-                    return tmp2;
+                    object display = debuggedObject.GetDebuggerDisplay("Type");
+                    return display != null ? (AccountRole?)(AccountRole)(int)display : null;
                 }
                 set
                 {
