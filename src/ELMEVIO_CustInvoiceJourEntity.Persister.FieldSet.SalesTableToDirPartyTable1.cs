@@ -214,7 +214,6 @@ namespace Dynamics.AX.Application
                     {
                         case 1:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 // A null entity record is replaced by a null-cursor Common so the
                                 // type test below can run without a null check; such a record then
                                 // takes the Common branch.
@@ -222,132 +221,127 @@ namespace Dynamics.AX.Application
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds1Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
                                     // GetMapTable is assumed to return a
                                     // ELMEVIO_CustInvoiceJourEntity here; any other table type
                                     // would make this cast throw an InvalidCastException.
-                                    ds1Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds1Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds1Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
                                 // The per-source checks are called with only the buffer, so
                                 // _recursive takes its default of true and disabledConfigKey is
                                 // ignored for this call.
-                                return _this.isAnyMappedDataSourceFieldSet_DS1(ds1Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS1(entity);
                             }
                         case 2:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 Common record = _entityCtx.getEntityRecord();
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds2Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
-                                    ds2Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds2Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds2Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
-                                return _this.isAnyMappedDataSourceFieldSet_DS2(ds2Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS2(entity);
                             }
                         case 3:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 Common record = _entityCtx.getEntityRecord();
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds3Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
-                                    ds3Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds3Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds3Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
-                                return _this.isAnyMappedDataSourceFieldSet_DS3(ds3Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS3(entity);
                             }
                         case 4:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 Common record = _entityCtx.getEntityRecord();
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds4Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
-                                    ds4Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds4Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds4Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
                                 // With _recursive defaulted to true, the extension-field check for
                                 // this source runs with a null disabled configuration key.
-                                return _this.isAnyMappedDataSourceFieldSet_DS4(ds4Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS4(entity);
                             }
                         case 5:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 Common record = _entityCtx.getEntityRecord();
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds5Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
-                                    ds5Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds5Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds5Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
-                                return _this.isAnyMappedDataSourceFieldSet_DS5(ds5Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS5(entity);
                             }
                         case 6:
                             {
-                                ELMEVIO_CustInvoiceJourEntity.__Persister__ _this = this;
                                 Common record = _entityCtx.getEntityRecord();
                                 if (record == null)
                                 {
                                     record = new Common();
-                                    ((Common)record).SetNullCursor();
+                                    record.SetNullCursor();
                                 }
-                                ELMEVIO_CustInvoiceJourEntity ds6Buff;
+                                ELMEVIO_CustInvoiceJourEntity entity;
                                 if (record.GetType() != typeof(Common))
                                 {
-                                    ds6Buff = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
+                                    entity = (ELMEVIO_CustInvoiceJourEntity)record.GetMapTable();
                                 }
                                 else
                                 {
-                                    ds6Buff = new ELMEVIO_CustInvoiceJourEntity();
-                                    ds6Buff.SetNullCursor();
+                                    entity = new ELMEVIO_CustInvoiceJourEntity();
+                                    entity.SetNullCursor();
                                 }
-                                return _this.isAnyMappedDataSourceFieldSet_DS6(ds6Buff);
+                                return this.isAnyMappedDataSourceFieldSet_DS6(entity);
                             }
                         default:
                             // Unknown ids reach here only when no case matched; the result is

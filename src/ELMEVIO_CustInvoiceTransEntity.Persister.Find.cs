@@ -34,12 +34,11 @@ namespace Dynamics.AX.Application
                     // customer, 4 the party, 5 the sales order, 6 the worker, 7 the worker's
                     // party, 8 the dimensions, 9 the category and 10 the item. The checks run in
                     // order and the first match wins.
-                    int switchFlag = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(switchFlag, 1))
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        // Each branch copies this into a local and builds its own typed locals.
+                        // Each branch builds its own typed locals.
                         // The ten branches are independent and share no state apart from ret.
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis = this;
                         Common _s0EntityCtxLocalCopy = _entityCtx.getEntityRecord();
                         // A missing entity record is replaced by a null-cursor Common. Every later
                         // step can then call GetType and cast without a null check, and the lookup
@@ -91,11 +90,10 @@ namespace Dynamics.AX.Application
                         // The unique key lookup gets a typed entity buffer and a typed table
                         // buffer, never null, so each LookForUniqueKeyMatch_DSn can rely on both
                         // arguments being present even when one is an empty cursor.
-                        ret = LocalThis.LookForUniqueKeyMatch_DS1(_s0EntityCtxLocalCopy0, _s0BufferCtxLocalCopy0);
+                        ret = this.LookForUniqueKeyMatch_DS1(_s0EntityCtxLocalCopy0, _s0BufferCtxLocalCopy0);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 2))
+                    else if (EqualHelper.Equal(dataSourceId, 2))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis0 = this;
                         Common _s0EntityCtxLocalCopy1 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy1 == null))
                         {
@@ -134,11 +132,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy2_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy2 = _s0BufferCtxLocalCopy2_s0;
                         }
-                        ret = LocalThis0.LookForUniqueKeyMatch_DS2(_s0EntityCtxLocalCopy2, _s0BufferCtxLocalCopy2);
+                        ret = this.LookForUniqueKeyMatch_DS2(_s0EntityCtxLocalCopy2, _s0BufferCtxLocalCopy2);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 3))
+                    else if (EqualHelper.Equal(dataSourceId, 3))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis1 = this;
                         Common _s0EntityCtxLocalCopy3 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy3 == null))
                         {
@@ -176,11 +173,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy4_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy4 = _s0BufferCtxLocalCopy4_s0;
                         }
-                        ret = LocalThis1.LookForUniqueKeyMatch_DS3(_s0EntityCtxLocalCopy4, _s0BufferCtxLocalCopy4);
+                        ret = this.LookForUniqueKeyMatch_DS3(_s0EntityCtxLocalCopy4, _s0BufferCtxLocalCopy4);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 4))
+                    else if (EqualHelper.Equal(dataSourceId, 4))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis2 = this;
                         Common _s0EntityCtxLocalCopy5 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy5 == null))
                         {
@@ -221,11 +217,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy6_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy6 = _s0BufferCtxLocalCopy6_s0;
                         }
-                        ret = LocalThis2.LookForUniqueKeyMatch_DS4(_s0EntityCtxLocalCopy6, _s0BufferCtxLocalCopy6);
+                        ret = this.LookForUniqueKeyMatch_DS4(_s0EntityCtxLocalCopy6, _s0BufferCtxLocalCopy6);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 5))
+                    else if (EqualHelper.Equal(dataSourceId, 5))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis3 = this;
                         Common _s0EntityCtxLocalCopy7 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy7 == null))
                         {
@@ -263,11 +258,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy8_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy8 = _s0BufferCtxLocalCopy8_s0;
                         }
-                        ret = LocalThis3.LookForUniqueKeyMatch_DS5(_s0EntityCtxLocalCopy8, _s0BufferCtxLocalCopy8);
+                        ret = this.LookForUniqueKeyMatch_DS5(_s0EntityCtxLocalCopy8, _s0BufferCtxLocalCopy8);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 6))
+                    else if (EqualHelper.Equal(dataSourceId, 6))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis4 = this;
                         Common _s0EntityCtxLocalCopy9 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy9 == null))
                         {
@@ -306,11 +300,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy10_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy10 = _s0BufferCtxLocalCopy10_s0;
                         }
-                        ret = LocalThis4.LookForUniqueKeyMatch_DS6(_s0EntityCtxLocalCopy10, _s0BufferCtxLocalCopy10);
+                        ret = this.LookForUniqueKeyMatch_DS6(_s0EntityCtxLocalCopy10, _s0BufferCtxLocalCopy10);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 7))
+                    else if (EqualHelper.Equal(dataSourceId, 7))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis5 = this;
                         Common _s0EntityCtxLocalCopy11 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy11 == null))
                         {
@@ -350,11 +343,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy12_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy12 = _s0BufferCtxLocalCopy12_s0;
                         }
-                        ret = LocalThis5.LookForUniqueKeyMatch_DS7(_s0EntityCtxLocalCopy12, _s0BufferCtxLocalCopy12);
+                        ret = this.LookForUniqueKeyMatch_DS7(_s0EntityCtxLocalCopy12, _s0BufferCtxLocalCopy12);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 8))
+                    else if (EqualHelper.Equal(dataSourceId, 8))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis6 = this;
                         Common _s0EntityCtxLocalCopy13 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy13 == null))
                         {
@@ -392,11 +384,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy14_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy14 = _s0BufferCtxLocalCopy14_s0;
                         }
-                        ret = LocalThis6.LookForUniqueKeyMatch_DS8(_s0EntityCtxLocalCopy14, _s0BufferCtxLocalCopy14);
+                        ret = this.LookForUniqueKeyMatch_DS8(_s0EntityCtxLocalCopy14, _s0BufferCtxLocalCopy14);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 9))
+                    else if (EqualHelper.Equal(dataSourceId, 9))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis7 = this;
                         Common _s0EntityCtxLocalCopy15 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy15 == null))
                         {
@@ -436,11 +427,10 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy16_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy16 = _s0BufferCtxLocalCopy16_s0;
                         }
-                        ret = LocalThis7.LookForUniqueKeyMatch_DS9(_s0EntityCtxLocalCopy16, _s0BufferCtxLocalCopy16);
+                        ret = this.LookForUniqueKeyMatch_DS9(_s0EntityCtxLocalCopy16, _s0BufferCtxLocalCopy16);
                     }
-                    else if (EqualHelper.Equal(switchFlag, 10))
+                    else if (EqualHelper.Equal(dataSourceId, 10))
                     {
-                        ELMEVIO_CustInvoiceTransEntity.__Persister__ LocalThis8 = this;
                         Common _s0EntityCtxLocalCopy17 = _entityCtx.getEntityRecord();
                         if ((_s0EntityCtxLocalCopy17 == null))
                         {
@@ -478,7 +468,7 @@ namespace Dynamics.AX.Application
                             ((Common)(_s0BufferCtxLocalCopy18_s0)).SetNullCursor();
                             _s0BufferCtxLocalCopy18 = _s0BufferCtxLocalCopy18_s0;
                         }
-                        ret = LocalThis8.LookForUniqueKeyMatch_DS10(_s0EntityCtxLocalCopy18, _s0BufferCtxLocalCopy18);
+                        ret = this.LookForUniqueKeyMatch_DS10(_s0EntityCtxLocalCopy18, _s0BufferCtxLocalCopy18);
                     }
                     else
                     {

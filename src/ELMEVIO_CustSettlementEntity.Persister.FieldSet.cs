@@ -43,84 +43,78 @@ namespace Dynamics.AX.Application
                     
                     if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        var _this = this;
-                        
-                        Microsoft.Dynamics.Ax.Xpp.Common _this1 = _entityCtx.getEntityRecord();
+                        Microsoft.Dynamics.Ax.Xpp.Common record = _entityCtx.getEntityRecord();
                         // A missing entity record is replaced by a null-cursor buffer, so the
                         // checks below never get a null reference.
-                        if (null == _this1)
+                        if (null == record)
                         {
-                        	_this1 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        	_this1.SetNullCursor();
+                        	record = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        	record.SetNullCursor();
                         }
                         
-                        ELMEVIO_CustSettlementEntity _this2;
+                        ELMEVIO_CustSettlementEntity entity;
                         
                         // A plain Common buffer, such as the null cursor just made, is not mapped
                         // to this entity and is not cast. An empty null-cursor entity buffer is
                         // passed instead, so the check runs on a record with no fields set.
-                        if (_this1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                         	// The cast throws if the mapped table is not this entity.
-                        	_this2 = (ELMEVIO_CustSettlementEntity) _this1.GetMapTable();
+                        	entity = (ELMEVIO_CustSettlementEntity) record.GetMapTable();
                         }
                         else
                         {
-                        	_this2 = new ELMEVIO_CustSettlementEntity();
-                        	_this2.SetNullCursor();
+                        	entity = new ELMEVIO_CustSettlementEntity();
+                        	entity.SetNullCursor();
                         }
                         
-                        returnResult1 = _this.isAnyMappedDataSourceFieldSet_DS1(_this2);
+                        returnResult1 = this.isAnyMappedDataSourceFieldSet_DS1(entity);
                     }
                     else if (EqualHelper.Equal(dataSourceId, 4))
                     {
-                        var _this3 = this;
-                        
-                        Microsoft.Dynamics.Ax.Xpp.Common _this4 = _entityCtx.getEntityRecord();
-                        if (null == _this4)
+                        Microsoft.Dynamics.Ax.Xpp.Common record = _entityCtx.getEntityRecord();
+                        if (null == record)
                         {
-                        	_this4 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        	_this4.SetNullCursor();
+                        	record = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        	record.SetNullCursor();
                         }
                         
-                        ELMEVIO_CustSettlementEntity _this5;
+                        ELMEVIO_CustSettlementEntity entity;
                         
-                        if (_this4.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                        	_this5 = (ELMEVIO_CustSettlementEntity) _this4.GetMapTable();
+                        	entity = (ELMEVIO_CustSettlementEntity) record.GetMapTable();
                         }
                         else
                         {
-                        	_this5 = new ELMEVIO_CustSettlementEntity();
-                        	_this5.SetNullCursor();
+                        	entity = new ELMEVIO_CustSettlementEntity();
+                        	entity.SetNullCursor();
                         }
                         
-                        returnResult1 = _this3.isAnyMappedDataSourceFieldSet_DS4(_this5);
+                        returnResult1 = this.isAnyMappedDataSourceFieldSet_DS4(entity);
                     }
                     else if (EqualHelper.Equal(dataSourceId, 5))
                     {
-                        var _this6 = this;
-                        
-                        Microsoft.Dynamics.Ax.Xpp.Common _this7 = _entityCtx.getEntityRecord();
-                        if (null == _this7)
+                        Microsoft.Dynamics.Ax.Xpp.Common record = _entityCtx.getEntityRecord();
+                        if (null == record)
                         {
-                        	_this7 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        	_this7.SetNullCursor();
+                        	record = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        	record.SetNullCursor();
                         }
                         
-                        ELMEVIO_CustSettlementEntity _this8;
+                        ELMEVIO_CustSettlementEntity entity;
                         
-                        if (_this7.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                        	_this8 = (ELMEVIO_CustSettlementEntity) _this7.GetMapTable();
+                        	entity = (ELMEVIO_CustSettlementEntity) record.GetMapTable();
                         }
                         else
                         {
-                        	_this8 = new ELMEVIO_CustSettlementEntity();
-                        	_this8.SetNullCursor();
+                        	entity = new ELMEVIO_CustSettlementEntity();
+                        	entity.SetNullCursor();
                         }
                         
-                        returnResult1 = _this6.isAnyMappedDataSourceFieldSet_DS5(_this8);
+                        returnResult1 = this.isAnyMappedDataSourceFieldSet_DS5(entity);
                     }
                     else
                     {
