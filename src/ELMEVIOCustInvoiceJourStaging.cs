@@ -3183,16 +3183,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields result = new TableSystemFields(this.debuggedObject);
-                    return result;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields result = new TableExtensionFields(this.debuggedObject);
-                    return result;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
 

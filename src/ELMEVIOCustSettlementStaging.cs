@@ -1313,8 +1313,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields tableSystemFields = new TableSystemFields(this.debuggedObject);
-                    return tableSystemFields;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -1322,8 +1321,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableExtensionFields tableExtensionFields = new TableExtensionFields(this.debuggedObject);
-                    return tableExtensionFields;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }

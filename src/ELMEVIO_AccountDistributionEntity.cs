@@ -1768,16 +1768,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields _tableSysFieldsDebugInfo = new TableSystemFields(debuggedObject);
-                    return _tableSysFieldsDebugInfo;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields _extensionFieldsDebugInfo = new TableExtensionFields(debuggedObject);
-                    return _extensionFieldsDebugInfo;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }

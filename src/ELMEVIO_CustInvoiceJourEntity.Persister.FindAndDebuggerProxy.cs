@@ -307,7 +307,7 @@ namespace Dynamics.AX.Application
                 {
                     // The nullable cast lets a field with no value show as null instead of
                     // throwing on unboxing.
-                    return (NoYes?)((NoYes?)debuggedObject.GetDebuggerDisplay("Backorder"));
+                    return (NoYes?)debuggedObject.GetDebuggerDisplay("Backorder");
                 }
                 set
                 {
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (decimal?)((decimal?)debuggedObject.GetDebuggerDisplay("CashDisc"));
+                    return (decimal?)debuggedObject.GetDebuggerDisplay("CashDisc");
                 }
                 set
                 {
@@ -399,7 +399,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (decimal?)((decimal?)debuggedObject.GetDebuggerDisplay("CashDiscPercent"));
+                    return (decimal?)debuggedObject.GetDebuggerDisplay("CashDiscPercent");
                 }
                 set
                 {
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (int?)((int?)debuggedObject.GetDebuggerDisplay("CovStatus"));
+                    return (int?)debuggedObject.GetDebuggerDisplay("CovStatus");
                 }
                 set
                 {

@@ -1100,8 +1100,7 @@ namespace Dynamics.AX.Application
                     // A new wrapper is built around the record on every read, and there is no
                     // setter. Editing happens through the wrapper's members, not by assigning this
                     // property.
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields tableSystemFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return tableSystemFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -1111,8 +1110,7 @@ namespace Dynamics.AX.Application
                 {
                     // Like Base_Fields, this builds a fresh wrapper on each read over the same
                     // record, so two reads return different wrapper instances.
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields tableExtensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return tableExtensionFields;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
