@@ -426,12 +426,12 @@ namespace Dynamics.AX.Application
         }
         public override void __doInsert()
         {
-            bool __xppObservabilityStarted = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __xppEventArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doInsert", 13);
-                __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doInsert", 0x5a, "Northwind Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doInsert", 0x5a, "Northwind Labs");
                 if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cg != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ch != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doInsert", 13);
-                if (__xppObservabilityStarted)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_AccountDistributionEntity.__doInsert", 0x5a, "Northwind Labs");
                 }
@@ -462,12 +462,12 @@ namespace Dynamics.AX.Application
         }
         public override void __doUpdate()
         {
-            bool __xppObservabilityStarted = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __xppEventArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doUpdate", 0x1a);
-                __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doUpdate", 0x5a, "Northwind Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doUpdate", 0x5a, "Northwind Labs");
                 if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ci != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cj != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doUpdate", 0x1a);
-                if (__xppObservabilityStarted)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_AccountDistributionEntity.__doUpdate", 0x5a, "Northwind Labs");
                 }
@@ -498,12 +498,12 @@ namespace Dynamics.AX.Application
         }
         public override void __doDelete()
         {
-            bool __xppObservabilityStarted = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __xppEventArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doDelete", 0x24);
-                __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doDelete", 0x5a, "Northwind Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.__doDelete", 0x5a, "Northwind Labs");
                 if ((Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.ck != null) || (Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity.cl != null))
                 {
                     __xppEventArgs = new XppPrePostArgs(this);
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::__doDelete", 0x24);
-                if (__xppObservabilityStarted)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_AccountDistributionEntity.__doDelete", 0x5a, "Northwind Labs");
                 }
@@ -533,17 +533,17 @@ namespace Dynamics.AX.Application
         }
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool __xppObservabilityStarted = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::getDataEntityWritableDataSourceIds", 0x29);
-                __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.getDataEntityWritableDataSourceIds", 0x5a, "Northwind Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AccountDistributionEntity.getDataEntityWritableDataSourceIds", 0x5a, "Northwind Labs");
                 return @"1";
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AccountDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity::getDataEntityWritableDataSourceIds", 0x29);
-                if (__xppObservabilityStarted)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_AccountDistributionEntity.getDataEntityWritableDataSourceIds", 0x5a, "Northwind Labs");
                 }
@@ -632,11 +632,11 @@ namespace Dynamics.AX.Application
             }
             protected override void mapEntityToDataSources([In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::mapEntityToDataSources", 0x17);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Northwind Labs");
                     this.validateFieldFailed = false;
                     ((DataEntityPersister)(this)).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("AccountingDistribution"));
                     ((DataEntityPersister)(this)).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("AccountingLegalEntity"));
@@ -649,7 +649,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::mapEntityToDataSources", 0x17);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Northwind Labs");
                     }
@@ -742,11 +742,11 @@ namespace Dynamics.AX.Application
             }
             protected override bool saveDataSources([In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::saveDataSources", 0x92);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 0x5a, "Northwind Labs");
                     bool ret = true;
                     DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
                     if (!(this.preSaveDataSource(_entityCtx, "AccountingLegalEntity")))
@@ -812,7 +812,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::saveDataSources", 0x92);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 0x5a, "Northwind Labs");
                     }
@@ -820,11 +820,11 @@ namespace Dynamics.AX.Application
             }
             protected override bool deleteDataSources([In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::deleteDataSources", 0xba);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Northwind Labs");
                     bool ret = true;
                     DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
                     if (!(this.preSaveDataSource(_entityCtx, "AccountingDistribution")))
@@ -852,7 +852,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::deleteDataSources", 0xba);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Northwind Labs");
                     }
@@ -905,11 +905,11 @@ namespace Dynamics.AX.Application
             }
             protected override void doMapEntityToDataSource([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doMapEntityToDataSource", 0xe8);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 0x5a, "Northwind Labs");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -924,7 +924,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doMapEntityToDataSource", 0xe8);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 0x5a, "Northwind Labs");
                     }
@@ -980,11 +980,11 @@ namespace Dynamics.AX.Application
             }
             protected override void doMapDataSourceToEntity([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doMapDataSourceToEntity", 0x119);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 0x5a, "Northwind Labs");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -999,7 +999,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doMapDataSourceToEntity", 0x119);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 0x5a, "Northwind Labs");
                     }
@@ -1007,11 +1007,11 @@ namespace Dynamics.AX.Application
             }
             protected override Common doFindDataSource([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doFindDataSource", 0x11d);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 0x5a, "Northwind Labs");
                     Common result = new Common();
                     result.SetNullCursor();
                     switch (_dataSourceCtx.id())
@@ -1031,7 +1031,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::doFindDataSource", 0x11d);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 0x5a, "Northwind Labs");
                     }
@@ -1040,11 +1040,11 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey = null, [In()] bool _useDefaultDisabledConfigKey = true)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0x180);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Northwind Labs");
                     if (_useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
@@ -1136,7 +1136,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0x180);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Northwind Labs");
                     }
@@ -1145,11 +1145,11 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In()] ELMEVIO_AccountDistributionEntity _elmeVio_AccountDistributionEntity, [In()] string disabledConfigKey = null, [In()] bool _useDefaultDisabledConfigKey = true)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 0x186);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Northwind Labs");
                     if (_useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
@@ -1169,7 +1169,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 0x186);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Northwind Labs");
                     }
@@ -1177,11 +1177,11 @@ namespace Dynamics.AX.Application
             }
             protected override bool isAnyMappedDataSourceFieldSet([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 0x19f);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 0x5a, "Northwind Labs");
                     bool result = false;
                     switch (_dataSourceCtx.id())
                     {
@@ -1201,7 +1201,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 0x19f);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 0x5a, "Northwind Labs");
                     }
@@ -1239,11 +1239,11 @@ namespace Dynamics.AX.Application
             }
             protected override bool validateDataSource([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::validateDataSource", 0x1c3);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 0x5a, "Northwind Labs");
                     bool result = true;
                     switch (_dataSourceCtx.id())
                     {
@@ -1260,7 +1260,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::validateDataSource", 0x1c3);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 0x5a, "Northwind Labs");
                     }
@@ -1311,11 +1311,11 @@ namespace Dynamics.AX.Application
             }
             protected override void mapDataSourceToMatchingRecord([In()] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In()] Common _matchingRecord)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 0x1ef);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 0x5a, "Northwind Labs");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -1330,7 +1330,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 0x1ef);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 0x5a, "Northwind Labs");
                     }
@@ -1338,11 +1338,11 @@ namespace Dynamics.AX.Application
             }
             protected override void validateConfigurationKeys([In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::validateConfigurationKeys", 0x1f8);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 0x5a, "Northwind Labs");
                     if (!(Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic"))))
                     {
                         throw XppExceptions.Throw(((int)(Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled"), new object[] { "LedgerBasic" })))));
@@ -1351,7 +1351,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::validateConfigurationKeys", 0x1f8);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 0x5a, "Northwind Labs");
                     }
@@ -1359,11 +1359,11 @@ namespace Dynamics.AX.Application
             }
             protected override bool hasDataSourceRecordChanged([In()] int _dataSourceId, [In()] Common _originalRecord, [In()] Common _updatedRecord)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::hasDataSourceRecordChanged", 0x206);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 0x5a, "Northwind Labs");
                     bool result = true;
                     if (_dataSourceId == 2)
                     {
@@ -1375,7 +1375,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::hasDataSourceRecordChanged", 0x206);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 0x5a, "Northwind Labs");
                     }
@@ -1383,11 +1383,11 @@ namespace Dynamics.AX.Application
             }
             protected override void initializeDataSources([In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool __xppObservabilityStarted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::initializeDataSources", 0x20c);
-                    __xppObservabilityStarted = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 0x5a, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 0x5a, "Northwind Labs");
                     ((DataEntityPersister)(this)).initializeDataSource(_entityCtx, "AccountingDistribution", this.m_AccountingDistribution, this.getDataSourceId("AccountingDistribution"), this.getDataSourceRuntimeId("AccountingDistribution"), false, false, false, false, false);
                     ((DataEntityPersister)(this)).initializeDataSource(_entityCtx, "AccountingLegalEntity", this.m_AccountingLegalEntity, this.getDataSourceId("AccountingLegalEntity"), this.getDataSourceRuntimeId("AccountingLegalEntity"), true, true, true, false, false);
                     this.initializeDataSourcesExtensions(_entityCtx);
@@ -1395,7 +1395,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AccountDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_AccountDistributionEntity+__Persister__::initializeDataSources", 0x20c);
-                    if (__xppObservabilityStarted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 0x5a, "Northwind Labs");
                     }
