@@ -19,23 +19,23 @@ namespace Dynamics.AX.Application
             /// record that sets only that field is reported as untouched.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
                 // Starts false so that an exception thrown before the scope is entered does not
                 // cause a leave call in the finally block.
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0x71d);
                     // Entering the publisher scope can fail or be skipped. The flag records
                     // whether it was entered, so the finally block leaves only a scope that was
                     // actually entered.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Contoso Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Contoso Publishing");
                     // When the flag is true, which is its default, the config key passed in is
                     // discarded and a null key goes to the extension check. The caller's key only
                     // takes effect when the flag is passed as false.
-                    if (@as)
+                    if (useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -420,7 +420,7 @@ namespace Dynamics.AX.Application
                     // passed as a string, so it has to match the data source name exactly or the
                     // extension fields of the intended table are not looked at. The return value
                     // of this call becomes the method's result.
-                    flag2 = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustInvoiceTrans", disabledConfigKey);
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustInvoiceTrans", disabledConfigKey);
                 }
                 finally
                 {
@@ -430,14 +430,14 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0x71d);
                     // The leave call must repeat the name, number and publisher given to the enter
                     // call, or the scopes will not pair up.
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 0x5a, "Contoso Publishing");
                     }
                 }
                 // Reached only after the extension check has assigned the result. Each early
                 // return skips this line, although the finally block still runs first.
-                return flag2;
+                return result;
             }
 
             /// <summary>
@@ -446,19 +446,19 @@ namespace Dynamics.AX.Application
             /// none of them is set, the result comes from the extension field check for that table.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 0x72f);
                     // A different trace number from the first check, but the same publisher
                     // number. The exit trace and the leave call below repeat these values.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Contoso Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Contoso Publishing");
                     // The default true value discards the passed config key, the same as in the
                     // first check.
-                    if (@as)
+                    if (useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -476,17 +476,17 @@ namespace Dynamics.AX.Application
                     }
                     // The table name has to match the CustInvoiceJour data source exactly. If any
                     // of the three fields above is set, this line is not reached.
-                    flag2 = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustInvoiceJour", disabledConfigKey);
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustInvoiceJour", disabledConfigKey);
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 0x72f);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 0x5a, "Contoso Publishing");
                     }
                 }
-                return flag2;
+                return result;
             }
 
             /// <summary>
@@ -494,15 +494,15 @@ namespace Dynamics.AX.Application
             /// mapped field. Otherwise the answer depends on its extension fields alone.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 0x739);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 0x5a, "Contoso Publishing");
-                    if (@as)
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 0x5a, "Contoso Publishing");
+                    if (useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -511,17 +511,17 @@ namespace Dynamics.AX.Application
                         return true;
                     }
                     // Reached only when the invoice account field is not set.
-                    flag2 = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustTable", disabledConfigKey);
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "CustTable", disabledConfigKey);
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 0x739);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 0x5a, "Contoso Publishing");
                     }
                 }
-                return flag2;
+                return result;
             }
 
             /// <summary>
@@ -530,15 +530,15 @@ namespace Dynamics.AX.Application
             /// that table is left out of the save.
             /// </summary>
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_CustInvoiceTransEntity _elmeVio_CustInvoiceTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultDisabledConfigKey = true)
             {
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 0x743);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 0x5a, "Contoso Publishing");
-                    if (@as)
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 0x5a, "Contoso Publishing");
+                    if (useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -548,17 +548,17 @@ namespace Dynamics.AX.Application
                     }
                     // The config key passed here is null unless the caller passed the flag as
                     // false.
-                    flag2 = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "DirPartyTable", disabledConfigKey);
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_CustInvoiceTransEntity, "DirPartyTable", disabledConfigKey);
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustInvoiceTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 0x743);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 0x5a, "Contoso Publishing");
                     }
                 }
-                return flag2;
+                return result;
             }
         }
     }
