@@ -100,9 +100,9 @@ namespace Dynamics.AX.Application
                 ELMEVIODimensionFocusBalanceStaging.__k_DimFocusBalanceModifiedDateTime_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(ELMEVIODimensionFocusBalanceStaging.__k_ELMEVIODimensionFocusBalanceStagingId, "DimFocusBalanceModifiedDateTime");
                 ELMEVIODimensionFocusBalanceStaging.__k_StagingIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(ELMEVIODimensionFocusBalanceStaging.__k_ELMEVIODimensionFocusBalanceStagingId, "StagingIdx");
             }
-            catch (Exception _tmp894666)
+            catch (Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _tmp894666);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -415,52 +415,52 @@ namespace Dynamics.AX.Application
 
         public new ELMEVIODimensionFocusBalanceStaging orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _tmp883541 = base.orig();
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.orig();
 
-            if ((((object)(_tmp883541)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((((object)(record)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((ELMEVIODimensionFocusBalanceStaging)(_tmp883541.GetMapTable()));
+                return ((ELMEVIODimensionFocusBalanceStaging)(record.GetMapTable()));
             }
             else
             {
-                ELMEVIODimensionFocusBalanceStaging tmp_tbl_0;
-                _tmp883541 = tmp_tbl_0 = new ELMEVIODimensionFocusBalanceStaging();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)(tmp_tbl_0)).SetNullCursor();
-                return tmp_tbl_0;
+                ELMEVIODimensionFocusBalanceStaging emptyRecord;
+                record = emptyRecord = new ELMEVIODimensionFocusBalanceStaging();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)(emptyRecord)).SetNullCursor();
+                return emptyRecord;
             }
         }
 
         public new ELMEVIODimensionFocusBalanceStaging data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _tmp883541 = base.data();
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data();
 
-            if ((((object)(_tmp883541)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((((object)(record)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((ELMEVIODimensionFocusBalanceStaging)(_tmp883541.GetMapTable()));
+                return ((ELMEVIODimensionFocusBalanceStaging)(record.GetMapTable()));
             }
             else
             {
-                ELMEVIODimensionFocusBalanceStaging tmp_tbl_0;
-                _tmp883541 = tmp_tbl_0 = new ELMEVIODimensionFocusBalanceStaging();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)(tmp_tbl_0)).SetNullCursor();
-                return tmp_tbl_0;
+                ELMEVIODimensionFocusBalanceStaging emptyRecord;
+                record = emptyRecord = new ELMEVIODimensionFocusBalanceStaging();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)(emptyRecord)).SetNullCursor();
+                return emptyRecord;
             }
         }
 
         public new ELMEVIODimensionFocusBalanceStaging data(Microsoft.Dynamics.Ax.Xpp.Common r)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common _tmp883541 = base.data(r);
+            Microsoft.Dynamics.Ax.Xpp.Common record = base.data(r);
 
-            if ((((object)(_tmp883541)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            if ((((object)(record)).GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((ELMEVIODimensionFocusBalanceStaging)(_tmp883541.GetMapTable()));
+                return ((ELMEVIODimensionFocusBalanceStaging)(record.GetMapTable()));
             }
             else
             {
-                ELMEVIODimensionFocusBalanceStaging tmp_tbl_0;
-                _tmp883541 = tmp_tbl_0 = new ELMEVIODimensionFocusBalanceStaging();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)(tmp_tbl_0)).SetNullCursor();
-                return tmp_tbl_0;
+                ELMEVIODimensionFocusBalanceStaging emptyRecord;
+                record = emptyRecord = new ELMEVIODimensionFocusBalanceStaging();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)(emptyRecord)).SetNullCursor();
+                return emptyRecord;
             }
         }
 
@@ -541,10 +541,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("IsSelected");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> _ret_2 = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(_tmp221871)) : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsSelected");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
+                    result = displayValue != null ? new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(displayValue)) : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -556,10 +556,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("TransferStatus");
-                    System.Nullable<DMFTransferStatus> _ret_2 = new System.Nullable<DMFTransferStatus>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<DMFTransferStatus>((DMFTransferStatus)(_tmp221871)) : default(System.Nullable<DMFTransferStatus>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("TransferStatus");
+                    System.Nullable<DMFTransferStatus> result = new System.Nullable<DMFTransferStatus>();
+                    result = displayValue != null ? new System.Nullable<DMFTransferStatus>((DMFTransferStatus)(displayValue)) : default(System.Nullable<DMFTransferStatus>);
+                    return result;
                 }
                 set
                 {
@@ -595,10 +595,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("PostingLayer");
-                    System.Nullable<CurrentOperationsTax> _ret_2 = new System.Nullable<CurrentOperationsTax>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<CurrentOperationsTax>((CurrentOperationsTax)(_tmp221871)) : default(System.Nullable<CurrentOperationsTax>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PostingLayer");
+                    System.Nullable<CurrentOperationsTax> result = new System.Nullable<CurrentOperationsTax>();
+                    result = displayValue != null ? new System.Nullable<CurrentOperationsTax>((CurrentOperationsTax)(displayValue)) : default(System.Nullable<CurrentOperationsTax>);
+                    return result;
                 }
                 set
                 {
@@ -622,10 +622,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("IsSystemGeneratedUltimo");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> _ret_2 = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(_tmp221871)) : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsSystemGeneratedUltimo");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
+                    result = displayValue != null ? new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(displayValue)) : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return result;
                 }
                 set
                 {
@@ -649,10 +649,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("FiscalCalendarPeriodType");
-                    System.Nullable<FiscalPeriodType> _ret_2 = new System.Nullable<FiscalPeriodType>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<FiscalPeriodType>((FiscalPeriodType)(_tmp221871)) : default(System.Nullable<FiscalPeriodType>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("FiscalCalendarPeriodType");
+                    System.Nullable<FiscalPeriodType> result = new System.Nullable<FiscalPeriodType>();
+                    result = displayValue != null ? new System.Nullable<FiscalPeriodType>((FiscalPeriodType)(displayValue)) : default(System.Nullable<FiscalPeriodType>);
+                    return result;
                 }
                 set
                 {
@@ -724,10 +724,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object _tmp221871 = this.debuggedObject.GetDebuggerDisplay("DimHierarchy_StructureType");
-                    System.Nullable<DimensionHierarchyType> _ret_2 = new System.Nullable<DimensionHierarchyType>();
-                    _ret_2 = _tmp221871 != null ? new System.Nullable<DimensionHierarchyType>((DimensionHierarchyType)(_tmp221871)) : default(System.Nullable<DimensionHierarchyType>);
-                    return _ret_2;
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("DimHierarchy_StructureType");
+                    System.Nullable<DimensionHierarchyType> result = new System.Nullable<DimensionHierarchyType>();
+                    result = displayValue != null ? new System.Nullable<DimensionHierarchyType>((DimensionHierarchyType)(displayValue)) : default(System.Nullable<DimensionHierarchyType>);
+                    return result;
                 }
                 set
                 {
