@@ -144,9 +144,9 @@ namespace Dynamics.AX.Application
                 __k_CustTransOpenRecId_ID = PredefinedFunctions.Fieldname2id(__k_ELMEVIOCustTransOpenStagingId, @"CustTransOpenRecId");
                 __k_StagingIdx_Idx_ID = PredefinedFunctions.Indexname2id(__k_ELMEVIOCustTransOpenStagingId, @"StagingIdx");
             }
-            catch (Exception __errormessageofstaticinit)
+            catch (Exception exception)
             {
-                throw new ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", __errormessageofstaticinit);
+                throw new ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
