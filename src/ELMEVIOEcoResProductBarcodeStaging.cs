@@ -512,28 +512,25 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOEcoResProductBarcodeStaging orig()
         {
-            Common temp = base.orig();
-            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(temp);
+            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(base.orig());
         }
 
         public ELMEVIOEcoResProductBarcodeStaging data()
         {
-            Common temp = base.data();
-            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(temp);
+            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(base.data());
         }
 
         public ELMEVIOEcoResProductBarcodeStaging data(Common _record)
         {
-            Common temp = base.data(_record);
-            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(temp);
+            return ELMEVIOEcoResProductBarcodeStaging.fromCommon(base.data(_record));
         }
 
-        private static ELMEVIOEcoResProductBarcodeStaging fromCommon(Common temp)
+        private static ELMEVIOEcoResProductBarcodeStaging fromCommon(Common buffer)
         {
             ELMEVIOEcoResProductBarcodeStaging record;
-            if (temp.GetType() != typeof(Common))
+            if (buffer.GetType() != typeof(Common))
             {
-                record = (ELMEVIOEcoResProductBarcodeStaging)temp.GetMapTable();
+                record = (ELMEVIOEcoResProductBarcodeStaging)buffer.GetMapTable();
             }
             else
             {
@@ -857,16 +854,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields temp = new TableSystemFields(debuggedObject);
-                    return temp;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields temp = new TableExtensionFields(debuggedObject);
-                    return temp;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }
