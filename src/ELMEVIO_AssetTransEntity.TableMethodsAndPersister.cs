@@ -14,23 +14,23 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            System.Boolean traceActivityCorrelationId = false;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppCallArg = null;
+            System.Boolean publisherScopeEntered = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity::__doUpdate", 26u);
     
-                traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.__doUpdate", 90, @"Fabrikam Publishing");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.__doUpdate", 90, @"Fabrikam Publishing");
                 
                 // The args object is built only when p or q is set, and it is shared by both. The
                 // call after the save therefore depends on it having been created here.
                 if (p != null || q != null)
                 {
-                    __xppCallArg = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     
                     if (p != null)
                     {
-                        p(__xppCallArg);
+                        p(prePostArgs);
                     }
                 }
                 
@@ -51,8 +51,8 @@ namespace Dynamics.AX.Application
                 {
                     // The same args object is reused for the step after the save, switched to
                     // Post, so anything set on it before the save is still visible.
-                    __xppCallArg.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    q(__xppCallArg);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    q(prePostArgs);
                 }
             }
             finally
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
     
                 // The scope is left only if entering it succeeded. This check runs in finally, so
                 // exceptions are covered too.
-                if (traceActivityCorrelationId)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_AssetTransEntity.__doUpdate", 90, @"Fabrikam Publishing");
                 }
@@ -73,23 +73,23 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            System.Boolean traceActivityCorrelationId = false;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppCallArg = null;
+            System.Boolean publisherScopeEntered = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity::__doDelete", 36u);
     
-                traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.__doDelete", 90, @"Fabrikam Publishing");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.__doDelete", 90, @"Fabrikam Publishing");
                 
                 // This mirrors the update path: r and s share one args object, which exists only
                 // if either of them is set.
                 if (r != null || s != null)
                 {
-                    __xppCallArg = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     
                     if (r != null)
                     {
-                        r(__xppCallArg);
+                        r(prePostArgs);
                     }
                 }
                 
@@ -102,15 +102,15 @@ namespace Dynamics.AX.Application
                 
                 if (s != null)
                 {
-                    __xppCallArg.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    s(__xppCallArg);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    s(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity::__doDelete", 36u);
     
-                if (traceActivityCorrelationId)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_AssetTransEntity.__doDelete", 90, @"Fabrikam Publishing");
                 }
@@ -124,13 +124,13 @@ namespace Dynamics.AX.Application
         /// <returns>Comma Separated list of datasource Id's</returns>
         protected override System.String getDataEntityWritableDataSourceIds()
         {
-            System.Boolean traceActivityCorrelationId = false;
+            System.Boolean publisherScopeEntered = false;
             System.String getDataEntityWritableDataSourceIdsRetVal;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity::getDataEntityWritableDataSourceIds", 41u);
     
-                traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Publishing");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Publishing");
                 
                 // These ids match the data sources that save or delete rows. AssetTable (2) is
                 // missing from the list, even though it goes through the save sequence.
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity::getDataEntityWritableDataSourceIds", 41u);
     
-                if (traceActivityCorrelationId)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_AssetTransEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Publishing");
                 }
@@ -197,12 +197,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapEntityToDataSources(DataEntityRuntimeContext _entityCtx)
             {
-                System.Boolean traceActivityCorrelationId = false;
+                System.Boolean publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapEntityToDataSources", 26u);
     
-                    traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Fabrikam Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Fabrikam Publishing");
                     
                     // The flag is reset before mapping so a failure left from an earlier call
                     // cannot block this one. Mapping of all three sources finishes first, and then
@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapEntityToDataSources", 26u);
     
-                    if (traceActivityCorrelationId)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Fabrikam Publishing");
                     }
@@ -271,30 +271,30 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::foreignKeyPropagation_DS1", 89u);
     
-                    Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar0 = _entityCtx.getRuntimeContextByName("AssetTable").getBuffer();
+                    Microsoft.Dynamics.Ax.Xpp.Common assetTableBuffer = _entityCtx.getRuntimeContextByName("AssetTable").getBuffer();
                     
                     // A missing buffer is replaced by a null-cursor record so the type check below
                     // never dereferences null.
-                    if (__xppcaststmttempvar0 == null)
+                    if (assetTableBuffer == null)
                     {
-                        __xppcaststmttempvar0 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        __xppcaststmttempvar0.SetNullCursor();
+                        assetTableBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        assetTableBuffer.SetNullCursor();
                     }
                     
-                    AssetTable __AssetTable_1_0;
+                    AssetTable assetTableRecord;
                     
                     // A plain Common means no typed table buffer is available. A null-cursor
                     // AssetTable is used instead, so its empty key is what gets compared.
-                    if (__xppcaststmttempvar0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (assetTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        __AssetTable_1_0 = (AssetTable)(((Microsoft.Dynamics.Ax.Xpp.Common)__xppcaststmttempvar0).GetMapTable());
+                        assetTableRecord = (AssetTable)(((Microsoft.Dynamics.Ax.Xpp.Common)assetTableBuffer).GetMapTable());
                     }
                     else
                     {
-                        __AssetTable_1_0 = new AssetTable();
-                        __AssetTable_1_0.SetNullCursor();
+                        assetTableRecord = new AssetTable();
+                        assetTableRecord.SetNullCursor();
                     }
-                    AssetTable _assetTable = __AssetTable_1_0;
+                    AssetTable _assetTable = assetTableRecord;
                     // Copies the asset key from the joined AssetTable buffer into the transaction
                     // only when they differ. If that buffer is missing, a null-cursor AssetTable
                     // stands in, and its AssetId is compared and copied the same way.
@@ -305,26 +305,26 @@ namespace Dynamics.AX.Application
                         // rejected.
                         _assetTrans.AssetId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_assetTable.AssetId, @"AssetId");
                     }
-                    Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar1 = _entityCtx.getRuntimeContextByName("AssetBook").getBuffer();
+                    Microsoft.Dynamics.Ax.Xpp.Common assetBookBuffer = _entityCtx.getRuntimeContextByName("AssetBook").getBuffer();
                     
-                    if (__xppcaststmttempvar1 == null)
+                    if (assetBookBuffer == null)
                     {
-                        __xppcaststmttempvar1 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        __xppcaststmttempvar1.SetNullCursor();
+                        assetBookBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        assetBookBuffer.SetNullCursor();
                     }
                     
-                    AssetBook __AssetBook_2_0;
+                    AssetBook assetBookRecord;
                     
-                    if (__xppcaststmttempvar1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (assetBookBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        __AssetBook_2_0 = (AssetBook)(((Microsoft.Dynamics.Ax.Xpp.Common)__xppcaststmttempvar1).GetMapTable());
+                        assetBookRecord = (AssetBook)(((Microsoft.Dynamics.Ax.Xpp.Common)assetBookBuffer).GetMapTable());
                     }
                     else
                     {
-                        __AssetBook_2_0 = new AssetBook();
-                        __AssetBook_2_0.SetNullCursor();
+                        assetBookRecord = new AssetBook();
+                        assetBookRecord.SetNullCursor();
                     }
-                    AssetBook _assetBook = __AssetBook_2_0;
+                    AssetBook _assetBook = assetBookRecord;
                     // The book key comes only from the joined AssetBook buffer, so a transaction
                     // always ends up with the book of the book record saved just before it.
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_assetTrans.BookId, _assetBook.BookId))
@@ -342,26 +342,26 @@ namespace Dynamics.AX.Application
                     // Validation uses the database operation of the AssetTrans data source, not
                     // the entity's own operation, because the two can differ per data source.
                     DataEntityDatabaseOperation dbOperation = _entityCtx.getRuntimeContextByName("AssetTrans").getDatabaseOperation();
-                    Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar2 = _entityCtx.getEntityRecord();
+                    Microsoft.Dynamics.Ax.Xpp.Common entityBuffer = _entityCtx.getEntityRecord();
                     
-                    if (__xppcaststmttempvar2 == null)
+                    if (entityBuffer == null)
                     {
-                        __xppcaststmttempvar2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        __xppcaststmttempvar2.SetNullCursor();
+                        entityBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        entityBuffer.SetNullCursor();
                     }
                     
-                    ELMEVIO_AssetTransEntity __ELMEVIO_AssetTransEntity_3_0;
+                    ELMEVIO_AssetTransEntity entity;
                     
-                    if (__xppcaststmttempvar2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (entityBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        __ELMEVIO_AssetTransEntity_3_0 = (ELMEVIO_AssetTransEntity)(__xppcaststmttempvar2.GetMapTable());
+                        entity = (ELMEVIO_AssetTransEntity)(entityBuffer.GetMapTable());
                     }
                     else
                     {
-                        __ELMEVIO_AssetTransEntity_3_0 = new ELMEVIO_AssetTransEntity();
-                        __ELMEVIO_AssetTransEntity_3_0.SetNullCursor();
+                        entity = new ELMEVIO_AssetTransEntity();
+                        entity.SetNullCursor();
                     }
-                    ELMEVIO_AssetTransEntity _entityRecord = __ELMEVIO_AssetTransEntity_3_0;
+                    ELMEVIO_AssetTransEntity _entityRecord = entity;
                     // Every check runs before anything is thrown, so all failing fields are
                     // reported together and the transaction is never saved with an unchecked key.
                     System.Boolean validationFailed = false;
@@ -391,15 +391,15 @@ namespace Dynamics.AX.Application
             
             protected override System.Boolean saveDataSources(DataEntityRuntimeContext _entityCtx)
             {
-                System.Boolean traceActivityCorrelationId = false;
+                System.Boolean publisherScopeEntered = false;
                 System.Boolean saveDataSourcesRetVal;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::saveDataSources", 169u);
     
-                    traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Fabrikam Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Fabrikam Publishing");
                     
-                    System.Boolean __xppidenttmpvar0 = true;
+                    System.Boolean succeeded = true;
                     DataEntityDataSourceRuntimeContext dsCtx = null;
                     // Order matters: AssetTable first, then AssetBook, then AssetTrans. The
                     // transaction copies its keys from the two parents, so they must already be
@@ -428,29 +428,29 @@ namespace Dynamics.AX.Application
                     dsCtx = _entityCtx.getRuntimeContextByName("AssetBook");
                     foreignKeyPropagationExtensions(_entityCtx, dsCtx);
                     detectConflictForDataSource(_entityCtx, dsCtx);
-                    Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar1 = dsCtx.getBuffer();
+                    Microsoft.Dynamics.Ax.Xpp.Common assetBookBuffer = dsCtx.getBuffer();
                     
-                    if (__xppcaststmttempvar1 == null)
+                    if (assetBookBuffer == null)
                     {
-                        __xppcaststmttempvar1 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        __xppcaststmttempvar1.SetNullCursor();
+                        assetBookBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        assetBookBuffer.SetNullCursor();
                     }
                     
-                    AssetBook __AssetBook_1_0;
+                    AssetBook assetBook;
                     
-                    if (__xppcaststmttempvar1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (assetBookBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        __AssetBook_1_0 = (AssetBook)(((Microsoft.Dynamics.Ax.Xpp.Common)__xppcaststmttempvar1).GetMapTable());
+                        assetBook = (AssetBook)(((Microsoft.Dynamics.Ax.Xpp.Common)assetBookBuffer).GetMapTable());
                     }
                     else
                     {
-                        __AssetBook_1_0 = new AssetBook();
-                        __AssetBook_1_0.SetNullCursor();
+                        assetBook = new AssetBook();
+                        assetBook.SetNullCursor();
                     }
                     // When no AssetBook field was supplied, an insert or update of the book is
                     // dropped, so an entity record that only carries transaction data does not
                     // create or overwrite a book.
-                    if (!this.isAnyFieldSet_DS4(__AssetBook_1_0, dsCtx, _entityCtx))
+                    if (!this.isAnyFieldSet_DS4(assetBook, dsCtx, _entityCtx))
                     {
                         // A pending delete is left alone here. Only insert and update are turned
                         // off.
@@ -463,17 +463,17 @@ namespace Dynamics.AX.Application
                     {
                         if (dsCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
                         {
-                            Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar2 = dsCtx.getBuffer();
+                            Microsoft.Dynamics.Ax.Xpp.Common bookBufferToUpdate = dsCtx.getBuffer();
                             
-                            if (__xppcaststmttempvar2 == null)
+                            if (bookBufferToUpdate == null)
                             {
-                                __xppcaststmttempvar2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                __xppcaststmttempvar2.SetNullCursor();
+                                bookBufferToUpdate = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                bookBufferToUpdate.SetNullCursor();
                             }
                             // A RecId of zero means no book row has been read yet. An update is
                             // then turned into an insert, so a book that is supplied but not yet
                             // stored gets created.
-                            if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(__xppcaststmttempvar2.RecId, ((System.Int64)(0))))
+                            if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(bookBufferToUpdate.RecId, ((System.Int64)(0))))
                             {
                                 dsCtx.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                             }
@@ -490,28 +490,28 @@ namespace Dynamics.AX.Application
                     }
                     dsCtx = _entityCtx.getRuntimeContextByName("AssetTrans");
                     foreignKeyPropagationExtensions(_entityCtx, dsCtx);
-                    Microsoft.Dynamics.Ax.Xpp.Common __xppcaststmttempvar3 = dsCtx.getBuffer();
+                    Microsoft.Dynamics.Ax.Xpp.Common assetTransBuffer = dsCtx.getBuffer();
                     
-                    if (__xppcaststmttempvar3 == null)
+                    if (assetTransBuffer == null)
                     {
-                        __xppcaststmttempvar3 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                        __xppcaststmttempvar3.SetNullCursor();
+                        assetTransBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                        assetTransBuffer.SetNullCursor();
                     }
                     
-                    AssetTrans __AssetTrans_2_0;
+                    AssetTrans assetTrans;
                     
-                    if (__xppcaststmttempvar3.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    if (assetTransBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
-                        __AssetTrans_2_0 = (AssetTrans)(((Microsoft.Dynamics.Ax.Xpp.Common)__xppcaststmttempvar3).GetMapTable());
+                        assetTrans = (AssetTrans)(((Microsoft.Dynamics.Ax.Xpp.Common)assetTransBuffer).GetMapTable());
                     }
                     else
                     {
-                        __AssetTrans_2_0 = new AssetTrans();
-                        __AssetTrans_2_0.SetNullCursor();
+                        assetTrans = new AssetTrans();
+                        assetTrans.SetNullCursor();
                     }
                     // Keys are filled in and validated just before the transaction is saved. A
                     // validation failure throws instead of returning false.
-                    this.foreignKeyPropagation_DS1(_entityCtx, __AssetTrans_2_0);
+                    this.foreignKeyPropagation_DS1(_entityCtx, assetTrans);
                     if (!saveDataSource(_entityCtx, dsCtx))
                     {
                         saveDataSourcesRetVal = false;
@@ -521,7 +521,7 @@ namespace Dynamics.AX.Application
                     // An empty name is passed after the last data source to close the sequence of
                     // per-source steps.
                     preSaveDataSource(_entityCtx, @"");
-                    saveDataSourcesRetVal = __xppidenttmpvar0;
+                    saveDataSourcesRetVal = succeeded;
                     return saveDataSourcesRetVal;
                 
                 }
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::saveDataSources", 169u);
     
-                    if (traceActivityCorrelationId)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.saveDataSources", 90, @"Fabrikam Publishing");
                     }
@@ -538,15 +538,15 @@ namespace Dynamics.AX.Application
             
             protected override System.Boolean deleteDataSources(DataEntityRuntimeContext _entityCtx)
             {
-                System.Boolean traceActivityCorrelationId = false;
+                System.Boolean publisherScopeEntered = false;
                 System.Boolean deleteDataSourcesRetVal;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::deleteDataSources", 228u);
     
-                    traceActivityCorrelationId = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Fabrikam Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Fabrikam Publishing");
                     
-                    System.Boolean __xppidenttmpvar0 = true;
+                    System.Boolean succeeded = true;
                     DataEntityDataSourceRuntimeContext dsCtx = null;
                     // Only the transaction row is deleted. The delete runs child first, so the
                     // transaction is removed while its asset and book are still there.
@@ -591,7 +591,7 @@ namespace Dynamics.AX.Application
                     saveDataSource(_entityCtx, dsCtx);
                     postSaveDataSource();
                     preSaveDataSource(_entityCtx, @"");
-                    deleteDataSourcesRetVal = __xppidenttmpvar0;
+                    deleteDataSourcesRetVal = succeeded;
                     return deleteDataSourcesRetVal;
                 
                 }
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::deleteDataSources", 228u);
     
-                    if (traceActivityCorrelationId)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Fabrikam Publishing");
                     }
