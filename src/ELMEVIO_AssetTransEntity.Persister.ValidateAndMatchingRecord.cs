@@ -16,17 +16,17 @@ namespace Dynamics.AX.Application
 			{
 				// Records whether the publisher scope was entered, so the finally block leaves
 				// only a scope that was actually entered.
-				bool h = false;
+				bool publisherScopeEntered = false;
 				// The finally block writes the exit trace and leaves the scope even when
 				// validation throws.
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::validateDataSource", 635);
-					h = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
+					publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
 					#line 635
 					bool ret = true;
-					var ds = _dataSourceCtx.id();
-					switch (ds)
+					var dataSourceId = _dataSourceCtx.id();
+					switch (dataSourceId)
 					{
 						case 1:
 							__Persister__ pSelf = this;
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::validateDataSource", 635);
-					if (h)
+					if (publisherScopeEntered)
 					{
 						global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
 					}
@@ -260,14 +260,14 @@ namespace Dynamics.AX.Application
 			protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.InAttribute] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
 			{
 				// Guards LeavePublisherScope exactly as in validateDataSource.
-				bool h = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapDataSourceToMatchingRecord", 704);
-					h = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
+					publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
 					#line 704
-					var ds = _dataSourceCtx.id();
-					switch (ds)
+					var dataSourceId = _dataSourceCtx.id();
+					switch (dataSourceId)
 					{
 						case 1:
 							__Persister__ pSelf = this;
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapDataSourceToMatchingRecord", 704);
-					if (h)
+					if (publisherScopeEntered)
 					{
 						global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
 					}

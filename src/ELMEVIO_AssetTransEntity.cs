@@ -731,14 +731,14 @@ namespace Dynamics.AX.Application
 
         public override void __doInsert()
         {
-            bool pAssertReverted_0 = false;
+            bool publisherScopeEntered = false;
 
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __e = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AssetTransEntity::__doInsert", 13);
-                pAssertReverted_0 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AssetTransEntity.__doInsert", 90, "Fabrikam Labs");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AssetTransEntity.__doInsert", 90, "Fabrikam Labs");
                 if ((ELMEVIO_AssetTransEntity.n != null) || (ELMEVIO_AssetTransEntity.o != null))
                 {
                     __e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -761,7 +761,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_AssetTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_AssetTransEntity::__doInsert", 13);
-                if (pAssertReverted_0)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_AssetTransEntity.__doInsert", 90, "Fabrikam Labs");
                 }
