@@ -159,9 +159,9 @@ namespace Dynamics.AX.Application
                 __k_AssetTransRecId_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_ELMEVIOAssetTransStagingId, "AssetTransRecId");
                 __k_StagingIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_ELMEVIOAssetTransStagingId, "StagingIdx");
             }
-            catch (Exception e)
+            catch (Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
         
@@ -811,17 +811,17 @@ namespace Dynamics.AX.Application
         
         public ELMEVIOAssetTransStaging orig()
         {
-            Common c = base.orig(); if (c.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)c.GetMapTable(); ELMEVIOAssetTransStaging m = new ELMEVIOAssetTransStaging(); m.SetNullCursor(); return m;
+            Common record = base.orig(); if (record.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)record.GetMapTable(); ELMEVIOAssetTransStaging emptyRecord = new ELMEVIOAssetTransStaging(); emptyRecord.SetNullCursor(); return emptyRecord;
         }
         
         public ELMEVIOAssetTransStaging data()
         {
-            Common c = base.data(); if (c.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)c.GetMapTable(); ELMEVIOAssetTransStaging m = new ELMEVIOAssetTransStaging(); m.SetNullCursor(); return m;
+            Common record = base.data(); if (record.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)record.GetMapTable(); ELMEVIOAssetTransStaging emptyRecord = new ELMEVIOAssetTransStaging(); emptyRecord.SetNullCursor(); return emptyRecord;
         }
         
-        public ELMEVIOAssetTransStaging data(Common _r)
+        public ELMEVIOAssetTransStaging data(Common _record)
         {
-            Common c = base.data(_r); if (c.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)c.GetMapTable(); ELMEVIOAssetTransStaging m = new ELMEVIOAssetTransStaging(); m.SetNullCursor(); return m;
+            Common record = base.data(_record); if (record.GetType() != typeof(Common)) return (ELMEVIOAssetTransStaging)record.GetMapTable(); ELMEVIOAssetTransStaging emptyRecord = new ELMEVIOAssetTransStaging(); emptyRecord.SetNullCursor(); return emptyRecord;
         }
         
         public class ELMEVIOAssetTransStagingDebuggerProxy

@@ -221,20 +221,20 @@ namespace Dynamics.AX.Application
                 __k_EntityKey_Idx_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_ELMEVIO_AssetTransEntityId, "EntityKey");
                 #pragma warning restore 162
             }
-            catch (System.Exception E)
+            catch (System.Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", E);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
-        public ELMEVIO_AssetTransEntity(int _)
-            : base(_)
+        public ELMEVIO_AssetTransEntity(int _tableId)
+            : base(_tableId)
         {
         }
         
         
-        public ELMEVIO_AssetTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor __R) : 
-                base(__R)
+        public ELMEVIO_AssetTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
         
@@ -713,9 +713,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public new ELMEVIO_AssetTransEntity data(Microsoft.Dynamics.Ax.Xpp.Common _X)
+        public new ELMEVIO_AssetTransEntity data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common dataRecord = base.data(_X);
+            Microsoft.Dynamics.Ax.Xpp.Common dataRecord = base.data(_record);
             ELMEVIO_AssetTransEntity result;
             if (dataRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
         {
             bool publisherScopeEntered = false;
 
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __e = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
 
             try
             {
@@ -741,10 +741,10 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_AssetTransEntity.__doInsert", 90, "Fabrikam Labs");
                 if ((ELMEVIO_AssetTransEntity.n != null) || (ELMEVIO_AssetTransEntity.o != null))
                 {
-                    __e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if (ELMEVIO_AssetTransEntity.n != null)
                     {
-                        ELMEVIO_AssetTransEntity.n(__e);
+                        ELMEVIO_AssetTransEntity.n(prePostArgs);
                     }
                 }
                 this.trackFieldExternallySet(false);
@@ -754,8 +754,8 @@ namespace Dynamics.AX.Application
                 this.persistEntity(entityContext);
                 if (ELMEVIO_AssetTransEntity.o != null)
                 {
-                    __e.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ELMEVIO_AssetTransEntity.o(__e);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    ELMEVIO_AssetTransEntity.o(prePostArgs);
                 }
             }
             finally
