@@ -43,15 +43,15 @@ namespace Dynamics.AX.Application
 							else { entity = new ELMEVIO_AssetTransEntity(); entity.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx = _dataSourceCtx;
-							Common buffer = _dataSourceCtx.getBuffer();
+							Common assetTransBuffer = _dataSourceCtx.getBuffer();
 							// Same null guard for the source buffer as for the entity record
 							// above.
-							if (buffer == null) { buffer = new Common(); buffer.SetNullCursor(); }
+							if (assetTransBuffer == null) { assetTransBuffer = new Common(); assetTransBuffer.SetNullCursor(); }
 							AssetTrans assetTrans;
 							// The cast assumes source 1 holds AssetTrans rows. If the buffer is of
 							// another table, the cast throws rather than validating the wrong
 							// table.
-							if (buffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)buffer.GetMapTable(); }
+							if (assetTransBuffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)assetTransBuffer.GetMapTable(); }
 							else { assetTrans = new AssetTrans(); assetTrans.SetNullCursor(); }
 							#line 636
 							// The result of the typed check is returned as is. False rejects this
@@ -69,12 +69,12 @@ namespace Dynamics.AX.Application
 							else { entity1 = new ELMEVIO_AssetTransEntity(); entity1.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx1 = _dataSourceCtx;
-							Common buffer1 = _dataSourceCtx.getBuffer();
-							if (buffer1 == null) { buffer1 = new Common(); buffer1.SetNullCursor(); }
+							Common assetTableBuffer = _dataSourceCtx.getBuffer();
+							if (assetTableBuffer == null) { assetTableBuffer = new Common(); assetTableBuffer.SetNullCursor(); }
 							AssetTable assetTable;
 							// Source 3 is unwrapped as AssetTable. The same null and plain-Common
 							// fallbacks apply.
-							if (buffer1.GetType() != typeof(Common)) { assetTable = (AssetTable)buffer1.GetMapTable(); }
+							if (assetTableBuffer.GetType() != typeof(Common)) { assetTable = (AssetTable)assetTableBuffer.GetMapTable(); }
 							else { assetTable = new AssetTable(); assetTable.SetNullCursor(); }
 							#line 636
 							ret = pSelf1.validateDataSource_DS3(entityCtx1, entity1, dbctx1, assetTable);
@@ -90,12 +90,12 @@ namespace Dynamics.AX.Application
 							else { entity2 = new ELMEVIO_AssetTransEntity(); entity2.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx2 = _dataSourceCtx;
-							Common buffer2 = _dataSourceCtx.getBuffer();
-							if (buffer2 == null) { buffer2 = new Common(); buffer2.SetNullCursor(); }
+							Common assetBookBuffer = _dataSourceCtx.getBuffer();
+							if (assetBookBuffer == null) { assetBookBuffer = new Common(); assetBookBuffer.SetNullCursor(); }
 							AssetBook assetBook;
 							// Source 4 is unwrapped as AssetBook. The same null and plain-Common
 							// fallbacks apply.
-							if (buffer2.GetType() != typeof(Common)) { assetBook = (AssetBook)buffer2.GetMapTable(); }
+							if (assetBookBuffer.GetType() != typeof(Common)) { assetBook = (AssetBook)assetBookBuffer.GetMapTable(); }
 							else { assetBook = new AssetBook(); assetBook.SetNullCursor(); }
 							#line 636
 							ret = pSelf2.validateDataSource_DS4(entityCtx2, entity2, dbctx2, assetBook);
@@ -273,13 +273,13 @@ namespace Dynamics.AX.Application
 							__Persister__ pSelf = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx = _dataSourceCtx;
-							Common buffer = _dataSourceCtx.getBuffer();
+							Common assetTransBuffer = _dataSourceCtx.getBuffer();
 							// A null source buffer becomes an empty AssetTrans with a null cursor.
 							// The mapper then copies from a record with no row behind it rather
 							// than failing.
-							if (buffer == null) { buffer = new Common(); buffer.SetNullCursor(); }
+							if (assetTransBuffer == null) { assetTransBuffer = new Common(); assetTransBuffer.SetNullCursor(); }
 							AssetTrans assetTrans;
-							if (buffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)buffer.GetMapTable(); }
+							if (assetTransBuffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)assetTransBuffer.GetMapTable(); }
 							else { assetTrans = new AssetTrans(); assetTrans.SetNullCursor(); }
 							#line 707
 							Common matching = _matchingRecord;
@@ -296,10 +296,10 @@ namespace Dynamics.AX.Application
 							__Persister__ pSelf1 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx1 = _dataSourceCtx;
-							Common buffer1 = _dataSourceCtx.getBuffer();
-							if (buffer1 == null) { buffer1 = new Common(); buffer1.SetNullCursor(); }
+							Common assetTableBuffer = _dataSourceCtx.getBuffer();
+							if (assetTableBuffer == null) { assetTableBuffer = new Common(); assetTableBuffer.SetNullCursor(); }
 							AssetTable assetTable;
-							if (buffer1.GetType() != typeof(Common)) { assetTable = (AssetTable)buffer1.GetMapTable(); }
+							if (assetTableBuffer.GetType() != typeof(Common)) { assetTable = (AssetTable)assetTableBuffer.GetMapTable(); }
 							else { assetTable = new AssetTable(); assetTable.SetNullCursor(); }
 							#line 707
 							Common matching1 = _matchingRecord;
@@ -315,10 +315,10 @@ namespace Dynamics.AX.Application
 							__Persister__ pSelf2 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx2 = _dataSourceCtx;
-							Common buffer2 = _dataSourceCtx.getBuffer();
-							if (buffer2 == null) { buffer2 = new Common(); buffer2.SetNullCursor(); }
+							Common assetBookBuffer = _dataSourceCtx.getBuffer();
+							if (assetBookBuffer == null) { assetBookBuffer = new Common(); assetBookBuffer.SetNullCursor(); }
 							AssetBook assetBook;
-							if (buffer2.GetType() != typeof(Common)) { assetBook = (AssetBook)buffer2.GetMapTable(); }
+							if (assetBookBuffer.GetType() != typeof(Common)) { assetBook = (AssetBook)assetBookBuffer.GetMapTable(); }
 							else { assetBook = new AssetBook(); assetBook.SetNullCursor(); }
 							#line 707
 							Common matching2 = _matchingRecord;
