@@ -1689,27 +1689,27 @@ namespace Dynamics.AX.Application
             // base.orig() hands back a plain Common reference, so it has to be turned into this
             // entity type before callers can read the typed properties.
             Microsoft.Dynamics.Ax.Xpp.Common orig = base.orig();
-            Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity tmpobj;
+            Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity origRecord;
             // This compares the exact runtime type, not assignability. Only a buffer whose type is
             // plain Common goes to the else branch; any subclass goes through GetMapTable and the
             // cast.
             if ((((object)(orig.GetType())) != ((object)(typeof(Microsoft.Dynamics.Ax.Xpp.Common))))) {
                 // The cast is a checked reference cast. If GetMapTable yields an object of another
                 // table type, this line throws InvalidCastException rather than returning null.
-                tmpobj = ((Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity)(orig.GetMapTable()));
+                origRecord = ((Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity)(orig.GetMapTable()));
             }
             else {
                 // A plain Common result cannot be cast to this type, so a fresh empty entity is
                 // built instead. Callers therefore get a typed object on both branches.
-                tmpobj = new Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity();
+                origRecord = new Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity();
                 // The new buffer is marked as a null cursor, so it stands for "no original record"
                 // and does not look like a real row that happens to have default values.
-                tmpobj.SetNullCursor();
+                origRecord.SetNullCursor();
             }
             // The result is always a ELMEVIO_BankAccountTransEntity instance, never the raw Common
             // from base.orig(). The new modifier hides the base method only when the call is made
             // through this type; a call through a Common reference still runs the base version.
-            return tmpobj;
+            return origRecord;
         }
     }
 }

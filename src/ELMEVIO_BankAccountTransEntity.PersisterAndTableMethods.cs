@@ -35,14 +35,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                var __xppLocalCxtExists = false;
+                var publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::mapEntityToDataSources", 24U);
                     // The scope entered here is left in the finally block only when this call
                     // returned true, so an exception thrown before or during entry does not leave
                     // a scope that was never entered.
-                    __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Example Vendor");
                     this.validateFieldFailed = false;
                     base.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("BankAccountTrans"));
                     base.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("BankAccountTable"));
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::mapEntityToDataSources", 24U);
-                    if (__xppLocalCxtExists)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Example Vendor");
                     }
@@ -125,23 +125,23 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                var __xppLocalCxtExists = false;
+                var publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::saveDataSources", 96U);
-                    __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Example Vendor");
                     bool result = (bool)true;
-                    DataEntityDataSourceRuntimeContext __currentDsCtx = null;
+                    DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"BankAccountTable"))
                     {
                         return false;
                     }
-                    __currentDsCtx = _entityCtx.getRuntimeContextByName("BankAccountTable");
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName("BankAccountTable");
                     // Extension key propagation runs before conflict detection and the save, so
                     // values set by extensions are included in both.
-                    this.foreignKeyPropagationExtensions(_entityCtx, __currentDsCtx);
-                    this.detectConflictForDataSource(_entityCtx, __currentDsCtx);
-                    if (!base.saveDataSource(_entityCtx, __currentDsCtx))
+                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                    this.detectConflictForDataSource(_entityCtx, dataSourceCtx);
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
                         return false;
                     }
@@ -150,12 +150,12 @@ namespace Dynamics.AX.Application
                     {
                         return false;
                     }
-                    __currentDsCtx = _entityCtx.getRuntimeContextByName("BankAccountTrans");
-                    this.foreignKeyPropagationExtensions(_entityCtx, __currentDsCtx);
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName("BankAccountTrans");
+                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                     // The transaction buffer is prepared the same way as in
                     // foreignKeyPropagation_DS1. A missing buffer becomes a null cursor, so the
                     // propagation call always receives a BankAccountTrans instance.
-                    Common transBuffer = __currentDsCtx.getBuffer();
+                    Common transBuffer = dataSourceCtx.getBuffer();
                     if (transBuffer == null)
                     {
                         transBuffer = new Common();
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     // from the saved bank account takes precedence over any value an extension
                     // set.
                     this.foreignKeyPropagation_DS1(_entityCtx, bankAccountTrans);
-                    if (!base.saveDataSource(_entityCtx, __currentDsCtx))
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
                         return false;
                     }
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::saveDataSources", 96U);
-                    if (__xppLocalCxtExists)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.saveDataSources", 90, @"Example Vendor");
                     }
@@ -200,19 +200,19 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                var __xppLocalCxtExists = false;
+                var publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::deleteDataSources", 140U);
-                    __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Example Vendor");
                     bool result = (bool)true;
-                    DataEntityDataSourceRuntimeContext __currentDsCtx = null;
+                    DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"BankAccountTrans"))
                     {
                         return false;
                     }
-                    __currentDsCtx = _entityCtx.getRuntimeContextByName("BankAccountTrans");
-                    if (!base.saveDataSource(_entityCtx, __currentDsCtx))
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName("BankAccountTrans");
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
                         return false;
                     }
@@ -221,13 +221,13 @@ namespace Dynamics.AX.Application
                     {
                         return false;
                     }
-                    __currentDsCtx = _entityCtx.getRuntimeContextByName("BankAccountTable");
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName("BankAccountTable");
                     // Both the saved flag and the None operation are set before saveDataSource.
                     // Without them, the base save would apply the entity's Delete operation to the
                     // bank account table.
-                    __currentDsCtx.setDataSaved((bool)true);
-                    __currentDsCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                    if (!base.saveDataSource(_entityCtx, __currentDsCtx))
+                    dataSourceCtx.setDataSaved((bool)true);
+                    dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
                         return false;
                     }
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::deleteDataSources", 140U);
-                    if (__xppLocalCxtExists)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Example Vendor");
                     }
@@ -270,9 +270,9 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Same as data(), but for the buffer passed in.
         /// </summary>
-        public ELMEVIO_BankAccountTransEntity data(Common _buf)
+        public ELMEVIO_BankAccountTransEntity data(Common _record)
         {
-            Common data = base.data(_buf);
+            Common data = base.data(_record);
             ELMEVIO_BankAccountTransEntity entity;
             if (data.GetType() != typeof(Common))
             {
@@ -293,12 +293,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doInsert()
         {
-            var __xppLocalCxtExists = false;
+            var publisherScopeEntered = false;
             XppPrePostArgs __insert_preEventHandlerArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doInsert", 13U);
-                __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", (int)90, @"Example Vendor");
                 if (es != null || et != null)
                 {
                     __insert_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doInsert", 13U);
-                if (__xppLocalCxtExists)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", (int)90, @"Example Vendor");
                 }
@@ -342,12 +342,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            var __xppLocalCxtExists = false;
+            var publisherScopeEntered = false;
             XppPrePostArgs __update_preEventHandlerArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doUpdate", 26U);
-                __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", (int)90, @"Example Vendor");
                 if (eu != null || ev != null)
                 {
                     __update_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doUpdate", 26U);
-                if (__xppLocalCxtExists)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", (int)90, @"Example Vendor");
                 }
@@ -383,12 +383,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            var __xppLocalCxtExists = false;
+            var publisherScopeEntered = false;
             XppPrePostArgs __delete_preEventHandlerArgs = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doDelete", 36U);
-                __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", (int)90, @"Example Vendor");
                 if (ew != null || ex != null)
                 {
                     __delete_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -410,7 +410,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doDelete", 36U);
-                if (__xppLocalCxtExists)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", (int)90, @"Example Vendor");
                 }
@@ -419,12 +419,12 @@ namespace Dynamics.AX.Application
         
         protected override string getDataEntityWritableDataSourceIds()
         {
-            var __xppLocalCxtExists = false;
+            var publisherScopeEntered = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::getDataEntityWritableDataSourceIds", 41U);
-                __xppLocalCxtExists = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", (int)90, @"Example Vendor");
                 // Both data sources are listed as writable. Removing one would stop the entity
                 // from writing that table, even though saveDataSources still visits it.
                 result = @"1,2";
@@ -432,7 +432,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::getDataEntityWritableDataSourceIds", 41U);
-                if (__xppLocalCxtExists)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", (int)90, @"Example Vendor");
                 }
