@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
             {
                 // Records whether a publisher scope was actually entered, so the finally block
                 // leaves only a scope this call opened.
-                bool _metadata_perscopedebugger = false;
+                bool publisherScopeEntered = false;
 
                 // The try/finally pairs the enter trace and scope with their exit on every path,
                 // including the many early returns below and any exception.
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 995u);
                     // The scope is entered after the enter trace and left after the exit trace, so
                     // the two stay nested in that order.
-                    _metadata_perscopedebugger = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Northwind Labs");
 
                     // While exceptions are to be raised, any passed configuration key is dropped.
                     // The extension check then always gets null for it. A key is only passed
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 
                     #line 1001
                     // The result stays false unless the extension check below reports a set field.
-                    bool isDataSourceFiledSet=false;
+                    bool isDataSourceFieldSet=false;
 
                     #line 1004
                     // Each check returns as soon as one mapped field is set. The order only
@@ -141,12 +141,12 @@ namespace Dynamics.AX.Application
                     // This is reached only when no listed field is set. The extension check gets
                     // the data source name as a string, so it must match the data source's name in
                     // the entity exactly.
-                    isDataSourceFiledSet=this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_BankAccountTransEntity, @"BankAccountTable", disabledConfigKey);
+                    isDataSourceFieldSet=this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_BankAccountTransEntity, @"BankAccountTable", disabledConfigKey);
 
                     #line 1010
                     // A true here comes only from an extension field, because every set core field
                     // has already returned.
-                    return isDataSourceFiledSet;
+                    return isDataSourceFieldSet;
                 }
                 finally
                 {
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 995u);
                     // The scope is left only when entering it succeeded, so a scope is never left
                     // twice or left when it was never entered.
-                    if (_metadata_perscopedebugger)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Northwind Labs");
                 }
             }
@@ -167,12 +167,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool isAnyMappedDataSourceFieldSet([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool _metadata_perscopedebugger = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1012u);
-                    _metadata_perscopedebugger = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Northwind Labs");
 
                     #line 1022
                     // Every case below assigns this before it is returned.
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1012u);
-                    if (_metadata_perscopedebugger)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Northwind Labs");
                 }
             }

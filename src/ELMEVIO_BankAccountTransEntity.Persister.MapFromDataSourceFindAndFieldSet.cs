@@ -28,12 +28,12 @@ namespace Dynamics.AX.Application
             {
                 // The flag records whether the publisher scope was actually entered, so the
                 // finally block leaves only a scope that this call opened.
-                bool callstack = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     // The scope name, level and publisher must match the LeavePublisherScope call
                     // exactly, or entry and exit will not pair up.
-                    callstack = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Insight Software");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Insight Software");
                     // Data source id 1 is BankAccountTrans and id 2 is BankAccountTable; any other
                     // id belongs to an extension and goes to the extension hook.
                     switch (_dataSourceCtx.id())
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
                 {
                     // Leave only if the enter succeeded, so a failed or skipped entry never
                     // triggers an unmatched leave.
-                    if (callstack)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Insight Software");
                     }
@@ -61,10 +61,10 @@ namespace Dynamics.AX.Application
             }
             protected override  Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool callstack = false;
+                bool publisherScopeEntered = false;
                 try
                 {
-                    callstack = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Insight Software");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Insight Software");
                     // The result starts as an empty null-cursor record, so it is never null before
                     // the switch assigns it.
                     Common buffer = new Common();                    
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    if (callstack)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Insight Software");
                     }
@@ -103,10 +103,10 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual  bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_BankAccountTransEntity _elmeVio_BankAccountTransEntity, [In] string disabledConfigKey = null, [In] bool forUpsert = true)
             {
-                bool callstack = false;
+                bool publisherScopeEntered = false;
                 try
                 {
-                    callstack = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Insight Software");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Insight Software");
                     // An upsert drops the disabled configuration key before the extension check,
                     // so extension fields count even when that key is disabled; only a non-upsert
                     // call passes the key on.
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    if (callstack)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Insight Software");
                     }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 // Set only when EnterPublisherScope succeeds, so that the finally block leaves a
                 // scope only if one was entered. The same pattern is used in each method of this
                 // class.
-                global::System.Boolean syncCheck_totaltime_1312u = false;
+                global::System.Boolean publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                     // The method id and the publisher name passed here must match the ones given
                     // to LeavePublisherScope in the finally block, or the enter and leave calls
                     // will not pair up.
-                    syncCheck_totaltime_1312u = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Northwind Modules");
 
                     switch (_dataSourceCtx.id())
                     {
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                         @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                         "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::mapDataSourceToMatchingRecord",
                         1312u);
-                    if (syncCheck_totaltime_1312u)
+                    if (publisherScopeEntered)
                     {
                         global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Northwind Modules");
                     }
@@ -72,14 +72,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
-                global::System.Boolean syncCheck_totaltime_1321u = false;
+                global::System.Boolean publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::validateConfigurationKeys",
                     1321u);
-                    syncCheck_totaltime_1321u = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Northwind Modules");
 
                     // The key is looked up by its name, "Bank". The error message is built from
                     // the platform label with that same name inserted, and raising it ends the
@@ -93,7 +93,7 @@ namespace Dynamics.AX.Application
                         @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                         "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::validateConfigurationKeys",
                         1321u);
-                    if (syncCheck_totaltime_1321u)
+                    if (publisherScopeEntered)
                     {
                         global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Northwind Modules");
                     }
@@ -108,29 +108,29 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override global::System.Boolean hasDataSourceRecordChanged([In] global::System.Int32 _dataSourceId, [In] Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, [In] Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
             {
-                global::System.Boolean syncCheck_totaltime_1335u = false;
-                global::System.Boolean tmpReturnValue;
+                global::System.Boolean publisherScopeEntered = false;
+                global::System.Boolean result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::hasDataSourceRecordChanged",
                     1335u);
-                    syncCheck_totaltime_1335u = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", (int)90, @"Northwind Modules");
 
                     // Starts at true so that any data source without its own comparison counts as
                     // changed. Flipping this default would make the unlisted sources look
                     // unchanged and could let their edits go unwritten.
-                    global::System.Boolean tmpYield = true;
+                    global::System.Boolean recordChanged = true;
                     switch (_dataSourceId)
                     {
                         case (global::System.Int32)((int)2):
-                            tmpYield = this.hasDataSourceRecordChanged_DS2((global::Dynamics.AX.Application.BankAccountTable)_originalRecord.GetMapTableNullChecked(), (global::Dynamics.AX.Application.BankAccountTable)_updatedRecord.GetMapTableNullChecked());
+                            recordChanged = this.hasDataSourceRecordChanged_DS2((global::Dynamics.AX.Application.BankAccountTable)_originalRecord.GetMapTableNullChecked(), (global::Dynamics.AX.Application.BankAccountTable)_updatedRecord.GetMapTableNullChecked());
                             break;
                     }
                     // Held in a local and returned only after the finally block, so the exit trace
                     // and the scope release run before the result goes back to the caller.
-                    tmpReturnValue = tmpYield;
+                    result = recordChanged;
                 }
                 finally
                 {
@@ -138,12 +138,12 @@ namespace Dynamics.AX.Application
                         @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                         "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::hasDataSourceRecordChanged",
                         1335u);
-                    if (syncCheck_totaltime_1335u)
+                    if (publisherScopeEntered)
                     {
                         global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", (int)90, @"Northwind Modules");
                     }
                 }
-                return tmpReturnValue;
+                return result;
             }
 
             /// <summary>
@@ -152,14 +152,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                global::System.Boolean syncCheck_totaltime_1341u = false;
+                global::System.Boolean publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::initializeDataSources",
                     1341u);
-                    syncCheck_totaltime_1341u = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Northwind Modules");
 
                     // BankAccountTrans and BankAccountTable are registered in that order, and the
                     // two differ only in the third flag, which is true for BankAccountTable alone.
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                         @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                         "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::initializeDataSources",
                         1341u);
-                    if (syncCheck_totaltime_1341u)
+                    if (publisherScopeEntered)
                     {
                         global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Northwind Modules");
                     }
