@@ -30,17 +30,17 @@ namespace Dynamics.AX.Application
                     // The method id and the publisher name passed here must match the ones given
                     // to LeavePublisherScope in the finally block, or the enter and leave calls
                     // will not pair up.
-                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Northwind Modules");
 
                     switch (_dataSourceCtx.id())
                     {
-                        case (global::System.Int32)((int)1):
+                        case 1:
                             // The entity buffer and the matching record are both cast to the same
                             // table type, so a matching record of a different table cannot be
                             // handed to this routine.
                             this.mapToMatchingRecord_DS1(_dataSourceCtx, (global::Dynamics.AX.Application.BankAccountTrans)_dataSourceCtx.getBuffer().GetMapTableNullChecked(), (global::Dynamics.AX.Application.BankAccountTrans)_matchingRecord.GetMapTableNullChecked());
                             break;
-                        case (global::System.Int32)((int)2):
+                        case 2:
                             this.mapToMatchingRecord_DS2(_dataSourceCtx, (global::Dynamics.AX.Application.BankAccountTable)_dataSourceCtx.getBuffer().GetMapTableNullChecked(), (global::Dynamics.AX.Application.BankAccountTable)_matchingRecord.GetMapTableNullChecked());
                             break;
                         default:
@@ -61,7 +61,7 @@ namespace Dynamics.AX.Application
                         1312u);
                     if (publisherScopeEntered)
                     {
-                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Northwind Modules");
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Northwind Modules");
                     }
                 }
             }
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::validateConfigurationKeys",
                     1321u);
-                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Northwind Modules");
 
                     // The key is looked up by its name, "Bank". The error message is built from
                     // the platform label with that same name inserted, and raising it ends the
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                         1321u);
                     if (publisherScopeEntered)
                     {
-                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Northwind Modules");
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Northwind Modules");
                     }
                 }
             }
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::hasDataSourceRecordChanged",
                     1335u);
-                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"Northwind Modules");
 
                     // Starts at true so that any data source without its own comparison counts as
                     // changed. Flipping this default would make the unlisted sources look
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
                     global::System.Boolean recordChanged = true;
                     switch (_dataSourceId)
                     {
-                        case (global::System.Int32)((int)2):
+                        case 2:
                             recordChanged = this.hasDataSourceRecordChanged_DS2((global::Dynamics.AX.Application.BankAccountTable)_originalRecord.GetMapTableNullChecked(), (global::Dynamics.AX.Application.BankAccountTable)_updatedRecord.GetMapTableNullChecked());
                             break;
                     }
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
                         1335u);
                     if (publisherScopeEntered)
                     {
-                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", (int)90, @"Northwind Modules");
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"Northwind Modules");
                     }
                 }
                 return result;
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                     @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp",
                     "Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::initializeDataSources",
                     1341u);
-                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Northwind Modules");
+                    publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Northwind Modules");
 
                     // BankAccountTrans and BankAccountTable are registered in that order, and the
                     // two differ only in the third flag, which is true for BankAccountTable alone.
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
                         1341u);
                     if (publisherScopeEntered)
                     {
-                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Northwind Modules");
+                        global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Northwind Modules");
                     }
                 }
             }

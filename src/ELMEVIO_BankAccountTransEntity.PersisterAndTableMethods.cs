@@ -97,12 +97,12 @@ namespace Dynamics.AX.Application
                     {
                         // The value is cut to the length of the CompanyBankAccountId type. A
                         // longer source value is stored shortened rather than rejected.
-                        _bankAccountTrans.AccountId = EdtHelper.GetEdtStringTruncated(bankAccountTable.AccountID, (string)@"CompanyBankAccountId");
+                        _bankAccountTrans.AccountId = EdtHelper.GetEdtStringTruncated(bankAccountTable.AccountID, @"CompanyBankAccountId");
                     }
                     var validatePKFailed = false;
                     // If the copied AccountId fails validation for the current database operation,
                     // the whole save is aborted with an exception rather than a false return.
-                    if (!base.validateDataSourceField(((DataEntityDatabaseOperation)_entityCtx.getRuntimeContextByName("BankAccountTrans").getDatabaseOperation()), @"BankAccountTrans.AccountId", (Common)_bankAccountTrans, BankAccountTrans.__k_AccountId_ID, false, false, false, (int)1))
+                    if (!base.validateDataSourceField(_entityCtx.getRuntimeContextByName("BankAccountTrans").getDatabaseOperation(), @"BankAccountTrans.AccountId", _bankAccountTrans, BankAccountTrans.__k_AccountId_ID, false, false, false, 1))
                     {
                         validatePKFailed = true;
                     }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::saveDataSources", 96U);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Example Vendor");
-                    bool result = (bool)true;
+                    bool result = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"BankAccountTable"))
                     {
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     }
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, "");
-                    return (bool)result;
+                    return result;
                 }
                 finally
                 {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_BankAccountTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity+__Persister__::deleteDataSources", 140U);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"Example Vendor");
-                    bool result = (bool)true;
+                    bool result = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"BankAccountTrans"))
                     {
@@ -225,7 +225,7 @@ namespace Dynamics.AX.Application
                     // Both the saved flag and the None operation are set before saveDataSource.
                     // Without them, the base save would apply the entity's Delete operation to the
                     // bank account table.
-                    dataSourceCtx.setDataSaved((bool)true);
+                    dataSourceCtx.setDataSaved(true);
                     dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                     if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
                     }
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, "");
-                    return (bool)result;
+                    return result;
                 }
                 finally
                 {
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doInsert", 13U);
-                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", 90, @"Example Vendor");
                 if (es != null || et != null)
                 {
                     __insert_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -332,7 +332,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doInsert", 13U);
                 if (publisherScopeEntered)
                 {
-                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", (int)90, @"Example Vendor");
+                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doInsert", 90, @"Example Vendor");
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doUpdate", 26U);
-                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", 90, @"Example Vendor");
                 if (eu != null || ev != null)
                 {
                     __update_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doUpdate", 26U);
                 if (publisherScopeEntered)
                 {
-                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", (int)90, @"Example Vendor");
+                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doUpdate", 90, @"Example Vendor");
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doDelete", 36U);
-                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", 90, @"Example Vendor");
                 if (ew != null || ex != null)
                 {
                     __delete_preEventHandlerArgs = new XppPrePostArgs(this);
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::__doDelete", 36U);
                 if (publisherScopeEntered)
                 {
-                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", (int)90, @"Example Vendor");
+                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.__doDelete", 90, @"Example Vendor");
                 }
             }
         }
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::getDataEntityWritableDataSourceIds", 41U);
-                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", (int)90, @"Example Vendor");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", 90, @"Example Vendor");
                 // Both data sources are listed as writable. Removing one would stop the entity
                 // from writing that table, even though saveDataSources still visits it.
                 result = @"1,2";
@@ -434,10 +434,10 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_BankAccountTransEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_BankAccountTransEntity::getDataEntityWritableDataSourceIds", 41U);
                 if (publisherScopeEntered)
                 {
-                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", (int)90, @"Example Vendor");
+                    ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_BankAccountTransEntity.getDataEntityWritableDataSourceIds", 90, @"Example Vendor");
                 }
             }
-            return (string)result;
+            return result;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
