@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
 					var dataSourceId = _dataSourceCtx.id();
 					switch (dataSourceId)
 					{
-						case 1:
+						case AssetTransDataSourceId:
 							__Persister__ pSelf = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx = _entityCtx;
@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
 							// source's row.
 							ret = pSelf.validateDataSource_DS1(entityCtx, entity, dbctx, assetTrans);
 							break;
-						case 3:
+						case AssetTableDataSourceId:
 							__Persister__ pSelf1 = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx1 = _entityCtx;
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
 							#line 636
 							ret = pSelf1.validateDataSource_DS3(entityCtx1, entity1, dbctx1, assetTable);
 							break;
-						case 4:
+						case AssetBookDataSourceId:
 							__Persister__ pSelf2 = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx2 = _entityCtx;
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
 					var dataSourceId = _dataSourceCtx.id();
 					switch (dataSourceId)
 					{
-						case 1:
+						case AssetTransDataSourceId:
 							__Persister__ pSelf = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx = _dataSourceCtx;
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
 							#line 705
 							pSelf.mapToMatchingRecord_DS1(dbctx, assetTrans, matchingAssetTrans);
 							break;
-						case 3:
+						case AssetTableDataSourceId:
 							__Persister__ pSelf1 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx1 = _dataSourceCtx;
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
 							#line 705
 							pSelf1.mapToMatchingRecord_DS3(dbctx1, assetTable, matchingAssetTable);
 							break;
-						case 4:
+						case AssetBookDataSourceId:
 							__Persister__ pSelf2 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx2 = _dataSourceCtx;

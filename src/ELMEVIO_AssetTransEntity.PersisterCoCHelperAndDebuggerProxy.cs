@@ -88,10 +88,10 @@ namespace Dynamics.AX.Application
 					bool ret = true;
 					switch (_dataSourceId)
 					{
-						case 3:
+						case AssetTableDataSourceId:
 							ret = this.hasDataSourceRecordChanged_DS3(toMapTable<AssetTable>(_originalRecord), toMapTable<AssetTable>(_updatedRecord));
 							break;
-						case 4:
+						case AssetBookDataSourceId:
 							ret = this.hasDataSourceRecordChanged_DS4(toMapTable<AssetBook>(_originalRecord), toMapTable<AssetBook>(_updatedRecord));
 							break;
 					}
@@ -237,11 +237,11 @@ namespace Dynamics.AX.Application
 					ELMEVIO_AssetTransEntity _elmeVio_AssetTransEntity = toMapTable<ELMEVIO_AssetTransEntity>(_entityCtx.getEntityRecord());
 					switch (_dataSourceCtx.id())
 					{
-						case 1:
+						case AssetTransDataSourceId:
 							return this.isAnyMappedDataSourceFieldSet_DS1(_elmeVio_AssetTransEntity);
-						case 3:
+						case AssetTableDataSourceId:
 							return this.isAnyMappedDataSourceFieldSet_DS3(_elmeVio_AssetTransEntity);
-						case 4:
+						case AssetBookDataSourceId:
 							return this.isAnyMappedDataSourceFieldSet_DS4(_elmeVio_AssetTransEntity);
 						default:
 							return this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
