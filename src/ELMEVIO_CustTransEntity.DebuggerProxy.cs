@@ -100,20 +100,19 @@ namespace Dynamics.AX.Application
                 {
                     // The displayed value arrives boxed, so it is unboxed as int before the cast
                     // to the enum; a boxed enum of another underlying type would throw here.
-                    object tmp = ((object)(this.debuggedObject.GetDebuggerDisplay("PaymMethod")));
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PaymMethod");
                     Dynamics.AX.Application.NetCurrent? nullableValue;
                     // A null display value means the field has no value to show, and becomes a
                     // null enum rather than the enum's zero member.
-                    if ((tmp != null))
+                    if ((displayValue != null))
                     {
-                        nullableValue = ((Dynamics.AX.Application.NetCurrent)(((int)(tmp))));
+                        nullableValue = ((Dynamics.AX.Application.NetCurrent)(((int)(displayValue))));
                     }
                     else
                     {
                         nullableValue = default(Dynamics.AX.Application.NetCurrent?);
                     }
-                    System.Nullable<Dynamics.AX.Application.NetCurrent> tmp2 = nullableValue;
-                    return tmp2;
+                    return nullableValue;
                 }
                 set
                 {
@@ -187,18 +186,17 @@ namespace Dynamics.AX.Application
                 {
                     // Same unbox-then-cast pattern as PaymMethod: the boxed value must be an int,
                     // and null maps to a null NoYes instead of No.
-                    object tmp = ((object)(this.debuggedObject.GetDebuggerDisplay("Prepayment")));
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("Prepayment");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? nullableValue;
-                    if ((tmp != null))
+                    if ((displayValue != null))
                     {
-                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp))));
+                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(displayValue))));
                     }
                     else
                     {
                         nullableValue = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmp2 = nullableValue;
-                    return tmp2;
+                    return nullableValue;
                 }
                 set
                 {
@@ -280,18 +278,17 @@ namespace Dynamics.AX.Application
                 {
                     // Null is kept distinct from No, so a caller can tell an unread field from a
                     // retail flag that is off.
-                    object tmp = ((object)(this.debuggedObject.GetDebuggerDisplay("RetailCustTrans")));
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("RetailCustTrans");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? nullableValue;
-                    if ((tmp != null))
+                    if ((displayValue != null))
                     {
-                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp))));
+                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(displayValue))));
                     }
                     else
                     {
                         nullableValue = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmp2 = nullableValue;
-                    return tmp2;
+                    return nullableValue;
                 }
                 set
                 {
@@ -381,18 +378,17 @@ namespace Dynamics.AX.Application
                 {
                     // Settlement follows the same rule: a null display value gives a null NoYes,
                     // never an implicit No.
-                    object tmp = ((object)(this.debuggedObject.GetDebuggerDisplay("Settlement")));
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("Settlement");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? nullableValue;
-                    if ((tmp != null))
+                    if ((displayValue != null))
                     {
-                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp))));
+                        nullableValue = ((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(displayValue))));
                     }
                     else
                     {
                         nullableValue = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmp2 = nullableValue;
-                    return tmp2;
+                    return nullableValue;
                 }
                 set
                 {
@@ -446,18 +442,17 @@ namespace Dynamics.AX.Application
                 {
                     // The boxed TransType value is unboxed as int and then cast, so any integer
                     // passes through even if LedgerTransType has no member for it.
-                    object tmp = ((object)(this.debuggedObject.GetDebuggerDisplay("TransType")));
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("TransType");
                     Dynamics.AX.Application.LedgerTransType? nullableValue;
-                    if ((tmp != null))
+                    if ((displayValue != null))
                     {
-                        nullableValue = ((Dynamics.AX.Application.LedgerTransType)(((int)(tmp))));
+                        nullableValue = ((Dynamics.AX.Application.LedgerTransType)(((int)(displayValue))));
                     }
                     else
                     {
                         nullableValue = default(Dynamics.AX.Application.LedgerTransType?);
                     }
-                    System.Nullable<Dynamics.AX.Application.LedgerTransType> tmp2 = nullableValue;
-                    return tmp2;
+                    return nullableValue;
                 }
                 set
                 {
@@ -593,8 +588,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields tmp = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return tmp;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -606,8 +600,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields tmp = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return tmp;
+                    return new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
