@@ -20,10 +20,10 @@ namespace Dynamics.AX.Application {
                 // leaves the publisher scope only when it was actually entered. An exception
                 // thrown before scope entry therefore skips LeavePublisherScope but still writes
                 // the exit trace.
-                bool _traceEnabled = false;
+                bool publisherScopeEntered = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 893);
-                    _traceEnabled = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Contoso Ltd");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Contoso Ltd");
                     // When @as is true the caller's disabledConfigKey is discarded and null is
                     // passed to the extension check. Because @as defaults to true, a key only
                     // reaches that check when the caller passes false explicitly.
@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application {
                     // or throws, so every enter trace is paired with an exit trace. The source
                     // path, method name and number here must match the enter call.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 893);
-                    if (_traceEnabled) {
+                    if (publisherScopeEntered) {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Contoso Ltd");
                     }
                 }
@@ -152,10 +152,10 @@ namespace Dynamics.AX.Application {
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true) {
-                bool _traceEnabled = false;
+                bool publisherScopeEntered = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 903);
-                    _traceEnabled = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Contoso Ltd");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Contoso Ltd");
                     if (@as) {
                         disabledConfigKey = null;
                     }
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application {
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 903);
-                    if (_traceEnabled) {
+                    if (publisherScopeEntered) {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Contoso Ltd");
                     }
                 }
@@ -185,10 +185,10 @@ namespace Dynamics.AX.Application {
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In()] ELMEVIO_CustTransEntity _elmeVio_CustTransEntity, [In()] string disabledConfigKey = null, [In()] bool @as = true) {
-                bool _traceEnabled = false;
+                bool publisherScopeEntered = false;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 913);
-                    _traceEnabled = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Contoso Ltd");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Contoso Ltd");
                     if (@as) {
                         disabledConfigKey = null;
                     }
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application {
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 913);
-                    if (_traceEnabled) {
+                    if (publisherScopeEntered) {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Contoso Ltd");
                     }
                 }
@@ -215,13 +215,13 @@ namespace Dynamics.AX.Application {
             /// same tracing and publisher scope as the helpers.
             /// </summary>
             protected override bool isAnyMappedDataSourceFieldSet([In()] DataEntityRuntimeContext _entityCtx, [In()] DataEntityDataSourceRuntimeContext _dataSourceCtx) {
-                bool _traceEnabled = false;
+                bool publisherScopeEntered = false;
                 // The result is kept in a local and returned after the finally block, so the trace
                 // exit and scope leave happen before the caller sees the value.
-                bool __result;
+                bool result;
                 try {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 933);
-                    _traceEnabled = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Contoso Ltd");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Contoso Ltd");
                     bool fieldSetResult = false;
                     // Only data source ids 1, 3 and 4 have generated checks here; any other id,
                     // including ids contributed by extensions, goes to the DSExtensions handler
@@ -293,15 +293,15 @@ namespace Dynamics.AX.Application {
                             fieldSetResult = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    __result = fieldSetResult;
+                    result = fieldSetResult;
                 }
                 finally {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::isAnyMappedDataSourceFieldSet", 933);
-                    if (_traceEnabled) {
+                    if (publisherScopeEntered) {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Contoso Ltd");
                     }
                 }
-                return __result;
+                return result;
             }
         }
     }

@@ -206,12 +206,12 @@ namespace Dynamics.AX.Application
                 // Records whether the publisher scope was entered. The finally block leaves the
                 // scope only in that case, so an exception before or during the enter does not
                 // cause an unbalanced leave.
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::mapDataSourceToMatchingRecord", 1254u);
 
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Vendor");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Vendor");
                     int dataSourceId = _dataSourceCtx.id();
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 1))
                     {
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::mapDataSourceToMatchingRecord", 1254u);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Vendor");
                     }
@@ -343,12 +343,12 @@ namespace Dynamics.AX.Application
                 [In]
                 DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateConfigurationKeys", 1263u);
 
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Vendor");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Vendor");
                     // The key is looked up by name at runtime. If the name is misspelled, the
                     // lookup does not fail when the code is compiled.
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateConfigurationKeys", 1263u);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Vendor");
                     }
@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application
                 [In]
                 Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::hasDataSourceRecordChanged", 1280u);
 
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Vendor");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Vendor");
                     // Starts as true so that unknown data source ids are treated as changed and
                     // are never skipped.
-                    bool bool1 = true;
+                    bool recordChanged = true;
                     int dataSourceId = _dataSourceId;
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 3))
                     {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                         // Only AccountNum is compared for CustTable. A change to Party alone does
                         // not count as a change here, even though mapToMatchingRecord_DS3 maps
                         // Party.
-                        bool1 = this.hasDataSourceRecordChanged_DS3(originalCustTable, updatedCustTable);
+                        recordChanged = this.hasDataSourceRecordChanged_DS3(originalCustTable, updatedCustTable);
                     }
                     else
                     {
@@ -447,15 +447,15 @@ namespace Dynamics.AX.Application
                                 updatedDirPartyTable = new DirPartyTable();
                                 updatedDirPartyTable.SetNullCursor();
                             }
-                            bool1 = this.hasDataSourceRecordChanged_DS4(originalDirPartyTable, updatedDirPartyTable);
+                            recordChanged = this.hasDataSourceRecordChanged_DS4(originalDirPartyTable, updatedDirPartyTable);
                         }
                     }
-                    return bool1;
+                    return recordChanged;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::hasDataSourceRecordChanged", 1280u);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Vendor");
                     }
@@ -471,12 +471,12 @@ namespace Dynamics.AX.Application
                 [In]
                 DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::initializeDataSources", 1287u);
 
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Example Vendor");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Example Vendor");
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "CustTrans", this.m_CustTrans, this.getDataSourceId("CustTrans"), this.getDataSourceRuntimeId("CustTrans"), false, false, false, false, false);
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "CustTable", this.m_CustTable, this.getDataSourceId("CustTable"), this.getDataSourceRuntimeId("CustTable"), false, false, true, false, false);
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "DirPartyTable", this.m_DirPartyTable, this.getDataSourceId("DirPartyTable"), this.getDataSourceRuntimeId("DirPartyTable"), false, false, true, false, false);
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::initializeDataSources", 1287u);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Example Vendor");
                     }

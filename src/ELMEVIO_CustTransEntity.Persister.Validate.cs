@@ -18,13 +18,13 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateDataSource_DS3", 0x401);
-                    bool flag = true;
+                    bool isValid = true;
                     // Each check can only clear the flag, never set it back to true. Both checks
                     // always run, so every failure is reported in the same pass instead of
                     // stopping at the first.
-                    flag = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustTransEntity, ELMEVIO_CustTransEntity.__k_AccountNum_ID, "ELMEVIO_CustTransEntity.AccountNum", _custTable, CustTable.__k_AccountNum_ID, false, true, true, 1) ? false : flag;
-                    flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, _custTable) ? false : flag;
-                    return flag;
+                    isValid = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustTransEntity, ELMEVIO_CustTransEntity.__k_AccountNum_ID, "ELMEVIO_CustTransEntity.AccountNum", _custTable, CustTable.__k_AccountNum_ID, false, true, true, 1) ? false : isValid;
+                    isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, _custTable) ? false : isValid;
+                    return isValid;
                 }
                 finally
                 {
@@ -42,12 +42,12 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateDataSource_DS4", 0x42b);
-                    bool flag = true;
+                    bool isValid = true;
                     // This call passes false where the AccountNum check in validateDataSource_DS3
                     // passes true. Apart from the table and field, that is the only argument that
                     // differs between the two mapped-field checks.
-                    flag = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustTransEntity, ELMEVIO_CustTransEntity.__k_CustomerName_ID, "ELMEVIO_CustTransEntity.CustomerName", _dirPartyTable, DirPartyTable.__k_Name_ID, false, false, true, 1) ? false : flag;
-                    flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, _dirPartyTable) ? false : flag;
+                    isValid = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_CustTransEntity, ELMEVIO_CustTransEntity.__k_CustomerName_ID, "ELMEVIO_CustTransEntity.CustomerName", _dirPartyTable, DirPartyTable.__k_Name_ID, false, false, true, 1) ? false : isValid;
+                    isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, _dirPartyTable) ? false : isValid;
                     // These type tests are separate ifs, not else-ifs, so a record whose concrete
                     // table sits deep in the hierarchy gets validated at every level it matches.
                     // For example, a CompanyInfo record also matches DirOrganizationBase and
@@ -70,7 +70,7 @@ namespace Dynamics.AX.Application
                             concreteTable.SetNullCursor();
                             base2 = concreteTable;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, base2) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, base2) ? false : isValid;
                     }
                     if (_dirPartyTable.GetConcreteTable() is DirOrganization)
                     {
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
                             organization2.SetNullCursor();
                             organization = organization2;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, organization) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, organization) ? false : isValid;
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
                     {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                             organization4.SetNullCursor();
                             organization3 = organization4;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, organization3) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, organization3) ? false : isValid;
                     }
                     if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
                     {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
                             info2.SetNullCursor();
                             info = info2;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, info) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, info) ? false : isValid;
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
                     {
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
                             unit2.SetNullCursor();
                             unit = unit2;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, unit) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, unit) ? false : isValid;
                     }
                     if (_dirPartyTable.GetConcreteTable() is OMTeam)
                     {
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                             team2.SetNullCursor();
                             team = team2;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, team) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, team) ? false : isValid;
                     }
                     // DirPerson is the one branch here that is not an organization type. Any
                     // extension validators registered for persons run only when the concrete
@@ -169,9 +169,9 @@ namespace Dynamics.AX.Application
                             person2.SetNullCursor();
                             person = person2;
                         }
-                        flag = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, person) ? false : flag;
+                        isValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_CustTransEntity, _dataSourceCtx, person) ? false : isValid;
                     }
-                    return flag;
+                    return isValid;
                 }
                 finally
                 {
@@ -188,14 +188,14 @@ namespace Dynamics.AX.Application
             {
                 // This flag is declared outside the try so that the finally block can see whether
                 // the publisher scope was actually entered.
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateDataSource", 0x43f);
                     // The scope is left in the finally block only if entering it returned true.
                     // This keeps the enter and leave calls balanced even when validation throws.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Contoso Partners");
-                    bool flag2 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Contoso Partners");
+                    bool isValid = true;
                     int dataSourceId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(dataSourceId, 1))
                     {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
                             custTrans = new CustTrans();
                             custTrans.SetNullCursor();
                         }
-                        flag2 = this.validateDataSource_DS1(_entityCtx, entity, _dataSourceCtx, custTrans);
+                        isValid = this.validateDataSource_DS1(_entityCtx, entity, _dataSourceCtx, custTrans);
                     }
                     else if (EqualHelper.Equal(dataSourceId, 3))
                     {
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
                             custTable = new CustTable();
                             custTable.SetNullCursor();
                         }
-                        flag2 = this.validateDataSource_DS3(_entityCtx, entity, _dataSourceCtx, custTable);
+                        isValid = this.validateDataSource_DS3(_entityCtx, entity, _dataSourceCtx, custTable);
                     }
                     else if (EqualHelper.Equal(dataSourceId, 4))
                     {
@@ -313,22 +313,22 @@ namespace Dynamics.AX.Application
                             dirPartyTable = new DirPartyTable();
                             dirPartyTable.SetNullCursor();
                         }
-                        flag2 = this.validateDataSource_DS4(_entityCtx, entity, _dataSourceCtx, dirPartyTable);
+                        isValid = this.validateDataSource_DS4(_entityCtx, entity, _dataSourceCtx, dirPartyTable);
                     }
                     else
                     {
                         // Data sources with no dedicated branch still run extension validation.
                         // The result of that call becomes the whole result for those ids.
-                        flag2 = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
+                        isValid = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
                     }
-                    return flag2;
+                    return isValid;
                 }
                 finally
                 {
                     // This runs on both return and exception, so the exit trace always pairs with
                     // the enter trace written at the start of the try.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransEntity+__Persister__::validateDataSource", 0x43f);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Contoso Partners");
                     }
