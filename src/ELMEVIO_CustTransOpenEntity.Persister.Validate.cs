@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-bool _traceScopeCreated = false;
+bool publisherScopeEntered = false;
 
                 try
                 {
@@ -157,7 +157,7 @@ bool _traceScopeCreated = false;
 ;
                     // The publisher scope is entered only if this call created it, and the flag
                     // ensures it is left in the finally block on every path, including exceptions.
-                    _traceScopeCreated = ManagedSessionState.EnterPublisherScope( @"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope( @"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
 
                     bool _shouldPersist = true;
                     switch (_dataSourceCtx.id())
@@ -336,7 +336,7 @@ bool _traceScopeCreated = false;
 ;
                     // Leaving the scope is tied to the flag so a scope opened elsewhere is not
                     // closed here.
-                    if (_traceScopeCreated)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope( @"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
                     }

@@ -14,14 +14,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            bool shouldLeave_1 = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgsInstance_1 = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::__doUpdate", 26u);
                 // The scope is left in finally only if it was entered, so an exception cannot
                 // leave it open or leave it twice.
-                shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.__doUpdate", 90, "Fabrikam Labs");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.__doUpdate", 90, "Fabrikam Labs");
                 if ((mn != null || mo != null))
                 {
                     xppPrePostArgsInstance_1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::__doUpdate", 26u);
-                if (shouldLeave_1)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_CustTransOpenEntity.__doUpdate", 90, "Fabrikam Labs");
                 }
@@ -60,12 +60,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            bool shouldLeave_1 = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgsInstance_1 = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::__doDelete", 36u);
-                shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.__doDelete", 90, "Fabrikam Labs");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.__doDelete", 90, "Fabrikam Labs");
                 if ((mp != null || mq != null))
                 {
                     xppPrePostArgsInstance_1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::__doDelete", 36u);
-                if (shouldLeave_1)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_CustTransOpenEntity.__doDelete", 90, "Fabrikam Labs");
                 }
@@ -100,23 +100,23 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool shouldLeave_1 = false;
-            string result_1;
+            bool publisherScopeEntered = false;
+            string result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::getDataEntityWritableDataSourceIds", 41u);
-                shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
-                result_1 = "1,3,4,5";
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_CustTransOpenEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
+                result = "1,3,4,5";
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_CustTransOpenEntity.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity::getDataEntityWritableDataSourceIds", 41u);
-                if (shouldLeave_1)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_CustTransOpenEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
                 }
             }
-            return result_1;
+            return result;
         }
         /// <summary>
         /// Shows extension members directly under this object in the debugger.
@@ -159,11 +159,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapEntityToDataSources([In] Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx)
             {
-                bool shouldLeave_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::mapEntityToDataSources", 29u);
-                    shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
                     // Reset here so that a failure left over from an earlier call on this
                     // persister cannot abort this one.
                     validateFieldFailed = false;
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::mapEntityToDataSources", 29u);
-                    if (shouldLeave_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
                     }
@@ -223,15 +223,15 @@ namespace Dynamics.AX.Application
                     {
                         _custTable.Party = _dirParty.RecId;
                     }
-                    bool validationFailed_1 = false;
+                    bool validationFailed = false;
                     if (!validateDataSourceField(
                         _entityCtx.getRuntimeContextByName("CustTable").getDatabaseOperation(),
                         "CustTable.Party",
                         (Microsoft.Dynamics.Ax.Xpp.Common)_custTable, CustTable.__k_Party_ID, false, false, false, 1))
                     {
-                        validationFailed_1 = true;
+                        validationFailed = true;
                     }
-                    if (validationFailed_1)
+                    if (validationFailed)
                     {
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::isAnyFieldSet_DS5", 75u);
-                    bool anyFieldSet_1 = false;
+                    bool anyFieldSet = false;
                     if (_custTrans.isFieldSet(CustTrans.__k_Voucher_ID))
                     {
                         return true;
@@ -268,8 +268,8 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    anyFieldSet_1 = (isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _custTrans) ? true : false);
-                    return anyFieldSet_1;
+                    anyFieldSet = (isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _custTrans) ? true : false);
+                    return anyFieldSet;
                 }
                 finally
                 {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
                     {
                         _custTransOpen.RefRecId = _dirCustTrans.RecId;
                     }
-                    bool validationFailed_2 = false;
+                    bool validationFailed = false;
                     Dynamics.AX.Application.DataEntityDatabaseOperation custTransOpenOperation_1 = _entityCtx.getRuntimeContextByName("CustTransOpen").getDatabaseOperation();
                     // The entity record is read only to ask whether RefRecId validation should be
                     // skipped. A null record falls back to a null-cursor entity, and that fallback
@@ -360,14 +360,14 @@ namespace Dynamics.AX.Application
                         "CustTransOpen.AccountNum",
                         (Microsoft.Dynamics.Ax.Xpp.Common)_custTransOpen, CustTransOpen.__k_AccountNum_ID, false, false, false, 1))
                     {
-                        validationFailed_2 = true;
+                        validationFailed = true;
                     }
                     if (!validateDataSourceField(
                         custTransOpenOperation_1,
                         "CustTransOpen.AccountNum",
                         (Microsoft.Dynamics.Ax.Xpp.Common)_custTransOpen, CustTransOpen.__k_AccountNum_ID, false, false, false, 1))
                     {
-                        validationFailed_2 = true;
+                        validationFailed = true;
                     }
                     // RefRecId validation can be switched off per entity record through
                     // skipDataSourceValidateField. The AccountNum checks above have no such switch
@@ -380,12 +380,12 @@ namespace Dynamics.AX.Application
                         (Microsoft.Dynamics.Ax.Xpp.Common)_custTransOpen,
                         CustTransOpen.__k_RefRecId_ID, true, true, false, 1))
                         {
-                            validationFailed_2 = true;
+                            validationFailed = true;
                         }
                     }
                     // All validations run before any throw, so every failing field is reported.
                     // Throw(18) then aborts the save of this data source.
-                    if (validationFailed_2)
+                    if (validationFailed)
                     {
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                     }
@@ -403,12 +403,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool saveDataSources([In] Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx)
             {
-                bool shouldLeave_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::saveDataSources", 225u);
-                    shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
-                    bool dbResult_1 = true;
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
+                    bool succeeded = true;
                     DataEntityDataSourceRuntimeContext cursorCtx_1 = null;
                     // A false result from preSaveDataSource skips this data source and every later
                     // one.
@@ -540,12 +540,12 @@ namespace Dynamics.AX.Application
                     postSaveDataSource();
                     // The empty name is passed last, after every data source has been handled.
                     preSaveDataSource(_entityCtx, "");
-                    return dbResult_1;
+                    return succeeded;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::saveDataSources", 225u);
-                    if (shouldLeave_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
                     }
@@ -559,12 +559,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool deleteDataSources([In] Dynamics.AX.Application.DataEntityRuntimeContext _entityCtx)
             {
-                bool shouldLeave_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::deleteDataSources", 304u);
-                    shouldLeave_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
-                    bool dbResult_1 = true;
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
+                    bool succeeded = true;
                     DataEntityDataSourceRuntimeContext cursorCtx_1 = null;
                     if (!(preSaveDataSource(_entityCtx, "CustTransOpen")))
                     {
@@ -613,12 +613,12 @@ namespace Dynamics.AX.Application
                     saveDataSource(_entityCtx, cursorCtx_1);
                     postSaveDataSource();
                     preSaveDataSource(_entityCtx, "");
-                    return dbResult_1;
+                    return succeeded;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_CustTransOpenEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_CustTransOpenEntity+__Persister__::deleteDataSources", 304u);
-                    if (shouldLeave_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
                     }
