@@ -207,7 +207,7 @@ namespace Dynamics.AX.Application
 			{
 				// Declared before the try so the finally block can read it even when the enter
 				// call itself throws.
-				bool ___ScopePublisherEntered = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					#region Instrumentation
@@ -217,14 +217,14 @@ namespace Dynamics.AX.Application
 					// The flag is set only when entering the publisher scope succeeds. The finally
 					// block leaves the scope only if it was entered, so a failure before or during
 					// the entry never calls LeavePublisherScope without a matching enter.
-					___ScopePublisherEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
 					#endregion
 					// The data source id picks the target buffer. Id 1 maps to
 					// DimensionFocusBalance, 2 to DimensionHierarchy, 3 to Ledger and 4 to
 					// DimensionCombinationEntity. Any other id, including 0, falls through to the
 					// extension hook.
-					int ___SwitchValue = _dataSourceCtx.id();
-					if (EqualHelper.Equal(___SwitchValue, 1))
+					int dataSourceId = _dataSourceCtx.id();
+					if (EqualHelper.Equal(dataSourceId, 1))
 					{
 						// When the context has no buffer, or its buffer is a bare Common, a new
 						// typed buffer is created for the mapping. Otherwise the map table is cast
@@ -232,19 +232,19 @@ namespace Dynamics.AX.Application
 						// invalid cast. The entity record argument follows the same rule.
 						new ELMEVIO_DimensionFocusBalanceEntity.__Persister__().mapToDataSource_DS1(_entityCtx,_dataSourceCtx, ((_dataSourceCtx.getBuffer() == null || ((object) _dataSourceCtx.getBuffer().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new DimensionFocusBalance(): (DimensionFocusBalance)_dataSourceCtx.getBuffer().GetMapTable()), ((_entityCtx.getEntityRecord() == null || ((object) _entityCtx.getEntityRecord().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new ELMEVIO_DimensionFocusBalanceEntity(): (ELMEVIO_DimensionFocusBalanceEntity)_entityCtx.getEntityRecord().GetMapTable()));
 					}
-					else if (EqualHelper.Equal(___SwitchValue, 2))
+					else if (EqualHelper.Equal(dataSourceId, 2))
 					{
 						// Uses the same buffer and record selection as data source 1, typed as
 						// DimensionHierarchy.
 						new ELMEVIO_DimensionFocusBalanceEntity.__Persister__().mapToDataSource_DS2(_entityCtx,_dataSourceCtx, ((_dataSourceCtx.getBuffer() == null || ((object) _dataSourceCtx.getBuffer().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new DimensionHierarchy(): (DimensionHierarchy)_dataSourceCtx.getBuffer().GetMapTable()), ((_entityCtx.getEntityRecord() == null || ((object) _entityCtx.getEntityRecord().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new ELMEVIO_DimensionFocusBalanceEntity(): (ELMEVIO_DimensionFocusBalanceEntity)_entityCtx.getEntityRecord().GetMapTable()));
 					}
-					else if (EqualHelper.Equal(___SwitchValue, 3))
+					else if (EqualHelper.Equal(dataSourceId, 3))
 					{
 						// Uses the same buffer and record selection as data source 1, typed as
 						// Ledger.
 						new ELMEVIO_DimensionFocusBalanceEntity.__Persister__().mapToDataSource_DS3(_entityCtx,_dataSourceCtx, ((_dataSourceCtx.getBuffer() == null || ((object) _dataSourceCtx.getBuffer().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new Ledger(): (Ledger)_dataSourceCtx.getBuffer().GetMapTable()), ((_entityCtx.getEntityRecord() == null || ((object) _entityCtx.getEntityRecord().GetType().TypeHandle).Equals(typeof(Common).TypeHandle))? new ELMEVIO_DimensionFocusBalanceEntity(): (ELMEVIO_DimensionFocusBalanceEntity)_entityCtx.getEntityRecord().GetMapTable()));
 					}
-					else if (EqualHelper.Equal(___SwitchValue, 4))
+					else if (EqualHelper.Equal(dataSourceId, 4))
 					{
 						// Uses the same buffer and record selection as data source 1, typed as
 						// DimensionCombinationEntity.
@@ -266,7 +266,7 @@ namespace Dynamics.AX.Application
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::doMapEntityToDataSource", 375u);
 					// Leaving the scope depends on the flag rather than running unconditionally,
 					// so an enter that returned false or threw is never paired with a leave.
-					if (___ScopePublisherEntered)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
 					}

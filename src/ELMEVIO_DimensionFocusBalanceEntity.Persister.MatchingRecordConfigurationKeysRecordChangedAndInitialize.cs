@@ -74,12 +74,12 @@ namespace Dynamics.AX.Application {
             }
 
             protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord) {
-                bool __esdt_internal_flag = false;
+                bool publisherScopeEntered = false;
                 try {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::mapDataSourceToMatchingRecord", 703);
                     // The publisher scope is left only when entering it succeeded, which the flag
                     // records for the finally block.
-                    __esdt_internal_flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
 
                     // Data source ids follow the order of the entity's data sources: 1 balance, 2
                     // hierarchy, 3 ledger, 4 combination. Any other id goes to the extension hook
@@ -104,36 +104,36 @@ namespace Dynamics.AX.Application {
                 }
                 finally {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::mapDataSourceToMatchingRecord", 703);
-                    if(__esdt_internal_flag)
+                    if(publisherScopeEntered)
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
                 }
 			}
 
             protected override void validateConfigurationKeys([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx) {
-                bool __esdt_internal_flag = false;
+                bool publisherScopeEntered = false;
                 try {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::validateConfigurationKeys", 712);
-                    __esdt_internal_flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Fabrikam Labs");
                     // Every entity operation is refused while the LedgerBasic configuration key is
                     // off; the error names the key through the standard disabled-key label.
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id(@"LedgerBasic"))) throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityConfigKeyDisabled"), new object[] { @"LedgerBasic" })));
                 }
                 finally {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::validateConfigurationKeys", 712);
-                    if(__esdt_internal_flag)
+                    if(publisherScopeEntered)
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Fabrikam Labs");
                 }
 			}
 
             protected override bool hasDataSourceRecordChanged([System.Runtime.InteropServices.In] int _dataSourceId, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, [System.Runtime.InteropServices.In] Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord) {
-                bool __esdt_internal_flag = false, returnVariable, returnResult;
+                bool publisherScopeEntered = false, returnVariable, returnResult;
                 // Starts false, but every path through the switch assigns a value before it is
                 // returned.
                 returnResult = false;
 
                 try {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::hasDataSourceRecordChanged", 729);
-                    __esdt_internal_flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"Fabrikam Labs");
 
                     // Only the hierarchy and ledger have field-level comparisons. Every other data
                     // source, including the balance itself and the combination, is always reported
@@ -156,17 +156,17 @@ namespace Dynamics.AX.Application {
                 }
                 finally {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::hasDataSourceRecordChanged", 729);
-                    if(__esdt_internal_flag)
+                    if(publisherScopeEntered)
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"Fabrikam Labs");
                 }
                 return returnVariable;
 			}
 
             protected override void initializeDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx) {
-                bool __esdt_internal_flag = false;
+                bool publisherScopeEntered = false;
                 try {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::initializeDataSources", 737);
-                    __esdt_internal_flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Fabrikam Labs");
                     // The five flags differ only per data source: hierarchy and ledger set the
                     // third flag, the combination sets the second and the balance sets none. Keep
                     // each flag tied to its data source when reordering these calls.
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application {
                 }
                 finally {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::initializeDataSources", 737);
-                    if(__esdt_internal_flag)
+                    if(publisherScopeEntered)
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Fabrikam Labs");
                 }
 			}

@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::validateDataSource", 642u);
 
-                bool Dynamics_AX_Application_Tracing_Enabled = false;
+                bool publisherScopeEntered = false;
 
                 #endregion
 
@@ -187,7 +187,7 @@ namespace Dynamics.AX.Application
                     // The publisher scope is left in the finally block only when entering it
                     // returned true, so an unentered scope is never left; the name, 90 and tag
                     // passed on leave must match these.
-                    Dynamics_AX_Application_Tracing_Enabled = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"SelviZa");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"SelviZa");
 
                     #region Source code
 
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
                     #region Instrumentation
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_DimensionFocusBalanceEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity+__Persister__::validateDataSource", 642u);
-                    if (Dynamics_AX_Application_Tracing_Enabled)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 90, @"SelviZa");
 
                     #endregion

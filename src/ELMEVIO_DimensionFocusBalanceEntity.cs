@@ -337,11 +337,11 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIO_DimensionFocusBalanceEntity orig()
         {
-            Common dd = ((Common)(this)).orig();
+            Common record = ((Common)(this)).orig();
             ELMEVIO_DimensionFocusBalanceEntity result;
-            if (dd.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                result = ((ELMEVIO_DimensionFocusBalanceEntity)(dd.GetMapTable()));
+                result = ((ELMEVIO_DimensionFocusBalanceEntity)(record.GetMapTable()));
             }
             else
             {
@@ -352,11 +352,11 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIO_DimensionFocusBalanceEntity data()
         {
-            Common dd = ((Common)(this)).data();
+            Common record = ((Common)(this)).data();
             ELMEVIO_DimensionFocusBalanceEntity result;
-            if (dd.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                result = ((ELMEVIO_DimensionFocusBalanceEntity)(dd.GetMapTable()));
+                result = ((ELMEVIO_DimensionFocusBalanceEntity)(record.GetMapTable()));
             }
             else
             {
@@ -367,11 +367,11 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIO_DimensionFocusBalanceEntity data(Common _other)
         {
-            Common dd = ((Common)(this)).data(_other);
+            Common record = ((Common)(this)).data(_other);
             ELMEVIO_DimensionFocusBalanceEntity result;
-            if (dd.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (record.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                result = ((ELMEVIO_DimensionFocusBalanceEntity)(dd.GetMapTable()));
+                result = ((ELMEVIO_DimensionFocusBalanceEntity)(record.GetMapTable()));
             }
             else
             {
@@ -382,13 +382,13 @@ namespace Dynamics.AX.Application
         }
         public override void __doInsert()
         {
-            bool dd = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs ed = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doInsert", 13);
-                dd = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doInsert", 90, @"Fabrikam Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doInsert", 90, @"Fabrikam Extensions");
                 if (((object)(ELMEVIO_DimensionFocusBalanceEntity.gx)) != null || ((object)(ELMEVIO_DimensionFocusBalanceEntity.gy)) != null)
                 {
                     ed = new XppPrePostArgs(this);
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doInsert", 13);
-                if (dd)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doInsert", 90, @"Fabrikam Extensions");
                 }
@@ -420,13 +420,13 @@ namespace Dynamics.AX.Application
         }
         public override void __doUpdate()
         {
-            bool dd = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs ed = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doUpdate", 26);
-                dd = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doUpdate", 90, @"Fabrikam Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doUpdate", 90, @"Fabrikam Extensions");
                 if (((object)(ELMEVIO_DimensionFocusBalanceEntity.gz)) != null || ((object)(ELMEVIO_DimensionFocusBalanceEntity.ha)) != null)
                 {
                     ed = new XppPrePostArgs(this);
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doUpdate", 26);
-                if (dd)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doUpdate", 90, @"Fabrikam Extensions");
                 }
@@ -458,13 +458,13 @@ namespace Dynamics.AX.Application
         }
         public override void __doDelete()
         {
-            bool dd = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs ed = default;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doDelete", 36);
-                dd = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doDelete", 90, @"Fabrikam Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doDelete", 90, @"Fabrikam Extensions");
                 if (((object)(ELMEVIO_DimensionFocusBalanceEntity.hb)) != null || ((object)(ELMEVIO_DimensionFocusBalanceEntity.hc)) != null)
                 {
                     ed = new XppPrePostArgs(this);
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::__doDelete", 36);
-                if (dd)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.__doDelete", 90, @"Fabrikam Extensions");
                 }
@@ -495,20 +495,20 @@ namespace Dynamics.AX.Application
         }
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool dd = false;
+            bool publisherScopeEntered = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::getDataEntityWritableDataSourceIds", 41);
-                dd = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Extensions");
                 result = @"1,2,3";
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_DimensionFocusBalanceEntity.xpp",
     "Dynamics.AX.Application.ELMEVIO_DimensionFocusBalanceEntity::getDataEntityWritableDataSourceIds", 41);
-                if (dd)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_DimensionFocusBalanceEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Extensions");
                 }
