@@ -59,19 +59,19 @@ namespace Dynamics.AX.Application
                             ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                         }
                         
-                        ELMEVIO_DimensionFocusBalanceEntity en;
+                        ELMEVIO_DimensionFocusBalanceEntity entity;
                         // An exact type match on the base Common means the record carries no table
                         // of its own, so the cast to the entity type is skipped and an empty
                         // entity buffer is used instead; a derived record is unwrapped through
                         // GetMapTable before the cast.
                         if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            en = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                            entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                         }
                         else
                         {
-                            en = new ELMEVIO_DimensionFocusBalanceEntity();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)en).SetNullCursor();
+                            entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                            ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                         }
                         
                         Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = _dataSourceCtx.getBuffer();
@@ -83,24 +83,24 @@ namespace Dynamics.AX.Application
                             ((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).SetNullCursor();
                         }
                         
-                        DimensionFocusBalance dimensionFocusBalance_1;
+                        DimensionFocusBalance dimensionFocusBalance;
                         // Same rule for the data source buffer: a plain Common gets an empty
                         // DimensionFocusBalance with a null cursor rather than a cast that could
                         // not succeed.
                         if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            dimensionFocusBalance_1 = (DimensionFocusBalance)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
+                            dimensionFocusBalance = (DimensionFocusBalance)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
                         }
                         else
                         {
-                            dimensionFocusBalance_1 = new DimensionFocusBalance();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionFocusBalance_1).SetNullCursor();
+                            dimensionFocusBalance = new DimensionFocusBalance();
+                            ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionFocusBalance).SetNullCursor();
                         }
                         
                         // The unique key match is given both the entity values and the
                         // DimensionFocusBalance buffer; the result is returned as the found record
                         // for this data source.
-                        result = LookForUniqueKeyMatch_DS1(en, dimensionFocusBalance_1);
+                        result = LookForUniqueKeyMatch_DS1(entity, dimensionFocusBalance);
                     }
                     else
                     {
@@ -113,15 +113,15 @@ namespace Dynamics.AX.Application
                                 ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                             }
                             
-                            ELMEVIO_DimensionFocusBalanceEntity en_1;
+                            ELMEVIO_DimensionFocusBalanceEntity entity;
                             if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                             {
-                                en_1 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                             }
                             else
                             {
-                                en_1 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                ((Microsoft.Dynamics.Ax.Xpp.Common)en_1).SetNullCursor();
+                                entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                             }
                             
                             Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = _dataSourceCtx.getBuffer();
@@ -131,20 +131,20 @@ namespace Dynamics.AX.Application
                                 ((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).SetNullCursor();
                             }
                             
-                            DimensionHierarchy dimensionHierarchy_2;
+                            DimensionHierarchy dimensionHierarchy;
                             if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                             {
-                                dimensionHierarchy_2 = (DimensionHierarchy)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
+                                dimensionHierarchy = (DimensionHierarchy)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
                             }
                             else
                             {
-                                dimensionHierarchy_2 = new DimensionHierarchy();
-                                ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionHierarchy_2).SetNullCursor();
+                                dimensionHierarchy = new DimensionHierarchy();
+                                ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionHierarchy).SetNullCursor();
                             }
                             
                             // DS2 looks up the DimensionHierarchy record using the entity values
                             // through its own unique key match.
-                            result = LookForUniqueKeyMatch_DS2(en_1, dimensionHierarchy_2);
+                            result = LookForUniqueKeyMatch_DS2(entity, dimensionHierarchy);
                         }
                         else
                         {
@@ -157,15 +157,15 @@ namespace Dynamics.AX.Application
                                     ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                                 }
                                 
-                                ELMEVIO_DimensionFocusBalanceEntity en_2;
+                                ELMEVIO_DimensionFocusBalanceEntity entity;
                                 if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                 {
-                                    en_2 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                    entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                                 }
                                 else
                                 {
-                                    en_2 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                    ((Microsoft.Dynamics.Ax.Xpp.Common)en_2).SetNullCursor();
+                                    entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                    ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                                 }
                                 
                                 Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = _dataSourceCtx.getBuffer();
@@ -175,20 +175,20 @@ namespace Dynamics.AX.Application
                                     ((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).SetNullCursor();
                                 }
                                 
-                                Ledger ledger_3;
+                                Ledger ledger;
                                 if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                 {
-                                    ledger_3 = (Ledger)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
+                                    ledger = (Ledger)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
                                 }
                                 else
                                 {
-                                    ledger_3 = new Ledger();
-                                    ((Microsoft.Dynamics.Ax.Xpp.Common)ledger_3).SetNullCursor();
+                                    ledger = new Ledger();
+                                    ((Microsoft.Dynamics.Ax.Xpp.Common)ledger).SetNullCursor();
                                 }
                                 
                                 // DS3 looks up the Ledger record using the entity values through
                                 // its own unique key match.
-                                result = LookForUniqueKeyMatch_DS3(en_2, ledger_3);
+                                result = LookForUniqueKeyMatch_DS3(entity, ledger);
                             }
                             else
                             {
@@ -201,15 +201,15 @@ namespace Dynamics.AX.Application
                                         ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                                     }
                                     
-                                    ELMEVIO_DimensionFocusBalanceEntity en_3;
+                                    ELMEVIO_DimensionFocusBalanceEntity entity;
                                     if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                     {
-                                        en_3 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                        entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                                     }
                                     else
                                     {
-                                        en_3 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                        ((Microsoft.Dynamics.Ax.Xpp.Common)en_3).SetNullCursor();
+                                        entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                        ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                                     }
                                     
                                     Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = _dataSourceCtx.getBuffer();
@@ -219,20 +219,20 @@ namespace Dynamics.AX.Application
                                         ((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).SetNullCursor();
                                     }
                                     
-                                    DimensionCombinationEntity dimCombEntity_4;
+                                    DimensionCombinationEntity dimensionCombinationEntity;
                                     if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                     {
-                                        dimCombEntity_4 = (DimensionCombinationEntity)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
+                                        dimensionCombinationEntity = (DimensionCombinationEntity)((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceBuffer).GetMapTable();
                                     }
                                     else
                                     {
-                                        dimCombEntity_4 = new DimensionCombinationEntity();
-                                        ((Microsoft.Dynamics.Ax.Xpp.Common)dimCombEntity_4).SetNullCursor();
+                                        dimensionCombinationEntity = new DimensionCombinationEntity();
+                                        ((Microsoft.Dynamics.Ax.Xpp.Common)dimensionCombinationEntity).SetNullCursor();
                                     }
                                     
                                     // DS4 looks up the DimensionCombinationEntity record using the
                                     // entity values through its own unique key match.
-                                    result = LookForUniqueKeyMatch_DS4(en_3, dimCombEntity_4);
+                                    result = LookForUniqueKeyMatch_DS4(entity, dimensionCombinationEntity);
                                 }
                                 else
                                 {
@@ -597,22 +597,22 @@ namespace Dynamics.AX.Application
                             ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                         }
                         
-                        ELMEVIO_DimensionFocusBalanceEntity en;
+                        ELMEVIO_DimensionFocusBalanceEntity entity;
                         // A plain Common carries no entity table, so an empty entity buffer is
                         // checked instead of casting.
                         if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            en = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                            entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                         }
                         else
                         {
-                            en = new ELMEVIO_DimensionFocusBalanceEntity();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)en).SetNullCursor();
+                            entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                            ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                         }
                         
                         // Called with defaults, so useDefaultDisabledConfigKey is true and
                         // extension fields are checked with a null config key.
-                        return isAnyMappedDataSourceFieldSet_DS1(en);
+                        return isAnyMappedDataSourceFieldSet_DS1(entity);
                     }
                     else
                     {
@@ -625,18 +625,18 @@ namespace Dynamics.AX.Application
                                 ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                             }
                             
-                            ELMEVIO_DimensionFocusBalanceEntity en_1;
+                            ELMEVIO_DimensionFocusBalanceEntity entity;
                             if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                             {
-                                en_1 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                             }
                             else
                             {
-                                en_1 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                ((Microsoft.Dynamics.Ax.Xpp.Common)en_1).SetNullCursor();
+                                entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                             }
                             
-                            return isAnyMappedDataSourceFieldSet_DS2(en_1);
+                            return isAnyMappedDataSourceFieldSet_DS2(entity);
                         }
                         else
                         {
@@ -649,18 +649,18 @@ namespace Dynamics.AX.Application
                                     ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                                 }
                                 
-                                ELMEVIO_DimensionFocusBalanceEntity en_2;
+                                ELMEVIO_DimensionFocusBalanceEntity entity;
                                 if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                 {
-                                    en_2 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                    entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                                 }
                                 else
                                 {
-                                    en_2 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                    ((Microsoft.Dynamics.Ax.Xpp.Common)en_2).SetNullCursor();
+                                    entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                    ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                                 }
                                 
-                                return isAnyMappedDataSourceFieldSet_DS3(en_2);
+                                return isAnyMappedDataSourceFieldSet_DS3(entity);
                             }
                             else
                             {
@@ -673,18 +673,18 @@ namespace Dynamics.AX.Application
                                         ((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).SetNullCursor();
                                     }
                                     
-                                    ELMEVIO_DimensionFocusBalanceEntity en_3;
+                                    ELMEVIO_DimensionFocusBalanceEntity entity;
                                     if (!((System.Object)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                                     {
-                                        en_3 = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
+                                        entity = (ELMEVIO_DimensionFocusBalanceEntity)((Microsoft.Dynamics.Ax.Xpp.Common)entityRecord).GetMapTable();
                                     }
                                     else
                                     {
-                                        en_3 = new ELMEVIO_DimensionFocusBalanceEntity();
-                                        ((Microsoft.Dynamics.Ax.Xpp.Common)en_3).SetNullCursor();
+                                        entity = new ELMEVIO_DimensionFocusBalanceEntity();
+                                        ((Microsoft.Dynamics.Ax.Xpp.Common)entity).SetNullCursor();
                                     }
                                     
-                                    return isAnyMappedDataSourceFieldSet_DS4(en_3);
+                                    return isAnyMappedDataSourceFieldSet_DS4(entity);
                                 }
                                 else
                                 {
