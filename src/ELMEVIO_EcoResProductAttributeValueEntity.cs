@@ -331,13 +331,13 @@ namespace Dynamics.AX.Application
 		public bool validateWrite_Original()
 		{
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				XppPrePostArgs returnInfo = null;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::validateWrite", 11);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.validateWrite", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.validateWrite", 90, @"Contoso Ltd");
 					if (preValidateWrite != null || postValidateWrite != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::validateWrite", 11);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.validateWrite", 90, @"Contoso Ltd");
 					}
@@ -397,13 +397,13 @@ namespace Dynamics.AX.Application
 		public void initializeEntityDataSource_Original([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 		{
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				XppPrePostArgs returnInfo = null;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::initializeEntityDataSource", 26);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.initializeEntityDataSource", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.initializeEntityDataSource", 90, @"Contoso Ltd");
 					if (preInitializeEntityDataSource != null || postInitializeEntityDataSource != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::initializeEntityDataSource", 26);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.initializeEntityDataSource", 90, @"Contoso Ltd");
 					}
@@ -471,12 +471,12 @@ namespace Dynamics.AX.Application
 		{
 			{
 				XppPrePostArgs returnInfo = null;
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::findEntityDataSource", 41);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.findEntityDataSource", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.findEntityDataSource", 90, @"Contoso Ltd");
 					if (preFindEntityDataSource != null || postFindEntityDataSource != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -520,7 +520,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::findEntityDataSource", 41);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.findEntityDataSource", 90, @"Contoso Ltd");
 					}
@@ -555,13 +555,13 @@ namespace Dynamics.AX.Application
 		public void mapEntityToDataSource_Original([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 		{
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				XppPrePostArgs returnInfo = null;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::mapEntityToDataSource", 60);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.mapEntityToDataSource", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.mapEntityToDataSource", 90, @"Contoso Ltd");
 					if (preMapEntityToDataSource != null || postMapEntityToDataSource != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -598,7 +598,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::mapEntityToDataSource", 60);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.mapEntityToDataSource", 90, @"Contoso Ltd");
 					}
@@ -839,13 +839,13 @@ namespace Dynamics.AX.Application
 		public override void __doInsert()
 		{
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				XppPrePostArgs returnInfo = null;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doInsert", 202);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doInsert", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doInsert", 90, @"Contoso Ltd");
 					if (preDoInsert != null || postDoInsert != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -868,7 +868,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doInsert", 202);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doInsert", 90, @"Contoso Ltd");
 					}
@@ -880,12 +880,12 @@ namespace Dynamics.AX.Application
 		{
 			{
 				XppPrePostArgs returnInfo = null;
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doUpdate", 215);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doUpdate", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doUpdate", 90, @"Contoso Ltd");
 					if (preDoUpdate != null || postDoUpdate != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -908,7 +908,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doUpdate", 215);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doUpdate", 90, @"Contoso Ltd");
 					}
@@ -919,13 +919,13 @@ namespace Dynamics.AX.Application
 		public override void __doDelete()
 		{
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				XppPrePostArgs returnInfo = null;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doDelete", 225);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doDelete", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doDelete", 90, @"Contoso Ltd");
 					if (preDoDelete != null || postDoDelete != null)
 					{
 						returnInfo = new XppPrePostArgs(this);
@@ -947,7 +947,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::__doDelete", 225);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.__doDelete", 90, @"Contoso Ltd");
 					}
@@ -957,19 +957,19 @@ namespace Dynamics.AX.Application
 		}
 		protected override string getDataEntityWritableDataSourceIds()
 		{
-			bool appExtPublisherSynchronized = false;
+			bool publisherScopeEntered = false;
 			
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::getDataEntityWritableDataSourceIds", 230);
-				appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.getDataEntityWritableDataSourceIds", 90, @"Contoso Ltd");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.getDataEntityWritableDataSourceIds", 90, @"Contoso Ltd");
 				{ return "1";
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_EcoResProductAttributeValueEntity.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity::getDataEntityWritableDataSourceIds", 230);
-				if (appExtPublisherSynchronized)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("table:ELMEVIO_EcoResProductAttributeValueEntity.getDataEntityWritableDataSourceIds", 90, @"Contoso Ltd");
 				}
@@ -1136,12 +1136,12 @@ namespace Dynamics.AX.Application
 			protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::mapEntityToDataSources", 19);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Contoso Ltd");
 						validateFieldFailed = false;
 						((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("EcoResProductAttributeValueEntity"));
 						mapEntityToDataSourcesExtensions(_entityCtx);
@@ -1153,7 +1153,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::mapEntityToDataSources", 19);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Contoso Ltd");
 						}
@@ -1164,12 +1164,12 @@ namespace Dynamics.AX.Application
 			protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::saveDataSources", 45);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, @"Contoso Ltd");
 						bool ret = true;
 						DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
 						if (!preSaveDataSource(_entityCtx, "EcoResProductAttributeValueEntity"))
@@ -1189,7 +1189,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::saveDataSources", 45);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, @"Contoso Ltd");
 						}
@@ -1200,12 +1200,12 @@ namespace Dynamics.AX.Application
 			protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::deleteDataSources", 69);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, @"Contoso Ltd");
 						bool ret = true;
 						DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
 						if (!preSaveDataSource(_entityCtx, "EcoResProductAttributeValueEntity"))
@@ -1224,7 +1224,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::deleteDataSources", 69);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, @"Contoso Ltd");
 						}
@@ -1259,12 +1259,12 @@ namespace Dynamics.AX.Application
 			protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doMapEntityToDataSource", 97);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, @"Contoso Ltd");
 						int _dataSourceId = _dataSourceCtx.id();
 						if (EqualHelper.Equal(_dataSourceId, 1))
 						{
@@ -1310,7 +1310,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doMapEntityToDataSource", 97);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, @"Contoso Ltd");
 						}
@@ -1345,12 +1345,12 @@ namespace Dynamics.AX.Application
 			protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doMapDataSourceToEntity", 125);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, @"Contoso Ltd");
 						int _dataSourceId = _dataSourceCtx.id();
 						if (EqualHelper.Equal(_dataSourceId, 1))
 						{
@@ -1396,7 +1396,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doMapDataSourceToEntity", 125);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, @"Contoso Ltd");
 						}
@@ -1407,12 +1407,12 @@ namespace Dynamics.AX.Application
 			protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doFindDataSource", 139);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, @"Contoso Ltd");
 						Common record = new Common();
 						record.SetNullCursor();
 						int _dataSourceId = _dataSourceCtx.id();
@@ -1461,7 +1461,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::doFindDataSource", 139);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, @"Contoso Ltd");
 						}
@@ -1472,12 +1472,12 @@ namespace Dynamics.AX.Application
 			[EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_EcoResProductAttributeValueEntity _elmeVio_EcoResProductAttributeValueEntity, [In] string disabledConfigKey = null, [In] bool _returnOnFirstFieldSet = true)
 			{
-				bool appExtPublisherSynchronized = false;
+				bool publisherScopeEntered = false;
 				
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 185);
-					appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Contoso Ltd");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Contoso Ltd");
 					if (_returnOnFirstFieldSet)
 					{
 						disabledConfigKey = null;
@@ -1529,7 +1529,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 185);
-					if (appExtPublisherSynchronized)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Contoso Ltd");
 					}
@@ -1539,12 +1539,12 @@ namespace Dynamics.AX.Application
 			protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::isAnyMappedDataSourceFieldSet", 199);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Contoso Ltd");
 						bool ret = false;
 						int _dataSourceId = _dataSourceCtx.id();
 						if (EqualHelper.Equal(_dataSourceId, 1))
@@ -1576,7 +1576,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::isAnyMappedDataSourceFieldSet", 199);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"Contoso Ltd");
 						}
@@ -1612,12 +1612,12 @@ namespace Dynamics.AX.Application
 			protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::validateDataSource", 229);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, @"Contoso Ltd");
 						bool ret = true;
 						int _dataSourceId = _dataSourceCtx.id();
 						if (EqualHelper.Equal(_dataSourceId, 1))
@@ -1665,7 +1665,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::validateDataSource", 229);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, @"Contoso Ltd");
 						}
@@ -1699,12 +1699,12 @@ namespace Dynamics.AX.Application
 			protected override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Common _matchingRecord)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::mapDataSourceToMatchingRecord", 256);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Ltd");
 						int _dataSourceId = _dataSourceCtx.id();
 						if (EqualHelper.Equal(_dataSourceId, 1))
 						{
@@ -1744,7 +1744,7 @@ namespace Dynamics.AX.Application
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::mapDataSourceToMatchingRecord", 256);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Contoso Ltd");
 						}
@@ -1755,24 +1755,24 @@ namespace Dynamics.AX.Application
 			protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::validateConfigurationKeys", 265);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, @"Contoso Ltd");
 						if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
 						{
-							object[] arguments1 = new object[1];
-							string string1 = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled");
-							arguments1[0] = "LogisticsBasic";
-							throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt( string1,  arguments1)));
+							object[] labelArguments = new object[1];
+							string labelText = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled");
+							labelArguments[0] = "LogisticsBasic";
+							throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt( labelText,  labelArguments)));
 						}
 					}
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::validateConfigurationKeys", 265);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, @"Contoso Ltd");
 						}
@@ -1783,19 +1783,19 @@ namespace Dynamics.AX.Application
 			protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
 			{
 				{
-					bool appExtPublisherSynchronized = false;
+					bool publisherScopeEntered = false;
 					
 					try
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::initializeDataSources", 270);
-						appExtPublisherSynchronized = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, @"Contoso Ltd");
+						publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, @"Contoso Ltd");
 						((DataEntityPersister)this).initializeDataSource(_entityCtx, "EcoResProductAttributeValueEntity", m_EcoResProductAttributeValueEntity, getDataSourceId("EcoResProductAttributeValueEntity"), getDataSourceRuntimeId("EcoResProductAttributeValueEntity"), false, false, false, false, false);
 						initializeDataSourcesExtensions(_entityCtx);
 					}
 					finally
 					{
 						Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_EcoResProductAttributeValueEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_EcoResProductAttributeValueEntity+__Persister__::initializeDataSources", 270);
-						if (appExtPublisherSynchronized)
+						if (publisherScopeEntered)
 						{
 							ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, @"Contoso Ltd");
 						}
@@ -1877,8 +1877,8 @@ namespace Dynamics.AX.Application
 			{
 				get
 				{
-					object v = debuggedObject.GetDebuggerDisplay("BooleanValue");
-					return v != null ? new Nullable<NoYes>((NoYes)(int) v) : default(Nullable<NoYes>);
+					object displayValue = debuggedObject.GetDebuggerDisplay("BooleanValue");
+					return displayValue != null ? new Nullable<NoYes>((NoYes)(int) displayValue) : default(Nullable<NoYes>);
 				}
 				set
 				{
