@@ -16,19 +16,19 @@ namespace Dynamics.AX.Application
 			{
 				// Records whether the publisher scope was entered, so the finally block leaves
 				// only a scope that was actually entered.
-				bool h = false;
+				bool publisherScopeEntered = false;
 				// The finally block writes the exit trace and leaves the scope even when
 				// validation throws.
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::validateDataSource", 635);
-					h = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
+					publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
 					#line 635
 					bool ret = true;
-					var ds = _dataSourceCtx.id();
-					switch (ds)
+					var dataSourceId = _dataSourceCtx.id();
+					switch (dataSourceId)
 					{
-						case 1:
+						case AssetTransDataSourceId:
 							__Persister__ pSelf = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx = _entityCtx;
@@ -43,22 +43,22 @@ namespace Dynamics.AX.Application
 							else { entity = new ELMEVIO_AssetTransEntity(); entity.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx = _dataSourceCtx;
-							Common buffer = _dataSourceCtx.getBuffer();
+							Common assetTransBuffer = _dataSourceCtx.getBuffer();
 							// Same null guard for the source buffer as for the entity record
 							// above.
-							if (buffer == null) { buffer = new Common(); buffer.SetNullCursor(); }
+							if (assetTransBuffer == null) { assetTransBuffer = new Common(); assetTransBuffer.SetNullCursor(); }
 							AssetTrans assetTrans;
 							// The cast assumes source 1 holds AssetTrans rows. If the buffer is of
 							// another table, the cast throws rather than validating the wrong
 							// table.
-							if (buffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)buffer.GetMapTable(); }
+							if (assetTransBuffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)assetTransBuffer.GetMapTable(); }
 							else { assetTrans = new AssetTrans(); assetTrans.SetNullCursor(); }
 							#line 636
 							// The result of the typed check is returned as is. False rejects this
 							// source's row.
 							ret = pSelf.validateDataSource_DS1(entityCtx, entity, dbctx, assetTrans);
 							break;
-						case 3:
+						case AssetTableDataSourceId:
 							__Persister__ pSelf1 = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx1 = _entityCtx;
@@ -69,17 +69,17 @@ namespace Dynamics.AX.Application
 							else { entity1 = new ELMEVIO_AssetTransEntity(); entity1.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx1 = _dataSourceCtx;
-							Common buffer1 = _dataSourceCtx.getBuffer();
-							if (buffer1 == null) { buffer1 = new Common(); buffer1.SetNullCursor(); }
+							Common assetTableBuffer = _dataSourceCtx.getBuffer();
+							if (assetTableBuffer == null) { assetTableBuffer = new Common(); assetTableBuffer.SetNullCursor(); }
 							AssetTable assetTable;
 							// Source 3 is unwrapped as AssetTable. The same null and plain-Common
 							// fallbacks apply.
-							if (buffer1.GetType() != typeof(Common)) { assetTable = (AssetTable)buffer1.GetMapTable(); }
+							if (assetTableBuffer.GetType() != typeof(Common)) { assetTable = (AssetTable)assetTableBuffer.GetMapTable(); }
 							else { assetTable = new AssetTable(); assetTable.SetNullCursor(); }
 							#line 636
 							ret = pSelf1.validateDataSource_DS3(entityCtx1, entity1, dbctx1, assetTable);
 							break;
-						case 4:
+						case AssetBookDataSourceId:
 							__Persister__ pSelf2 = this;
 							#line 637
 							DataEntityRuntimeContext entityCtx2 = _entityCtx;
@@ -90,12 +90,12 @@ namespace Dynamics.AX.Application
 							else { entity2 = new ELMEVIO_AssetTransEntity(); entity2.SetNullCursor(); }
 							#line 638
 							DataEntityDataSourceRuntimeContext dbctx2 = _dataSourceCtx;
-							Common buffer2 = _dataSourceCtx.getBuffer();
-							if (buffer2 == null) { buffer2 = new Common(); buffer2.SetNullCursor(); }
+							Common assetBookBuffer = _dataSourceCtx.getBuffer();
+							if (assetBookBuffer == null) { assetBookBuffer = new Common(); assetBookBuffer.SetNullCursor(); }
 							AssetBook assetBook;
 							// Source 4 is unwrapped as AssetBook. The same null and plain-Common
 							// fallbacks apply.
-							if (buffer2.GetType() != typeof(Common)) { assetBook = (AssetBook)buffer2.GetMapTable(); }
+							if (assetBookBuffer.GetType() != typeof(Common)) { assetBook = (AssetBook)assetBookBuffer.GetMapTable(); }
 							else { assetBook = new AssetBook(); assetBook.SetNullCursor(); }
 							#line 636
 							ret = pSelf2.validateDataSource_DS4(entityCtx2, entity2, dbctx2, assetBook);
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::validateDataSource", 635);
-					if (h)
+					if (publisherScopeEntered)
 					{
 						global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Labs");
 					}
@@ -260,26 +260,26 @@ namespace Dynamics.AX.Application
 			protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.InAttribute] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.InAttribute] Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
 			{
 				// Guards LeavePublisherScope exactly as in validateDataSource.
-				bool h = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapDataSourceToMatchingRecord", 704);
-					h = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
+					publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
 					#line 704
-					var ds = _dataSourceCtx.id();
-					switch (ds)
+					var dataSourceId = _dataSourceCtx.id();
+					switch (dataSourceId)
 					{
-						case 1:
+						case AssetTransDataSourceId:
 							__Persister__ pSelf = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx = _dataSourceCtx;
-							Common buffer = _dataSourceCtx.getBuffer();
+							Common assetTransBuffer = _dataSourceCtx.getBuffer();
 							// A null source buffer becomes an empty AssetTrans with a null cursor.
 							// The mapper then copies from a record with no row behind it rather
 							// than failing.
-							if (buffer == null) { buffer = new Common(); buffer.SetNullCursor(); }
+							if (assetTransBuffer == null) { assetTransBuffer = new Common(); assetTransBuffer.SetNullCursor(); }
 							AssetTrans assetTrans;
-							if (buffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)buffer.GetMapTable(); }
+							if (assetTransBuffer.GetType() != typeof(Common)) { assetTrans = (AssetTrans)assetTransBuffer.GetMapTable(); }
 							else { assetTrans = new AssetTrans(); assetTrans.SetNullCursor(); }
 							#line 707
 							Common matching = _matchingRecord;
@@ -292,14 +292,14 @@ namespace Dynamics.AX.Application
 							#line 705
 							pSelf.mapToMatchingRecord_DS1(dbctx, assetTrans, matchingAssetTrans);
 							break;
-						case 3:
+						case AssetTableDataSourceId:
 							__Persister__ pSelf1 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx1 = _dataSourceCtx;
-							Common buffer1 = _dataSourceCtx.getBuffer();
-							if (buffer1 == null) { buffer1 = new Common(); buffer1.SetNullCursor(); }
+							Common assetTableBuffer = _dataSourceCtx.getBuffer();
+							if (assetTableBuffer == null) { assetTableBuffer = new Common(); assetTableBuffer.SetNullCursor(); }
 							AssetTable assetTable;
-							if (buffer1.GetType() != typeof(Common)) { assetTable = (AssetTable)buffer1.GetMapTable(); }
+							if (assetTableBuffer.GetType() != typeof(Common)) { assetTable = (AssetTable)assetTableBuffer.GetMapTable(); }
 							else { assetTable = new AssetTable(); assetTable.SetNullCursor(); }
 							#line 707
 							Common matching1 = _matchingRecord;
@@ -311,14 +311,14 @@ namespace Dynamics.AX.Application
 							#line 705
 							pSelf1.mapToMatchingRecord_DS3(dbctx1, assetTable, matchingAssetTable);
 							break;
-						case 4:
+						case AssetBookDataSourceId:
 							__Persister__ pSelf2 = this;
 							#line 706
 							DataEntityDataSourceRuntimeContext dbctx2 = _dataSourceCtx;
-							Common buffer2 = _dataSourceCtx.getBuffer();
-							if (buffer2 == null) { buffer2 = new Common(); buffer2.SetNullCursor(); }
+							Common assetBookBuffer = _dataSourceCtx.getBuffer();
+							if (assetBookBuffer == null) { assetBookBuffer = new Common(); assetBookBuffer.SetNullCursor(); }
 							AssetBook assetBook;
-							if (buffer2.GetType() != typeof(Common)) { assetBook = (AssetBook)buffer2.GetMapTable(); }
+							if (assetBookBuffer.GetType() != typeof(Common)) { assetBook = (AssetBook)assetBookBuffer.GetMapTable(); }
 							else { assetBook = new AssetBook(); assetBook.SetNullCursor(); }
 							#line 707
 							Common matching2 = _matchingRecord;
@@ -341,7 +341,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_AssetTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_AssetTransEntity+__Persister__::mapDataSourceToMatchingRecord", 704);
-					if (h)
+					if (publisherScopeEntered)
 					{
 						global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Fabrikam Labs");
 					}
