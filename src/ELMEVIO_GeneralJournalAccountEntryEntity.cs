@@ -612,12 +612,12 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
     public override void __doInsert()
     {
-        bool _ae = false;
+        bool publisherScopeEntered = false;
         XppPrePostArgs _context = default(XppPrePostArgs);
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doInsert", 13U);
-            _ae = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doInsert", 90, "Fabrikam Labs");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doInsert", 90, "Fabrikam Labs");
             if (mf != null || mg != null)
             {
                 _context = new XppPrePostArgs(this);
@@ -650,7 +650,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         finally
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doInsert", 13U);
-            if (_ae)
+            if (publisherScopeEntered)
                 ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doInsert", 90, "Fabrikam Labs");
         }
 
@@ -658,12 +658,12 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
     public override void __doUpdate()
     {
-        bool _ae = false;
+        bool publisherScopeEntered = false;
         XppPrePostArgs _context = default(XppPrePostArgs);
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doUpdate", 26U);
-            _ae = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doUpdate", 90, "Fabrikam Labs");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doUpdate", 90, "Fabrikam Labs");
             if (mh != null || mi != null)
             {
                 _context = new XppPrePostArgs(this);
@@ -696,7 +696,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         finally
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doUpdate", 26U);
-            if (_ae)
+            if (publisherScopeEntered)
                 ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doUpdate", 90, "Fabrikam Labs");
         }
 
@@ -704,12 +704,12 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
     public override void __doDelete()
     {
-        bool _ae = false;
+        bool publisherScopeEntered = false;
         XppPrePostArgs _context = default(XppPrePostArgs);
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doDelete", 36U);
-            _ae = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doDelete", 90, "Fabrikam Labs");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doDelete", 90, "Fabrikam Labs");
             if (mj != null || mk != null)
             {
                 _context = new XppPrePostArgs(this);
@@ -737,7 +737,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         finally
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::__doDelete", 36U);
-            if (_ae)
+            if (publisherScopeEntered)
                 ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.__doDelete", 90, "Fabrikam Labs");
         }
 
@@ -745,17 +745,17 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
     protected override string getDataEntityWritableDataSourceIds()
     {
-        bool _ae = false;
+        bool publisherScopeEntered = false;
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::getDataEntityWritableDataSourceIds", 41U);
-            _ae = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
             return "1";
         }
         finally
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity::getDataEntityWritableDataSourceIds", 41U);
-            if (_ae)
+            if (publisherScopeEntered)
                 ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Fabrikam Labs");
         }
 
@@ -807,11 +807,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         protected override void mapEntityToDataSources(
             DataEntityRuntimeContext _entityCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::mapEntityToDataSources", 19U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
                 validateFieldFailed = false;
 
                 ((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity"));
@@ -823,7 +823,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::mapEntityToDataSources", 19U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
             }
 
@@ -832,11 +832,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         protected override bool saveDataSources(
             DataEntityRuntimeContext _entityCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::saveDataSources", 45U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
                 bool ret = true;
 
                 DataEntityDataSourceRuntimeContext dataSourceCtx1 = null;
@@ -856,7 +856,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::saveDataSources", 45U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
             }
 
@@ -865,11 +865,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         protected override bool deleteDataSources(
             DataEntityRuntimeContext _entityCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::deleteDataSources", 69U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
                 bool ret = true;
 
                 DataEntityDataSourceRuntimeContext dataSourceCtx1 = null;
@@ -888,7 +888,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::deleteDataSources", 69U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
             }
 
@@ -1183,11 +1183,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityRuntimeContext _entityCtx,
             DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doMapEntityToDataSource", 120U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
                 int dataSourceId = _dataSourceCtx.id();
 
                 if (EqualHelper.Equal(dataSourceId, 1))
@@ -1206,7 +1206,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doMapEntityToDataSource", 120U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
             }
 
@@ -1471,11 +1471,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityRuntimeContext _entityCtx,
             DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doMapDataSourceToEntity", 171U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
                 int dataSourceId = _dataSourceCtx.id();
 
                 if (EqualHelper.Equal(dataSourceId, 1))
@@ -1493,7 +1493,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doMapDataSourceToEntity", 171U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
             }
 
@@ -1504,11 +1504,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityRuntimeContext _entityCtx,
             DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doFindDataSource", 185U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Fabrikam Labs");
                 Microsoft.Dynamics.Ax.Xpp.Common r = new Microsoft.Dynamics.Ax.Xpp.Common();
                 r.SetNullCursor();
                 Microsoft.Dynamics.Ax.Xpp.Common ret = r;
@@ -1531,7 +1531,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::doFindDataSource", 185U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Fabrikam Labs");
             }
 
@@ -1544,11 +1544,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             string disabledConfigKey = null,
             bool _allTables = true)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 323U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Labs");
                 if (_allTables)
                     disabledConfigKey = null;
 
@@ -1658,7 +1658,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 323U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Labs");
             }
 
@@ -1668,11 +1668,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityRuntimeContext _entityCtx,
             DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet", 337U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
                 int dataSourceId = _dataSourceCtx.id();
 
                 if (EqualHelper.Equal(dataSourceId, 1))
@@ -1687,7 +1687,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet", 337U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Labs");
             }
 
@@ -2248,11 +2248,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityRuntimeContext _entityCtx,
             DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::validateDataSource", 390U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
                 bool ret = true;
 
                 int dataSourceId = _dataSourceCtx.id();
@@ -2273,7 +2273,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::validateDataSource", 390U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
             }
 
@@ -2596,11 +2596,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             DataEntityDataSourceRuntimeContext _dataSourceCtx,
             Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::mapDataSourceToMatchingRecord", 440U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
                 int dataSourceId = _dataSourceCtx.id();
 
                 if (EqualHelper.Equal(dataSourceId, 1))
@@ -2618,7 +2618,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::mapDataSourceToMatchingRecord", 440U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
             }
 
@@ -2628,11 +2628,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         protected override void validateConfigurationKeys(
             DataEntityRuntimeContext _entityCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::validateConfigurationKeys", 449U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
                 {
                     object[] _026 = { "LedgerBasic" };
@@ -2643,7 +2643,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::validateConfigurationKeys", 449U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
             }
 
@@ -2652,11 +2652,11 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
         protected override void initializeDataSources(
             DataEntityRuntimeContext _entityCtx)
         {
-            bool _ae = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::initializeDataSources", 454U);
-                _ae = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
                 ((DataEntityPersister)this).initializeDataSource(
                     _entityCtx,
                     "GeneralJournalAccountEntryEntity",
@@ -2675,7 +2675,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::initializeDataSources", 454U);
-                if (_ae)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
             }
 
