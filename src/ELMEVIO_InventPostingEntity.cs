@@ -398,52 +398,52 @@ namespace Dynamics.AX.Application
         public ELMEVIO_InventPostingEntity orig()
         {
             Common __record = base.orig();
-            ELMEVIO_InventPostingEntity by;
+            ELMEVIO_InventPostingEntity entity;
             if (__record.GetType() != typeof(Common))
             {
-                by = (ELMEVIO_InventPostingEntity)__record.GetMapTable();
+                entity = (ELMEVIO_InventPostingEntity)__record.GetMapTable();
             }
             else
             {
-                by = new ELMEVIO_InventPostingEntity();
-                ((ELMEVIO_InventPostingEntity)by).SetNullCursor();
+                entity = new ELMEVIO_InventPostingEntity();
+                entity.SetNullCursor();
             }
 
-            return by;
+            return entity;
         }
 
         public ELMEVIO_InventPostingEntity data()
         {
             Common __record = base.data();
-            ELMEVIO_InventPostingEntity by;
+            ELMEVIO_InventPostingEntity entity;
             if (__record.GetType() != typeof(Common))
             {
-                by = (ELMEVIO_InventPostingEntity)__record.GetMapTable();
+                entity = (ELMEVIO_InventPostingEntity)__record.GetMapTable();
             }
             else
             {
-                by = new ELMEVIO_InventPostingEntity();
-                ((ELMEVIO_InventPostingEntity)by).SetNullCursor();
+                entity = new ELMEVIO_InventPostingEntity();
+                entity.SetNullCursor();
             }
 
-            return by;
+            return entity;
         }
 
         public ELMEVIO_InventPostingEntity data(Common __record)
         {
-            Common by = base.data(__record);
-            ELMEVIO_InventPostingEntity @new;
-            if (by.GetType() != typeof(Common))
+            Common baseRecord = base.data(__record);
+            ELMEVIO_InventPostingEntity entity;
+            if (baseRecord.GetType() != typeof(Common))
             {
-                @new = (ELMEVIO_InventPostingEntity)by.GetMapTable();
+                entity = (ELMEVIO_InventPostingEntity)baseRecord.GetMapTable();
             }
             else
             {
-                @new = new ELMEVIO_InventPostingEntity();
-                ((ELMEVIO_InventPostingEntity)@new).SetNullCursor();
+                entity = new ELMEVIO_InventPostingEntity();
+                entity.SetNullCursor();
             }
 
-            return @new;
+            return entity;
         }
 
         private static string ledgerDimensionMethod()
@@ -613,17 +613,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_InventPostingEntity.xpp", "Dynamics.AX.Application.ELMEVIO_InventPostingEntity::__readComputedColumns__", 60u);
 
-                ELMEVIO_InventPostingEntity __tmp_auto__0 = new ELMEVIO_InventPostingEntity();
-                __tmp_auto__0.Find(__tmp_auto__0.__tablehandle());
-                FieldList __tmp_auto__1 = new FieldList();
-                int __tmp_auto__2 = __k_LedgerDimension_ID;
-                __tmp_auto__1.Add(__tmp_auto__2, 0);
-                __tmp_auto__0.AggregationList(__tmp_auto__1);
-                __tmp_auto__0.FirstOnly();
-                ELMEVIO_InventPostingEntity __tmp_auto__3 = __tmp_auto__0;
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(__tmp_auto__3, PredefinedFunctions.Fieldname2id(__tmp_auto__3.__tablehandle(), "RecId")), new valueNode(this.RecId), 18), __tmp_auto__0);
-                __tmp_auto__0.EndFind();
-                this.LedgerDimension = __tmp_auto__0.LedgerDimension;
+                ELMEVIO_InventPostingEntity ledgerDimensionRow = new ELMEVIO_InventPostingEntity();
+                ledgerDimensionRow.Find(ledgerDimensionRow.__tablehandle());
+                FieldList aggregationFields = new FieldList();
+                int ledgerDimensionFieldId = __k_LedgerDimension_ID;
+                aggregationFields.Add(ledgerDimensionFieldId, 0);
+                ledgerDimensionRow.AggregationList(aggregationFields);
+                ledgerDimensionRow.FirstOnly();
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(ledgerDimensionRow, PredefinedFunctions.Fieldname2id(ledgerDimensionRow.__tablehandle(), "RecId")), new valueNode(this.RecId), 18), ledgerDimensionRow);
+                ledgerDimensionRow.EndFind();
+                this.LedgerDimension = ledgerDimensionRow.LedgerDimension;
             }
             finally
             {
