@@ -35,32 +35,32 @@ namespace Dynamics.AX.Application
                     // overwritten by the query result.
                     EcoResCategory _category = new EcoResCategory();
 
-                    ((Common)_category).SetNullCursor();
-                    ((Common)((Common)_category).GetConcreteTable()).checkInvalidFieldAccess(true);
-                    ((Common)_category).Find(_category.__tablehandle());
+                    _category.SetNullCursor();
+                    _category.GetConcreteTable().checkInvalidFieldAccess(true);
+                    _category.Find(_category.__tablehandle());
                     // Only Name, RecId and CategoryHierarchy are fetched. RecId has to be in the
                     // list because callers link to the found row by it. Any other field read from
                     // the returned buffer stays empty.
-                    FieldList _fl = new FieldList();
-                    int _fieldId = EcoResCategory.__k_Name_ID;
+                    FieldList _fieldList = new FieldList();
+                    int _nameFieldId = EcoResCategory.__k_Name_ID;
 
-                    _fl.Add(_fieldId, 0);
+                    _fieldList.Add(_nameFieldId, 0);
                     // RecId is a system field with no generated id constant, so its id is looked
                     // up by name at run time.
-                    int _fieldId2 = PredefinedFunctions.Fieldname2id(_category.__tablehandle(), "RecId");
-                    _fl.Add(_fieldId2, 0);
-                    int _fieldId3 = EcoResCategory.__k_CategoryHierarchy_ID;
+                    int _recIdFieldId = PredefinedFunctions.Fieldname2id(_category.__tablehandle(), "RecId");
+                    _fieldList.Add(_recIdFieldId, 0);
+                    int _categoryHierarchyFieldId = EcoResCategory.__k_CategoryHierarchy_ID;
 
-                    _fl.Add(_fieldId3, 0);
-                    ((Common)_category).AggregationList(_fl);
-                    ((Common)_category).FirstOnly();
+                    _fieldList.Add(_categoryHierarchyFieldId, 0);
+                    _category.AggregationList(_fieldList);
+                    _category.FirstOnly();
                     // Both comparisons use operator code 18 and are joined with code 13, so a row
                     // matches only when both its name and its hierarchy equal those of the parent.
                     // With an empty parent name, only a category whose name is also empty can
                     // match.
-                    Microsoft.Dynamics.Ax.Xpp.binNode _qbe = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_category, EcoResCategory.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_parentEcoResCategory.Name), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_qbe, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_category, EcoResCategory.__k_CategoryHierarchy_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_parentEcoResCategory.CategoryHierarchy), 18), 13), _category);
-                    ((Common)_category).EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.binNode _nameMatches = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_category, EcoResCategory.__k_Name_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_parentEcoResCategory.Name), EqualOperator);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(_nameMatches, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(_category, EcoResCategory.__k_CategoryHierarchy_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_parentEcoResCategory.CategoryHierarchy), EqualOperator), AndOperator), _category);
+                    _category.EndFind();
                     // Both branches return the same buffer. When nothing matched, the caller gets
                     // an empty record, not null, and has to test it itself. With several matches,
                     // FirstOnly means just one of them comes back.

@@ -199,17 +199,17 @@ namespace Dynamics.AX.Application
 					// caught rather than returning an unfetched value.
 					_onlyRecord.GetConcreteTable().checkInvalidFieldAccess(true);
 					_onlyRecord.Find(_onlyRecord.__tablehandle());
-					FieldList _fieldList1 = new FieldList();
-					int _L_fieldId2 = EcoResCategory.__k_Name_ID;
-					_fieldList1.Add(_L_fieldId2, 0);
+					FieldList _fieldList = new FieldList();
+					int _nameFieldId = EcoResCategory.__k_Name_ID;
+					_fieldList.Add(_nameFieldId, 0);
 					// RecId is looked up by name and added to the field list so that the match can
 					// be identified as an existing record, even though the lookup itself only
 					// needs Name and CategoryHierarchy.
-					int _L_recordIdFieldID3 = PredefinedFunctions.Fieldname2id(_onlyRecord.__tablehandle(), @"RecId");
-					_fieldList1.Add(_L_recordIdFieldID3, 0);
-					int _L_fieldId4 = EcoResCategory.__k_CategoryHierarchy_ID;
-					_fieldList1.Add(_L_fieldId4, 0);
-					_onlyRecord.AggregationList(_fieldList1);
+					int _recIdFieldId = PredefinedFunctions.Fieldname2id(_onlyRecord.__tablehandle(), @"RecId");
+					_fieldList.Add(_recIdFieldId, 0);
+					int _categoryHierarchyFieldId = EcoResCategory.__k_CategoryHierarchy_ID;
+					_fieldList.Add(_categoryHierarchyFieldId, 0);
+					_onlyRecord.AggregationList(_fieldList);
 					// Unlike the InventPosting lookup, this record is not selected for update.
 					_onlyRecord.FirstOnly();
 					binNode _whereClause = newEqualNode(_onlyRecord, EcoResCategory.__k_Name_ID, new valueNode(_ecoResCategory.Name));
