@@ -271,22 +271,19 @@ namespace Dynamics.AX.Application
                         // Each case handles one data source id. No InventSum case exists for DS_3,
                         // so that id falls through to the default branch.
                         case 1:
-                            ELMEVIO_InventSumEntity.__Persister__ _this = this;
-                            DataEntityRuntimeContext _entityCtx_ = _entityCtx;
-                            DataEntityDataSourceRuntimeContext _dataSourceCtx_ = _dataSourceCtx;
-                            Microsoft.Dynamics.Ax.Xpp.Common _contextBuffer = _dataSourceCtx.getBuffer();
+                            Microsoft.Dynamics.Ax.Xpp.Common _inventSumBuffer = _dataSourceCtx.getBuffer();
                             // A null buffer from the context is replaced with an empty Common that
                             // has a null cursor. The type check below then sends it to the
                             // fallback branch instead of raising a null reference.
-                            if( _contextBuffer == null)
+                            if( _inventSumBuffer == null)
                             {
-                                _contextBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _contextBuffer.SetNullCursor();
+                                _inventSumBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                _inventSumBuffer.SetNullCursor();
                             }
                             Dynamics.AX.Application.InventSum _inventSum;
-                            if( _contextBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            if( _inventSumBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _inventSum = (Dynamics.AX.Application.InventSum)_contextBuffer.GetMapTable();
+                                _inventSum = (Dynamics.AX.Application.InventSum)_inventSumBuffer.GetMapTable();
                             }
                             else
                             {
@@ -317,33 +314,27 @@ namespace Dynamics.AX.Application
                             }
                             
                             #line 271
-                            // The mapping call receives local copies of this object and of both
-                            // contexts. These are the same references as the originals, so the
-                            // call acts on the same objects.
-                            _this.mapToDataSource_DS1(_entityCtx_, _dataSourceCtx_, _inventSum, _elmeVio_InventSumEntity);
+                            this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, _inventSum, _elmeVio_InventSumEntity);
 
                             #line 6 "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventSumEntity+__Persister__.xpp"
                             break;
                         case 2:
-                            ELMEVIO_InventSumEntity.__Persister__ _this_2 = this;
-                            DataEntityRuntimeContext _entityCtx__2 = _entityCtx;
-                            DataEntityDataSourceRuntimeContext _dataSourceCtx__2 = _dataSourceCtx;
-                            Microsoft.Dynamics.Ax.Xpp.Common _contextBuffer_2 = _dataSourceCtx.getBuffer();
+                            Microsoft.Dynamics.Ax.Xpp.Common _inventTableBuffer = _dataSourceCtx.getBuffer();
                             // Same null handling as the InventSum case. A missing buffer is turned
                             // into a null-cursor Common, and that then leads to a new InventTable
                             // being created below.
-                            if( _contextBuffer_2 == null)
+                            if( _inventTableBuffer == null)
                             {
-                                _contextBuffer_2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _contextBuffer_2.SetNullCursor();
+                                _inventTableBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                _inventTableBuffer.SetNullCursor();
                             }
                             Dynamics.AX.Application.InventTable _inventTable;
                             // The cast through GetMapTable is used only for a buffer whose type is
                             // more specific than Common. Otherwise a new InventTable with a null
                             // cursor receives the mapped fields.
-                            if( _contextBuffer_2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            if( _inventTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _inventTable = (Dynamics.AX.Application.InventTable)_contextBuffer_2.GetMapTable();
+                                _inventTable = (Dynamics.AX.Application.InventTable)_inventTableBuffer.GetMapTable();
                             }
                             else
                             {
@@ -368,29 +359,26 @@ namespace Dynamics.AX.Application
                             }
                             
                             #line 272
-                            _this_2.mapToDataSource_DS2(_entityCtx__2, _dataSourceCtx__2, _inventTable, _elmeVio_InventSumEntity_2);
+                            this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, _inventTable, _elmeVio_InventSumEntity_2);
 
                             #line 6 "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventSumEntity+__Persister__.xpp"
                             break;
                         case 4:
-                            ELMEVIO_InventSumEntity.__Persister__ _this_3 = this;
-                            DataEntityRuntimeContext _entityCtx__3 = _entityCtx;
-                            DataEntityDataSourceRuntimeContext _dataSourceCtx__3 = _dataSourceCtx;
-                            Microsoft.Dynamics.Ax.Xpp.Common _contextBuffer_3 = _dataSourceCtx.getBuffer();
+                            Microsoft.Dynamics.Ax.Xpp.Common _inventDimBuffer = _dataSourceCtx.getBuffer();
                             // Same null handling as the other cases. A missing InventDim buffer
                             // leads to a new, null-cursor InventDim record.
-                            if( _contextBuffer_3 == null)
+                            if( _inventDimBuffer == null)
                             {
-                                _contextBuffer_3 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _contextBuffer_3.SetNullCursor();
+                                _inventDimBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                _inventDimBuffer.SetNullCursor();
                             }
                             Dynamics.AX.Application.InventDim _inventDim;
                             // The buffer is cast through GetMapTable only when its type is more
                             // specific than Common. Otherwise the mapping writes into a new
                             // InventDim record.
-                            if( _contextBuffer_3.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            if( _inventDimBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _inventDim = (Dynamics.AX.Application.InventDim)_contextBuffer_3.GetMapTable();
+                                _inventDim = (Dynamics.AX.Application.InventDim)_inventDimBuffer.GetMapTable();
                             }
                             else
                             {
@@ -415,7 +403,7 @@ namespace Dynamics.AX.Application
                             }
                             
                             #line 273
-                            _this_3.mapToDataSource_DS4(_entityCtx__3, _dataSourceCtx__3, _inventDim, _elmeVio_InventSumEntity_3);
+                            this.mapToDataSource_DS4(_entityCtx, _dataSourceCtx, _inventDim, _elmeVio_InventSumEntity_3);
 
                             #line 6 "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventSumEntity+__Persister__.xpp"
                             break;
