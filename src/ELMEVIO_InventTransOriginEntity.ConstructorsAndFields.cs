@@ -13,8 +13,8 @@ namespace Dynamics.AX.Application
 		/// Passes the caller's context straight to the base record constructor; this type adds no
 		/// setup of its own.
 		/// </summary>
-		public ELMEVIO_InventTransOriginEntity(int _calledFrom)
-			:  base( _calledFrom)
+		public ELMEVIO_InventTransOriginEntity(int _tableId)
+			:  base( _tableId)
 		{
 		}
 

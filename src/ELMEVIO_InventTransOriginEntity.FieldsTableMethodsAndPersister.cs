@@ -387,9 +387,9 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Same as data(), but based on the passed buffer.
         /// </summary>
-        public ELMEVIO_InventTransOriginEntity data(Common _didb)
+        public ELMEVIO_InventTransOriginEntity data(Common _record)
         {
-            Common dataCommon = base.data(_didb);
+            Common dataCommon = base.data(_record);
             if ((dataCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 return ((ELMEVIO_InventTransOriginEntity)(dataCommon.GetMapTable()));

@@ -142,20 +142,19 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override bool isAnyMappedDataSourceFieldSet(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool ret;
 				bool anyFieldSet;
 
 				switch (_dataSourceCtx.id())
 				{
 				case 1:
-					Common DS1 = _entityCtx.getEntityRecord();
+					Common entityBuffer1 = _entityCtx.getEntityRecord();
 					ELMEVIO_InventTransOriginEntity record1;
 					// A null record, or one whose runtime type is only the base Common, cannot be
 					// cast to this entity. Such a case gets an empty record with a null cursor, so
 					// the check sees no fields set and returns false instead of throwing.
-					if (DS1 != null && DS1.GetType() != typeof(Common))
+					if (entityBuffer1 != null && entityBuffer1.GetType() != typeof(Common))
 					{
-						record1 = (ELMEVIO_InventTransOriginEntity)DS1.GetMapTable();
+						record1 = (ELMEVIO_InventTransOriginEntity)entityBuffer1.GetMapTable();
 					}
 					else
 					{
@@ -165,11 +164,11 @@ namespace Dynamics.AX.Application
 					anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(record1);
 					break;
 				case 2:
-					Common DS2 = _entityCtx.getEntityRecord();
+					Common entityBuffer2 = _entityCtx.getEntityRecord();
 					ELMEVIO_InventTransOriginEntity record2;
-					if (DS2 != null && DS2.GetType() != typeof(Common))
+					if (entityBuffer2 != null && entityBuffer2.GetType() != typeof(Common))
 					{
-						record2 = (ELMEVIO_InventTransOriginEntity)DS2.GetMapTable();
+						record2 = (ELMEVIO_InventTransOriginEntity)entityBuffer2.GetMapTable();
 					}
 					else
 					{
@@ -179,11 +178,11 @@ namespace Dynamics.AX.Application
 					anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS2(record2);
 					break;
 				case 3:
-					Common DS3 = _entityCtx.getEntityRecord();
+					Common entityBuffer3 = _entityCtx.getEntityRecord();
 					ELMEVIO_InventTransOriginEntity record3;
-					if (DS3 != null && DS3.GetType() != typeof(Common))
+					if (entityBuffer3 != null && entityBuffer3.GetType() != typeof(Common))
 					{
-						record3 = (ELMEVIO_InventTransOriginEntity)DS3.GetMapTable();
+						record3 = (ELMEVIO_InventTransOriginEntity)entityBuffer3.GetMapTable();
 					}
 					else
 					{
@@ -193,11 +192,11 @@ namespace Dynamics.AX.Application
 					anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS3(record3);
 					break;
 				case 4:
-					Common DS4 = _entityCtx.getEntityRecord();
+					Common entityBuffer4 = _entityCtx.getEntityRecord();
 					ELMEVIO_InventTransOriginEntity record4;
-					if (DS4 != null && DS4.GetType() != typeof(Common))
+					if (entityBuffer4 != null && entityBuffer4.GetType() != typeof(Common))
 					{
-						record4 = (ELMEVIO_InventTransOriginEntity)DS4.GetMapTable();
+						record4 = (ELMEVIO_InventTransOriginEntity)entityBuffer4.GetMapTable();
 					}
 					else
 					{
@@ -215,8 +214,7 @@ namespace Dynamics.AX.Application
 					break;
 				}
 
-				ret = anyFieldSet;
-				return ret;
+				return anyFieldSet;
 			}
 
 			/// <summary>

@@ -300,8 +300,8 @@ namespace Dynamics.AX.Application
                     // InventTable, 3 is InventDim and 4 is DirPartyTable. Any other id goes to the
                     // extension handlers at the end, so a data source added by an extension needs
                     // no change here.
-                    int _num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(_num, 1))
+                    int _dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(_dataSourceId, 1))
                     {
                         Common _buffer = _dataSourceCtx.getBuffer();
                         // A missing buffer is replaced by a null-cursor record, so the code below
@@ -349,7 +349,7 @@ namespace Dynamics.AX.Application
                         // table type and the mapping method called at the end differ.
                         this.mapFromDataSource_DS1(_dataSourceCtx, _inventTransOrigin, _entity);
                     }
-                    else if (EqualHelper.Equal(_num, 2))
+                    else if (EqualHelper.Equal(_dataSourceId, 2))
                     {
                         Common _buffer = _dataSourceCtx.getBuffer();
                         if (_buffer == null)
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
                         }
                         this.mapFromDataSource_DS2(_dataSourceCtx, _inventTable, _entity);
                     }
-                    else if (EqualHelper.Equal(_num, 3))
+                    else if (EqualHelper.Equal(_dataSourceId, 3))
                     {
                         Common _buffer = _dataSourceCtx.getBuffer();
                         if (_buffer == null)
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
                         }
                         this.mapFromDataSource_DS3(_dataSourceCtx, _inventDim, _entity);
                     }
-                    else if (EqualHelper.Equal(_num, 4))
+                    else if (EqualHelper.Equal(_dataSourceId, 4))
                     {
                         Common _buffer = _dataSourceCtx.getBuffer();
                         if (_buffer == null)

@@ -156,20 +156,16 @@ namespace Dynamics.AX.Application
                     mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSArrivalHandlingTime_ID, _inventTable, InventTable.__k_WMSArrivalHandlingTime_ID, 1);
                     mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSPalletTypeId_ID, _inventTable, InventTable.__k_WMSPalletTypeId_ID, 1);
                     mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), _elmeVio_InventTransOriginEntity, ELMEVIO_InventTransOriginEntity.__k_WMSPickingQtyTime_ID, _inventTable, InventTable.__k_WMSPickingQtyTime_ID, 1);
-                    // These are plain aliases for the same buffer and entity, not copies. The
-                    // extensions and the tracking call act on the record filled above.
-                    var _table1 = _inventTable;
-                    var _entity1 = _elmeVio_InventTransOriginEntity;
                     // Extension mappings run after all the built-in field copies. So an extension
                     // sees the buffer already filled and can overwrite any value set above. Moving
                     // this call earlier would let the built-in copies replace what extensions
                     // wrote.
-                    mapToDataSourceExtensions(_dataSourceCtx, _table1, _entity1);
+                    mapToDataSourceExtensions(_dataSourceCtx, _inventTable, _elmeVio_InventTransOriginEntity);
                     // This comes last, after both the built-in and the extension mappings. Every
                     // assignment made in this method therefore happens before the tracking flag
                     // changes. Only after that is tracking switched off for whatever touches the
                     // buffer next.
-                    _table1.trackFieldExternallySet(false);
+                    _inventTable.trackFieldExternallySet(false);
                 }
                 finally
                 {

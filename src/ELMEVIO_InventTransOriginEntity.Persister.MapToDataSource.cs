@@ -94,13 +94,12 @@ namespace Dynamics.AX.Application
 					// DirOrganizationBase and DirOrganization gets two hook calls.
 					if (_dirPartyTable.GetConcreteTable() is DirOrganizationBase)
 					{
-						DirOrganizationBase __c_p1_dirOrganizationBase = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
-						if ((object)__c_p1_dirOrganizationBase == null)
+						DirOrganizationBase dirOrganizationBase = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
+						if ((object)dirOrganizationBase == null)
 						{
-							__c_p1_dirOrganizationBase = new DirOrganizationBase();
-							__c_p1_dirOrganizationBase.SetNullCursor();
+							dirOrganizationBase = new DirOrganizationBase();
+							dirOrganizationBase.SetNullCursor();
 						}
-						DirOrganizationBase dirOrganizationBase = __c_p1_dirOrganizationBase;
 						// The hook receives the subtype buffer so that extensions can write fields
 						// that exist only on that subtype. Field tracking on the concrete table is
 						// then turned off, as it was for the base party table.
@@ -109,73 +108,67 @@ namespace Dynamics.AX.Application
 					}
 					if (_dirPartyTable.GetConcreteTable() is DirOrganization)
 					{
-						DirOrganization __c_p1_dirOrganization = _dirPartyTable.GetConcreteTable() as DirOrganization;
-						if ((object)__c_p1_dirOrganization == null)
+						DirOrganization dirOrganization = _dirPartyTable.GetConcreteTable() as DirOrganization;
+						if ((object)dirOrganization == null)
 						{
-							__c_p1_dirOrganization = new DirOrganization();
-							__c_p1_dirOrganization.SetNullCursor();
+							dirOrganization = new DirOrganization();
+							dirOrganization.SetNullCursor();
 						}
-						DirOrganization dirOrganization = __c_p1_dirOrganization;
 						mapToDataSourceExtensions(_dataSourceCtx, dirOrganization, _elmeVio_InventTransOriginEntity);
 						((DirOrganization)dirOrganization.GetConcreteTable()).trackFieldExternallySet(false);
 					}
 					if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
 					{
-						OMInternalOrganization __c_p1_oMInternalOrganization = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
-						if ((object)__c_p1_oMInternalOrganization == null)
+						OMInternalOrganization oMInternalOrganization = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
+						if ((object)oMInternalOrganization == null)
 						{
-							__c_p1_oMInternalOrganization = new OMInternalOrganization();
-							__c_p1_oMInternalOrganization.SetNullCursor();
+							oMInternalOrganization = new OMInternalOrganization();
+							oMInternalOrganization.SetNullCursor();
 						}
-						OMInternalOrganization oMInternalOrganization = __c_p1_oMInternalOrganization;
 						mapToDataSourceExtensions(_dataSourceCtx, oMInternalOrganization, _elmeVio_InventTransOriginEntity);
 						((OMInternalOrganization)oMInternalOrganization.GetConcreteTable()).trackFieldExternallySet(false);
 					}
 					if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
 					{
-						CompanyInfo __c_p1_companyInfo = _dirPartyTable.GetConcreteTable() as CompanyInfo;
-						if ((object)__c_p1_companyInfo == null)
+						CompanyInfo companyInfo = _dirPartyTable.GetConcreteTable() as CompanyInfo;
+						if ((object)companyInfo == null)
 						{
-							__c_p1_companyInfo = new CompanyInfo();
-							__c_p1_companyInfo.SetNullCursor();
+							companyInfo = new CompanyInfo();
+							companyInfo.SetNullCursor();
 						}
-						CompanyInfo companyInfo = __c_p1_companyInfo;
 						mapToDataSourceExtensions(_dataSourceCtx, companyInfo, _elmeVio_InventTransOriginEntity);
 						((CompanyInfo)companyInfo.GetConcreteTable()).trackFieldExternallySet(false);
 					}
 					if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
 					{
-						OMOperatingUnit __c_p1_oMOperatingUnit = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
-						if ((object)__c_p1_oMOperatingUnit == null)
+						OMOperatingUnit oMOperatingUnit = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
+						if ((object)oMOperatingUnit == null)
 						{
-							__c_p1_oMOperatingUnit = new OMOperatingUnit();
-							__c_p1_oMOperatingUnit.SetNullCursor();
+							oMOperatingUnit = new OMOperatingUnit();
+							oMOperatingUnit.SetNullCursor();
 						}
-						OMOperatingUnit oMOperatingUnit = __c_p1_oMOperatingUnit;
 						mapToDataSourceExtensions(_dataSourceCtx, oMOperatingUnit, _elmeVio_InventTransOriginEntity);
 						((OMOperatingUnit)oMOperatingUnit.GetConcreteTable()).trackFieldExternallySet(false);
 					}
 					if (_dirPartyTable.GetConcreteTable() is OMTeam)
 					{
-						OMTeam __c_p1_oMTeam = _dirPartyTable.GetConcreteTable() as OMTeam;
-						if ((object)__c_p1_oMTeam == null)
+						OMTeam oMTeam = _dirPartyTable.GetConcreteTable() as OMTeam;
+						if ((object)oMTeam == null)
 						{
-							__c_p1_oMTeam = new OMTeam();
-							__c_p1_oMTeam.SetNullCursor();
+							oMTeam = new OMTeam();
+							oMTeam.SetNullCursor();
 						}
-						OMTeam oMTeam = __c_p1_oMTeam;
 						mapToDataSourceExtensions(_dataSourceCtx, oMTeam, _elmeVio_InventTransOriginEntity);
 						((OMTeam)oMTeam.GetConcreteTable()).trackFieldExternallySet(false);
 					}
 					if (_dirPartyTable.GetConcreteTable() is DirPerson)
 					{
-						DirPerson __c_p1_dirPerson = _dirPartyTable.GetConcreteTable() as DirPerson;
-						if ((object)__c_p1_dirPerson == null)
+						DirPerson dirPerson = _dirPartyTable.GetConcreteTable() as DirPerson;
+						if ((object)dirPerson == null)
 						{
-							__c_p1_dirPerson = new DirPerson();
-							__c_p1_dirPerson.SetNullCursor();
+							dirPerson = new DirPerson();
+							dirPerson.SetNullCursor();
 						}
-						DirPerson dirPerson = __c_p1_dirPerson;
 						mapToDataSourceExtensions(_dataSourceCtx, dirPerson, _elmeVio_InventTransOriginEntity);
 						((DirPerson)dirPerson.GetConcreteTable()).trackFieldExternallySet(false);
 					}
@@ -219,25 +212,25 @@ namespace Dynamics.AX.Application
 					// The data source id selects the target table: 1 is InventTransOrigin, 2
 					// InventTable, 3 InventDim, 4 DirPartyTable. Each branch returns at once, so
 					// only one mapping runs per call.
-					int _localVar4 = _dataSourceCtx.id();
-					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_localVar4, 1))
+					int _dataSourceId = _dataSourceCtx.id();
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_dataSourceId, 1))
 					{
 						// The entity record is always converted with _concreteTable false, so the
 						// mapping methods get the entity type itself.
 						this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, bufferAsTable<InventTransOrigin>(_dataSourceCtx.getBuffer(), false), bufferAsTable<ELMEVIO_InventTransOriginEntity>(_entityCtx.getEntityRecord(), false));
 						return;
 					}
-					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_localVar4, 2))
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_dataSourceId, 2))
 					{
 						this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, bufferAsTable<InventTable>(_dataSourceCtx.getBuffer(), false), bufferAsTable<ELMEVIO_InventTransOriginEntity>(_entityCtx.getEntityRecord(), false));
 						return;
 					}
-					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_localVar4, 3))
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_dataSourceId, 3))
 					{
 						this.mapToDataSource_DS3(_entityCtx, _dataSourceCtx, bufferAsTable<InventDim>(_dataSourceCtx.getBuffer(), false), bufferAsTable<ELMEVIO_InventTransOriginEntity>(_entityCtx.getEntityRecord(), false));
 						return;
 					}
-					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_localVar4, 4))
+					if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_dataSourceId, 4))
 					{
 						// Only the party data source asks for the concrete table. The subtype
 						// checks in mapToDataSource_DS4 rely on it, and passing false here would

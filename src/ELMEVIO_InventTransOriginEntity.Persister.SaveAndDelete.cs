@@ -136,24 +136,24 @@ namespace Dynamics.AX.Application
 					}
 					// All three checks run before throwing, so every failing key is reported in
 					// one pass.
-					bool _fail = false;
+					bool _validationFailed = false;
 					DataEntityDatabaseOperation _dbOperation = _entityCtx.getRuntimeContextByName("InventTransOrigin").getDatabaseOperation();
-					ELMEVIO_InventTransOriginEntity _revInventTransOriginEntity = toTableBuffer<ELMEVIO_InventTransOriginEntity>(_entityCtx.getEntityRecord(), false);
+					ELMEVIO_InventTransOriginEntity _entityRecord = toTableBuffer<ELMEVIO_InventTransOriginEntity>(_entityCtx.getEntityRecord(), false);
 					if (!validateDataSourceField(_dbOperation, "InventTransOrigin.ItemId", _inventTransOrigin, InventTransOrigin.__k_ItemId_ID, false, false, false, 1))
 					{
-						_fail = true;
+						_validationFailed = true;
 					}
 					if (!validateDataSourceField(_dbOperation, "InventTransOrigin.ItemInventDimId", _inventTransOrigin, InventTransOrigin.__k_ItemInventDimId_ID, false, false, false, 1))
 					{
-						_fail = true;
+						_validationFailed = true;
 					}
 					// The entity can turn off the Party check; ItemId and ItemInventDimId are
 					// always validated.
-					if (!_revInventTransOriginEntity.skipDataSourceValidateField(ELMEVIO_InventTransOriginEntity.__k_Party_ID) && !validateDataSourceField(_dbOperation, "InventTransOrigin.Party", _inventTransOrigin, InventTransOrigin.__k_Party_ID, false, true, false, 1))
+					if (!_entityRecord.skipDataSourceValidateField(ELMEVIO_InventTransOriginEntity.__k_Party_ID) && !validateDataSourceField(_dbOperation, "InventTransOrigin.Party", _inventTransOrigin, InventTransOrigin.__k_Party_ID, false, true, false, 1))
 					{
-						_fail = true;
+						_validationFailed = true;
 					}
-					if (_fail)
+					if (_validationFailed)
 					{
 						// Raised after all checks; the origin is never saved with a key that
 						// failed validation.
