@@ -18,14 +18,13 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("PdsVendorCheckItem");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("PdsVendorCheckItem");
         
                     // The boxed value is unboxed as int before the enum conversion, so this only
                     // works when the display value is a boxed int. A boxed long, short or string
                     // throws InvalidCastException. A null display value becomes a null enum rather
                     // than the enum's zero member.
-                    PdsVendorCheckItem? result = tmp != null ? (PdsVendorCheckItem?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (PdsVendorCheckItem?)(int)displayValue : null;
                 }
 
                 set
@@ -40,12 +39,11 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("Phantom");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("Phantom");
         
                     // Same int-then-enum unboxing as the other enum fields. A NoYes value that is
                     // not an int fails the cast.
-                    NoYes? result = tmp != null ? (NoYes?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (NoYes?)(int)displayValue : null;
                 }
 
                 set
@@ -86,10 +84,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("PmfProductType");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("PmfProductType");
         
-                    PmfProductType? result = tmp != null ? (PmfProductType?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (PmfProductType?)(int)displayValue : null;
                 }
 
                 set
@@ -134,10 +131,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("ProdFlushingPrincip");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("ProdFlushingPrincip");
         
-                    ProdFlushingPrincipItem? result = tmp != null ? (ProdFlushingPrincipItem?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (ProdFlushingPrincipItem?)(int)displayValue : null;
                 }
 
                 set
@@ -223,10 +219,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("PurchModel");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("PurchModel");
         
-                    NoYes? result = tmp != null ? (NoYes?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (NoYes?)(int)displayValue : null;
                 }
 
                 set
@@ -291,10 +286,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("SalesModel");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("SalesModel");
         
-                    SalesPriceModel? result = tmp != null ? (SalesPriceModel?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (SalesPriceModel?)(int)displayValue : null;
                 }
 
                 set
@@ -320,10 +314,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("SalesPriceModelBasic");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("SalesPriceModelBasic");
         
-                    SalesPriceModelBasic? result = tmp != null ? (SalesPriceModelBasic?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (SalesPriceModelBasic?)(int)displayValue : null;
                 }
 
                 set
@@ -392,10 +385,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("SkipIntraCompanySync_RU");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("SkipIntraCompanySync_RU");
         
-                    NoYes? result = tmp != null ? (NoYes?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (NoYes?)(int)displayValue : null;
                 }
 
                 set
@@ -518,10 +510,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("TaxationOrigin_BR");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("TaxationOrigin_BR");
         
-                    FITaxationOrigin_BR? result = tmp != null ? (FITaxationOrigin_BR?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (FITaxationOrigin_BR?)(int)displayValue : null;
                 }
 
                 set
@@ -586,10 +577,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = debuggedObject.GetDebuggerDisplay("UseAltItemId");
+                    object displayValue = debuggedObject.GetDebuggerDisplay("UseAltItemId");
         
-                    ItemNumAlternative? result = tmp != null ? (ItemNumAlternative?)(int)tmp : null;
-                    return result;
+                    return displayValue != null ? (ItemNumAlternative?)(int)displayValue : null;
                 }
 
                 set
