@@ -211,12 +211,12 @@ namespace Dynamics.AX.Application
 
         public override void __doInsert()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArg = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doInsert", 13);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doInsert", 90, "Bluepeak Solutions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doInsert", 90, "Bluepeak Solutions");
                 if (OnInserting != null || OnInserted != null)
                 {
                     xppPrePostArg = new XppPrePostArgs(this);
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doInsert", 13);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doInsert", 90, "Bluepeak Solutions");
                 }
@@ -248,12 +248,12 @@ namespace Dynamics.AX.Application
 
         public override void __doUpdate()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArg = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doUpdate", 26);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doUpdate", 90, "Bluepeak Solutions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doUpdate", 90, "Bluepeak Solutions");
                 if (OnUpdating != null || OnUpdated != null)
                 {
                     xppPrePostArg = new XppPrePostArgs(this);
@@ -276,7 +276,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doUpdate", 26);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doUpdate", 90, "Bluepeak Solutions");
                 }
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
 
         public override void __doDelete()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArg = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doDelete", 36);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doDelete", 90, "Bluepeak Solutions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doDelete", 90, "Bluepeak Solutions");
                 if (OnDeleting != null || OnDeleted != null)
                 {
                     xppPrePostArg = new XppPrePostArgs(this);
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::__doDelete", 36);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__doDelete", 90, "Bluepeak Solutions");
                 }
@@ -321,18 +321,18 @@ namespace Dynamics.AX.Application
 
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             string result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::getDataEntityWritableDataSourceIds", 41);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Bluepeak Solutions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Bluepeak Solutions");
                 result = "1";
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity::getDataEntityWritableDataSourceIds", 41);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.getDataEntityWritableDataSourceIds", 90, "Bluepeak Solutions");
                 }
@@ -390,11 +390,11 @@ namespace Dynamics.AX.Application
 
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::mapEntityToDataSources", 19);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Bluepeak Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Bluepeak Solutions");
                     this.validateFieldFailed = false;
                     base.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntrySubledgerJournalAccountEntry"));
                     this.mapEntityToDataSourcesExtensions(_entityCtx);
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::mapEntityToDataSources", 19);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Bluepeak Solutions");
                     }
@@ -415,17 +415,17 @@ namespace Dynamics.AX.Application
 
             protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
-                bool flag1;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::saveDataSources", 45);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Bluepeak Solutions");
-                    bool flag2 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Bluepeak Solutions");
+                    bool allSaved = true;
                     DataEntityDataSourceRuntimeContext dataEntityDataSourceRuntimeContext = null;
                     if (!base.preSaveDataSource(_entityCtx, "GeneralJournalAccountEntrySubledgerJournalAccountEntry"))
                     {
-                        flag1 = false;
+                        result = false;
                     }
                     else
                     {
@@ -433,65 +433,65 @@ namespace Dynamics.AX.Application
                         base.foreignKeyPropagationExtensions(_entityCtx, dataEntityDataSourceRuntimeContext);
                         if (!base.saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext))
                         {
-                            flag1 = false;
+                            result = false;
                         }
                         else
                         {
                             base.postSaveDataSource();
                             base.preSaveDataSource(_entityCtx, "");
-                            flag1 = flag2;
+                            result = allSaved;
                         }
                     }
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::saveDataSources", 45);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "Bluepeak Solutions");
                     }
                 }
-                return flag1;
+                return result;
             }
 
             protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
-                bool flag1;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::deleteDataSources", 69);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Bluepeak Solutions");
-                    bool flag2 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Bluepeak Solutions");
+                    bool allSaved = true;
                     DataEntityDataSourceRuntimeContext dataEntityDataSourceRuntimeContext = null;
                     if (!base.preSaveDataSource(_entityCtx, "GeneralJournalAccountEntrySubledgerJournalAccountEntry"))
                     {
-                        flag1 = false;
+                        result = false;
                     }
                     else
                     {
                         dataEntityDataSourceRuntimeContext = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntrySubledgerJournalAccountEntry");
                         if (!base.saveDataSource(_entityCtx, dataEntityDataSourceRuntimeContext))
                         {
-                            flag1 = false;
+                            result = false;
                         }
                         else
                         {
                             base.postSaveDataSource();
                             base.preSaveDataSource(_entityCtx, "");
-                            flag1 = flag2;
+                            result = allSaved;
                         }
                     }
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::deleteDataSources", 69);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "Bluepeak Solutions");
                     }
                 }
-                return flag1;
+                return result;
             }
 
             private void mapToDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] GeneralJournalAccountEntrySubledgerJournalAccountEntry _generalJournalAccountEntrySubledgerJournalAccountEntry, [In] ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity)
@@ -512,14 +512,14 @@ namespace Dynamics.AX.Application
 
             protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doMapEntityToDataSource", 89);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Bluepeak Solutions");
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Bluepeak Solutions");
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
                         this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, asDataSourceBuffer(_dataSourceCtx.getBuffer()), asEntityRecord(_entityCtx.getEntityRecord()));
                     }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doMapEntityToDataSource", 89);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Bluepeak Solutions");
                     }
@@ -558,14 +558,14 @@ namespace Dynamics.AX.Application
 
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doMapDataSourceToEntity", 111);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Bluepeak Solutions");
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Bluepeak Solutions");
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
                         this.mapFromDataSource_DS1(_dataSourceCtx, asDataSourceBuffer(_dataSourceCtx.getBuffer()), asEntityRecord(_entityCtx.getEntityRecord()));
                     }
@@ -577,7 +577,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doMapDataSourceToEntity", 111);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Bluepeak Solutions");
                     }
@@ -586,31 +586,31 @@ namespace Dynamics.AX.Application
 
             protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             Common result;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doFindDataSource", 125);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Bluepeak Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Bluepeak Solutions");
                     Common common = new Common();
                     common.SetNullCursor();
-                    Common common1 = common;
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    Common foundRecord = common;
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        common1 = this.LookForUniqueKeyMatch_DS1(asEntityRecord(_entityCtx.getEntityRecord()), asDataSourceBuffer(_dataSourceCtx.getBuffer()));
+                        foundRecord = this.LookForUniqueKeyMatch_DS1(asEntityRecord(_entityCtx.getEntityRecord()), asDataSourceBuffer(_dataSourceCtx.getBuffer()));
                     }
                     else
                     {
-                        common1 = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                        foundRecord = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
                     }
-                    result = common1;
+                    result = foundRecord;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::doFindDataSource", 125);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Bluepeak Solutions");
                     }
@@ -621,75 +621,75 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, [In] string disabledConfigKey = null, [In] bool _includeConfigurationEnabled = true)
             {
-                bool flag = false;
-                bool flag1;
+                bool publisherScopeEntered = false;
+                bool anyFieldSet;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 147);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Bluepeak Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Bluepeak Solutions");
                     if (_includeConfigurationEnabled)
                     {
                         disabledConfigKey = null;
                     }
-                    bool flag2 = false;
+                    bool extensionFieldSet = false;
                     if (_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.isFieldSet(ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_GeneralJournalAccountEntry_ID))
                     {
-                        flag1 = true;
+                        anyFieldSet = true;
                     }
                     else if (_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.isFieldSet(ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_SubledgerJournalAccountEntry_ID))
                     {
-                        flag1 = true;
+                        anyFieldSet = true;
                     }
                     else if (_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.isFieldSet(ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_GlJlAESubledgerJournalAccoEntryCreatedDateTime_ID))
                     {
-                        flag1 = true;
+                        anyFieldSet = true;
                     }
                     else if (_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.isFieldSet(ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_GlJlAESubledgerJournalAccoEntryModifiedDateTime_ID))
                     {
-                        flag1 = true;
+                        anyFieldSet = true;
                     }
                     else
                     {
-                        flag2 = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, "GeneralJournalAccountEntrySubledgerJournalAccountEntry", disabledConfigKey);
-                        flag1 = flag2;
+                        extensionFieldSet = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, "GeneralJournalAccountEntrySubledgerJournalAccountEntry", disabledConfigKey);
+                        anyFieldSet = extensionFieldSet;
                     }
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 147);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Bluepeak Solutions");
                     }
                 }
-                return flag1;
+                return anyFieldSet;
             }
 
             protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool result;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet", 161);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Bluepeak Solutions");
-                    bool flag1 = false;
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Bluepeak Solutions");
+                    bool anyFieldSet = false;
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        flag1 = this.isAnyMappedDataSourceFieldSet_DS1(asEntityRecord(_entityCtx.getEntityRecord()));
+                        anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(asEntityRecord(_entityCtx.getEntityRecord()));
                     }
                     else
                     {
-                        flag1 = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+                        anyFieldSet = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                     }
-                    result = flag1;
+                    result = anyFieldSet;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::isAnyMappedDataSourceFieldSet", 161);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Bluepeak Solutions");
                     }
@@ -699,49 +699,49 @@ namespace Dynamics.AX.Application
 
             private bool validateDataSource_DS1([In] DataEntityRuntimeContext _entityCtx, [In] ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] GeneralJournalAccountEntrySubledgerJournalAccountEntry _generalJournalAccountEntrySubledgerJournalAccountEntry)
             {
-                bool flag;
+                bool valid;
     
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateDataSource_DS1", 169);
-                    bool flag1 = true;
-                    flag1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_GeneralJournalAccountEntry_ID, "ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.GeneralJournalAccountEntry", _generalJournalAccountEntrySubledgerJournalAccountEntry, GeneralJournalAccountEntrySubledgerJournalAccountEntry.__k_GeneralJournalAccountEntry_ID, false, false, true, 1) ? false : flag1;
-                    flag1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_SubledgerJournalAccountEntry_ID, "ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.SubledgerJournalAccountEntry", _generalJournalAccountEntrySubledgerJournalAccountEntry, GeneralJournalAccountEntrySubledgerJournalAccountEntry.__k_SubledgerJournalAccountEntry_ID, false, false, true, 1) ? false : flag1;
-                    flag1 = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, _dataSourceCtx, _generalJournalAccountEntrySubledgerJournalAccountEntry) ? false : flag1;
-                    flag = flag1;
+                    bool fieldsValid = true;
+                    fieldsValid = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_GeneralJournalAccountEntry_ID, "ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.GeneralJournalAccountEntry", _generalJournalAccountEntrySubledgerJournalAccountEntry, GeneralJournalAccountEntrySubledgerJournalAccountEntry.__k_GeneralJournalAccountEntry_ID, false, false, true, 1) ? false : fieldsValid;
+                    fieldsValid = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", (object[])ContainerHelper.connull, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.__k_SubledgerJournalAccountEntry_ID, "ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity.SubledgerJournalAccountEntry", _generalJournalAccountEntrySubledgerJournalAccountEntry, GeneralJournalAccountEntrySubledgerJournalAccountEntry.__k_SubledgerJournalAccountEntry_ID, false, false, true, 1) ? false : fieldsValid;
+                    fieldsValid = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity, _dataSourceCtx, _generalJournalAccountEntrySubledgerJournalAccountEntry) ? false : fieldsValid;
+                    valid = fieldsValid;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateDataSource_DS1", 169);
                 }
-                return flag;
+                return valid;
             }
 
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool result;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateDataSource", 183);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Bluepeak Solutions");
-                    bool flag1 = true;
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Bluepeak Solutions");
+                    bool valid = true;
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        flag1 = this.validateDataSource_DS1(_entityCtx, asEntityRecord(_entityCtx.getEntityRecord()), _dataSourceCtx, asDataSourceBuffer(_dataSourceCtx.getBuffer()));
+                        valid = this.validateDataSource_DS1(_entityCtx, asEntityRecord(_entityCtx.getEntityRecord()), _dataSourceCtx, asDataSourceBuffer(_dataSourceCtx.getBuffer()));
                     }
                     else
                     {
-                        flag1 = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
+                        valid = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
                     }
-                    result = flag1;
+                    result = valid;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateDataSource", 183);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Bluepeak Solutions");
                     }
@@ -766,14 +766,14 @@ namespace Dynamics.AX.Application
 
             protected override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Common _matchingRecord)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
                                                                       
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::mapDataSourceToMatchingRecord", 202);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Bluepeak Solutions");
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Bluepeak Solutions");
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
                         this.mapToMatchingRecord_DS1(_dataSourceCtx, asDataSourceBuffer(_dataSourceCtx.getBuffer()), asDataSourceBuffer(_matchingRecord));
                     }
@@ -785,7 +785,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::mapDataSourceToMatchingRecord", 202);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Bluepeak Solutions");
                     }
@@ -794,17 +794,17 @@ namespace Dynamics.AX.Application
 
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateConfigurationKeys", 205);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Bluepeak Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Bluepeak Solutions");
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::validateConfigurationKeys", 205);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Bluepeak Solutions");
                     }
@@ -813,19 +813,19 @@ namespace Dynamics.AX.Application
 
             protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-            bool flag = false;
+            bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::initializeDataSources", 210);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Bluepeak Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Bluepeak Solutions");
                     base.initializeDataSource(_entityCtx, "GeneralJournalAccountEntrySubledgerJournalAccountEntry", this.m_GeneralJournalAccountEntrySubledgerJournalAccountEntry, base.getDataSourceId("GeneralJournalAccountEntrySubledgerJournalAccountEntry"), base.getDataSourceRuntimeId("GeneralJournalAccountEntrySubledgerJournalAccountEntry"), false, false, false, false, false);
                     this.initializeDataSourcesExtensions(_entityCtx);
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntrySubledgerJournalAccountEntryEntity+__Persister__::initializeDataSources", 210);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Bluepeak Solutions");
                     }
