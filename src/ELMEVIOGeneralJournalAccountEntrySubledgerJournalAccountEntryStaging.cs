@@ -356,9 +356,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var rv = debuggedObject.GetDebuggerDisplay("IsSelected");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> rb = rv == null ? (System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)rv);
-                    return rb;
+                    var displayValue = debuggedObject.GetDebuggerDisplay("IsSelected");
+                    return displayValue == null ? (System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -370,9 +369,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var rv = debuggedObject.GetDebuggerDisplay("TransferStatus");
-                    System.Nullable<DMFTransferStatus> rb = rv == null ? (System.Nullable<DMFTransferStatus>)null : new System.Nullable<DMFTransferStatus>((DMFTransferStatus)(int)rv);
-                    return rb;
+                    var displayValue = debuggedObject.GetDebuggerDisplay("TransferStatus");
+                    return displayValue == null ? (System.Nullable<DMFTransferStatus>)null : new System.Nullable<DMFTransferStatus>((DMFTransferStatus)(int)displayValue);
                 }
                 set
                 {
