@@ -143,8 +143,8 @@ namespace Dynamics.AX.Application
                 base(_tableId)
         {
         }
-        public ELMEVIOGeneralJournalAccountEntryStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _c) : 
-                base(_c)
+        public ELMEVIOGeneralJournalAccountEntryStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
         public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()
@@ -553,51 +553,51 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIOGeneralJournalAccountEntryStaging orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c;
-            ELMEVIOGeneralJournalAccountEntryStaging t;
-            c = base.orig();
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
+            ELMEVIOGeneralJournalAccountEntryStaging record;
+            baseRecord = base.orig();
+            if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                t = ((ELMEVIOGeneralJournalAccountEntryStaging)(c.GetMapTable()));
+                record = (ELMEVIOGeneralJournalAccountEntryStaging)baseRecord.GetMapTable();
             }
             else
             {
-                t = new ELMEVIOGeneralJournalAccountEntryStaging();
-                t.SetNullCursor();
+                record = new ELMEVIOGeneralJournalAccountEntryStaging();
+                record.SetNullCursor();
             }
-            return t;
+            return record;
         }
         public ELMEVIOGeneralJournalAccountEntryStaging data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c;
-            ELMEVIOGeneralJournalAccountEntryStaging t;
-            c = base.data();
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
+            ELMEVIOGeneralJournalAccountEntryStaging record;
+            baseRecord = base.data();
+            if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                t = ((ELMEVIOGeneralJournalAccountEntryStaging)(c.GetMapTable()));
+                record = (ELMEVIOGeneralJournalAccountEntryStaging)baseRecord.GetMapTable();
             }
             else
             {
-                t = new ELMEVIOGeneralJournalAccountEntryStaging();
-                t.SetNullCursor();
+                record = new ELMEVIOGeneralJournalAccountEntryStaging();
+                record.SetNullCursor();
             }
-            return t;
+            return record;
         }
-        public ELMEVIOGeneralJournalAccountEntryStaging data(Microsoft.Dynamics.Ax.Xpp.Common _cp)
+        public ELMEVIOGeneralJournalAccountEntryStaging data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c;
-            ELMEVIOGeneralJournalAccountEntryStaging t;
-            c = base.data(_cp);
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
+            ELMEVIOGeneralJournalAccountEntryStaging record;
+            baseRecord = base.data(_record);
+            if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                t = ((ELMEVIOGeneralJournalAccountEntryStaging)(c.GetMapTable()));
+                record = (ELMEVIOGeneralJournalAccountEntryStaging)baseRecord.GetMapTable();
             }
             else
             {
-                t = new ELMEVIOGeneralJournalAccountEntryStaging();
-                t.SetNullCursor();
+                record = new ELMEVIOGeneralJournalAccountEntryStaging();
+                record.SetNullCursor();
             }
-            return t;
+            return record;
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions

@@ -564,50 +564,50 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
     public ELMEVIO_GeneralJournalAccountEntryEntity orig()
     {
-        Microsoft.Dynamics.Ax.Xpp.Common r = base.orig();
-        ELMEVIO_GeneralJournalAccountEntryEntity t;
-        if (r.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.orig();
+        ELMEVIO_GeneralJournalAccountEntryEntity entity;
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            t = (ELMEVIO_GeneralJournalAccountEntryEntity)r.GetMapTable();
+            entity = (ELMEVIO_GeneralJournalAccountEntryEntity)baseRecord.GetMapTable();
         }
         else
         {
-            t = new ELMEVIO_GeneralJournalAccountEntryEntity();
-            t.SetNullCursor();
+            entity = new ELMEVIO_GeneralJournalAccountEntryEntity();
+            entity.SetNullCursor();
         }
-        return t;
+        return entity;
     }
 
     public ELMEVIO_GeneralJournalAccountEntryEntity data()
     {
-        Microsoft.Dynamics.Ax.Xpp.Common r = base.data();
-        ELMEVIO_GeneralJournalAccountEntryEntity t;
-        if (r.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data();
+        ELMEVIO_GeneralJournalAccountEntryEntity entity;
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            t = (ELMEVIO_GeneralJournalAccountEntryEntity)r.GetMapTable();
+            entity = (ELMEVIO_GeneralJournalAccountEntryEntity)baseRecord.GetMapTable();
         }
         else
         {
-            t = new ELMEVIO_GeneralJournalAccountEntryEntity();
-            t.SetNullCursor();
+            entity = new ELMEVIO_GeneralJournalAccountEntryEntity();
+            entity.SetNullCursor();
         }
-        return t;
+        return entity;
     }
 
-    public ELMEVIO_GeneralJournalAccountEntryEntity data(Microsoft.Dynamics.Ax.Xpp.Common _r)
+    public ELMEVIO_GeneralJournalAccountEntryEntity data(Microsoft.Dynamics.Ax.Xpp.Common _record)
     {
-        Microsoft.Dynamics.Ax.Xpp.Common r = base.data(_r);
-        ELMEVIO_GeneralJournalAccountEntryEntity t;
-        if (r.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data(_record);
+        ELMEVIO_GeneralJournalAccountEntryEntity entity;
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            t = (ELMEVIO_GeneralJournalAccountEntryEntity)r.GetMapTable();
+            entity = (ELMEVIO_GeneralJournalAccountEntryEntity)baseRecord.GetMapTable();
         }
         else
         {
-            t = new ELMEVIO_GeneralJournalAccountEntryEntity();
-            t.SetNullCursor();
+            entity = new ELMEVIO_GeneralJournalAccountEntryEntity();
+            entity.SetNullCursor();
         }
-        return t;
+        return entity;
     }
 
     public override void __doInsert()
@@ -839,14 +839,14 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Labs");
                 bool ret = true;
 
-                DataEntityDataSourceRuntimeContext dataSourceCtx1 = null;
+                DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
                 if (!preSaveDataSource(_entityCtx, "GeneralJournalAccountEntryEntity"))
                     return false;
 
-                dataSourceCtx1 = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
-                foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx1);
-                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx1))
+                dataSourceCtx = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
+                foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                     return false;
                 postSaveDataSource();
                 preSaveDataSource(_entityCtx, "");
@@ -872,13 +872,13 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Labs");
                 bool ret = true;
 
-                DataEntityDataSourceRuntimeContext dataSourceCtx1 = null;
+                DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
                 if (!preSaveDataSource(_entityCtx, "GeneralJournalAccountEntryEntity"))
                     return false;
 
-                dataSourceCtx1 = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
-                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx1))
+                dataSourceCtx = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
+                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
                     return false;
                 postSaveDataSource();
                 preSaveDataSource(_entityCtx, "");
