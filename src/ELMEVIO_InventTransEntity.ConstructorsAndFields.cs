@@ -93,13 +93,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_InventTransEntity(int _table_position=0) : 
-                base(_table_position)
+        public ELMEVIO_InventTransEntity(int _tableId=0) : 
+                base(_tableId)
         {
         }
 
-        public ELMEVIO_InventTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _c) : 
-                base(_c)
+        public ELMEVIO_InventTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
 

@@ -167,14 +167,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventTransEntity orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common r = base.orig();
-            if (r.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.orig();
+            if (baseRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 ELMEVIO_InventTransEntity nullRec = new ELMEVIO_InventTransEntity();
                 nullRec.SetNullCursor();
                 return nullRec;
             }
-            return (ELMEVIO_InventTransEntity)r.GetMapTable();
+            return (ELMEVIO_InventTransEntity)baseRecord.GetMapTable();
         }
 
         /// <summary>
@@ -183,14 +183,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventTransEntity data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common r = base.data();
-            if (r.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data();
+            if (baseRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 ELMEVIO_InventTransEntity nullRec = new ELMEVIO_InventTransEntity();
                 nullRec.SetNullCursor();
                 return nullRec;
             }
-            return (ELMEVIO_InventTransEntity)r.GetMapTable();
+            return (ELMEVIO_InventTransEntity)baseRecord.GetMapTable();
         }
 
         /// <summary>
@@ -199,14 +199,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventTransEntity data(Microsoft.Dynamics.Ax.Xpp.Common _rec)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common r = base.data(_rec);
-            if (r.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data(_rec);
+            if (baseRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 ELMEVIO_InventTransEntity nullRec = new ELMEVIO_InventTransEntity();
                 nullRec.SetNullCursor();
                 return nullRec;
             }
-            return (ELMEVIO_InventTransEntity)r.GetMapTable();
+            return (ELMEVIO_InventTransEntity)baseRecord.GetMapTable();
         }
 
 		public override void __doInsert()
