@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application {
 		public ELMEVIOInventSumStaging orig() {
 			Common common = base.orig();
 			ELMEVIOInventSumStaging result;
-			if (!((object)common).GetType().Equals(typeof(Common))) {
+			if (!common.GetType().Equals(typeof(Common))) {
 				result = (ELMEVIOInventSumStaging)common.GetMapTable();
 			} else {
 				result = new ELMEVIOInventSumStaging();
@@ -619,7 +619,7 @@ namespace Dynamics.AX.Application {
 		public ELMEVIOInventSumStaging data() {
 			Common common = base.data();
 			ELMEVIOInventSumStaging result;
-			if (!((object)common).GetType().Equals(typeof(Common))) {
+			if (!common.GetType().Equals(typeof(Common))) {
 				result = (ELMEVIOInventSumStaging)common.GetMapTable();
 			} else {
 				result = new ELMEVIOInventSumStaging();
@@ -631,7 +631,7 @@ namespace Dynamics.AX.Application {
 		public ELMEVIOInventSumStaging data(Common _r) {
 			Common common = base.data(_r);
 			ELMEVIOInventSumStaging result;
-			if (!((object)common).GetType().Equals(typeof(Common))) {
+			if (!common.GetType().Equals(typeof(Common))) {
 				result = (ELMEVIOInventSumStaging)common.GetMapTable();
 			} else {
 				result = new ELMEVIOInventSumStaging();

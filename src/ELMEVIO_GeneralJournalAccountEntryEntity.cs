@@ -814,7 +814,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Fabrikam Labs");
                 validateFieldFailed = false;
 
-                ((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity"));
+                this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity"));
                 this.mapEntityToDataSourcesExtensions(_entityCtx);
                 if (validateFieldFailed)
                     throw XppExceptions.Throw(18);
@@ -846,7 +846,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
 
                 dataSourceCtx = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
                 foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
-                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
+                if (!this.saveDataSource(_entityCtx, dataSourceCtx))
                     return false;
                 postSaveDataSource();
                 preSaveDataSource(_entityCtx, "");
@@ -878,7 +878,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
                     return false;
 
                 dataSourceCtx = _entityCtx.getRuntimeContextByName("GeneralJournalAccountEntryEntity");
-                if (!((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx))
+                if (!this.saveDataSource(_entityCtx, dataSourceCtx))
                     return false;
                 postSaveDataSource();
                 preSaveDataSource(_entityCtx, "");
@@ -2657,7 +2657,7 @@ public class ELMEVIO_GeneralJournalAccountEntryEntity : Microsoft.Dynamics.Ax.Xp
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_GeneralJournalAccountEntryEntity+__Persister__::initializeDataSources", 454U);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
-                ((DataEntityPersister)this).initializeDataSource(
+                this.initializeDataSource(
                     _entityCtx,
                     "GeneralJournalAccountEntryEntity",
                     m_GeneralJournalAccountEntryEntity,

@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.Common rec = base.orig();
             if ((rec.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)((Microsoft.Dynamics.Ax.Xpp.Common)rec).GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)rec.GetMapTable();
             }
             else
             {
@@ -717,7 +717,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.Common rec = base.data();
             if ((rec.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)((Microsoft.Dynamics.Ax.Xpp.Common)rec).GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)rec.GetMapTable();
             }
             else
             {
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
             Microsoft.Dynamics.Ax.Xpp.Common rec = base.data(_rec);
             if ((rec.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)((Microsoft.Dynamics.Ax.Xpp.Common)rec).GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIO_InventSumEntity)rec.GetMapTable();
             }
             else
             {

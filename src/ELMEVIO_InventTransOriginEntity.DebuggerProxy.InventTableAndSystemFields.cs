@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
                 get
                 {
                     // Nothing is converted here; the caller gets the raw display object.
-                    return (object)debuggedObject.GetDebuggerDisplay("Product");
+                    return debuggedObject.GetDebuggerDisplay("Product");
                 }
 
                 set
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (object)debuggedObject.GetDebuggerDisplay("ServiceCodeTable_IN");
+                    return debuggedObject.GetDebuggerDisplay("ServiceCodeTable_IN");
                 }
 
                 set
@@ -651,7 +651,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (object)debuggedObject.GetDebuggerDisplay("DefaultDimension");
+                    return debuggedObject.GetDebuggerDisplay("DefaultDimension");
                 }
 
                 set
@@ -668,7 +668,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    return (object)debuggedObject.GetDebuggerDisplay("InventTransOriginRecId");
+                    return debuggedObject.GetDebuggerDisplay("InventTransOriginRecId");
                 }
 
                 set

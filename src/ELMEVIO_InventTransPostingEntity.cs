@@ -562,9 +562,9 @@ namespace Dynamics.AX.Application
                         // all three data sources and the extensions are mapped. This lets every
                         // field error from one pass be reported together.
                         validateFieldFailed = false;
-                        ((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTransPosting"));
-                        ((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTransOrigin"));
-                        ((DataEntityPersister)this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTable"));
+                        this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTransPosting"));
+                        this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTransOrigin"));
+                        this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("InventTable"));
                         // Extension mappings run before the failure check, so errors they raise
                         // through the flag are included in the same throw.
                         this.mapEntityToDataSourcesExtensions(_entityCtx);
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
                                 runtimeContext.setDataSaved(true);
                             }
                             runtimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                            ((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext);
+                            this.saveDataSource(_entityCtx, runtimeContext);
                             this.postSaveDataSource();
                         }
                         else
@@ -686,7 +686,7 @@ namespace Dynamics.AX.Application
                             runtimeContext = _entityCtx.getRuntimeContextByName("InventTable");
                             this.foreignKeyPropagationExtensions(_entityCtx, runtimeContext);
                             this.detectConflictForDataSource(_entityCtx, runtimeContext);
-                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                            if (!this.saveDataSource(_entityCtx, runtimeContext))
                                 return false;
                             this.postSaveDataSource();
                         }
@@ -699,7 +699,7 @@ namespace Dynamics.AX.Application
                             runtimeContext = _entityCtx.getRuntimeContextByName("InventTransPosting");
                             this.foreignKeyPropagationExtensions(_entityCtx, runtimeContext);
                             this.foreignKeyPropagation_DS1(_entityCtx, castRecord<InventTransPosting>(runtimeContext.getBuffer()));
-                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                            if (!this.saveDataSource(_entityCtx, runtimeContext))
                                 return false;
                             this.postSaveDataSource();
                         }
@@ -730,7 +730,7 @@ namespace Dynamics.AX.Application
                         if (this.preSaveDataSource(_entityCtx, "InventTransPosting"))
                         {
                             runtimeContext = _entityCtx.getRuntimeContextByName("InventTransPosting");
-                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                            if (!this.saveDataSource(_entityCtx, runtimeContext))
                                 return false;
                             this.postSaveDataSource();
                         }
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                             // deleting an entity never deletes the related origin row.
                             runtimeContext.setDataSaved(true);
                             runtimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                            if (!this.saveDataSource(_entityCtx, runtimeContext))
                                 return false;
                             this.postSaveDataSource();
                         }
@@ -756,7 +756,7 @@ namespace Dynamics.AX.Application
                             // stays in place when a posting is deleted.
                             runtimeContext.setDataSaved(true);
                             runtimeContext.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                            if (!((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext))
+                            if (!this.saveDataSource(_entityCtx, runtimeContext))
                                 return false;
                             this.postSaveDataSource();
                         }
@@ -979,9 +979,9 @@ namespace Dynamics.AX.Application
                 {
                     using (new PublisherScope("class:__Persister__.initializeDataSources"))
                     {
-                        ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventTransPosting", m_InventTransPosting, this.getDataSourceId("InventTransPosting"), this.getDataSourceRuntimeId("InventTransPosting"), false, false, false, false, false);
-                        ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventTransOrigin", m_InventTransOrigin, this.getDataSourceId("InventTransOrigin"), this.getDataSourceRuntimeId("InventTransOrigin"), false, true, true, false, false);
-                        ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventTable", m_InventTable, this.getDataSourceId("InventTable"), this.getDataSourceRuntimeId("InventTable"), false, false, true, false, false);
+                        this.initializeDataSource(_entityCtx, "InventTransPosting", m_InventTransPosting, this.getDataSourceId("InventTransPosting"), this.getDataSourceRuntimeId("InventTransPosting"), false, false, false, false, false);
+                        this.initializeDataSource(_entityCtx, "InventTransOrigin", m_InventTransOrigin, this.getDataSourceId("InventTransOrigin"), this.getDataSourceRuntimeId("InventTransOrigin"), false, true, true, false, false);
+                        this.initializeDataSource(_entityCtx, "InventTable", m_InventTable, this.getDataSourceId("InventTable"), this.getDataSourceRuntimeId("InventTable"), false, false, true, false, false);
                         // Extension data sources are registered after the three standard ones.
                         this.initializeDataSourcesExtensions(_entityCtx);
                     }
