@@ -89,23 +89,22 @@ namespace Dynamics.AX.Application
                     // Unboxing needs the exact boxed type: a boxed long, short or enum here would
                     // throw InvalidCastException rather than convert. Every enum getter below
                     // relies on the same rule.
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ABCContributionMargin");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ABCContributionMargin");
                     Dynamics.AX.Application.ABC? tmpretval;
                     // A null from the record is kept as null, so an unset option field shows as
                     // empty rather than as the enum's zero member. Casting null straight to int
                     // would throw.
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // Any int is accepted, even one with no named member in ABC. For example,
                         // 7 would show as the plain number 7.
-                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)displayValue)));
                     }
                     else
                     {
                         // default of a nullable enum is null, not the enum's first member. This
                         // branch only spells out the null result.
-                        Dynamics.AX.Application.ABC? tmp = default(Dynamics.AX.Application.ABC?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.ABC?);
                     }
                     return tmpretval;
                 }
@@ -120,16 +119,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ABCRevenue");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ABCRevenue");
                     Dynamics.AX.Application.ABC? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.ABC? tmp = default(Dynamics.AX.Application.ABC?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.ABC?);
                     }
                     return tmpretval;
                 }
@@ -142,16 +140,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ABCTieUp");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ABCTieUp");
                     Dynamics.AX.Application.ABC? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.ABC? tmp = default(Dynamics.AX.Application.ABC?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.ABC?);
                     }
                     return tmpretval;
                 }
@@ -164,16 +161,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ABCValue");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ABCValue");
                     Dynamics.AX.Application.ABC? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.ABC?(((Dynamics.AX.Application.ABC)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.ABC? tmp = default(Dynamics.AX.Application.ABC?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.ABC?);
                     }
                     return tmpretval;
                 }
@@ -312,18 +308,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("AutoReportFinished");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("AutoReportFinished");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // NoYes fields follow the same unbox-then-cast rule. Null means the field
                         // has no value, which is different from No.
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -336,18 +331,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("BatchMergeDateCalculationMethod");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("BatchMergeDateCalculationMethod");
                     Dynamics.AX.Application.InventBatchMergeDateCalculationMethod? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // Same int unboxing rule. A value outside the enum's members is shown as
                         // its number.
-                        tmpretval = new Dynamics.AX.Application.InventBatchMergeDateCalculationMethod?(((Dynamics.AX.Application.InventBatchMergeDateCalculationMethod)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.InventBatchMergeDateCalculationMethod?(((Dynamics.AX.Application.InventBatchMergeDateCalculationMethod)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.InventBatchMergeDateCalculationMethod? tmp = default(Dynamics.AX.Application.InventBatchMergeDateCalculationMethod?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.InventBatchMergeDateCalculationMethod?);
                     }
                     return tmpretval;
                 }
@@ -395,16 +389,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("BOMManualReceipt");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("BOMManualReceipt");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -450,16 +443,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("CostModel");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("CostModel");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -524,16 +516,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("DSA_IN");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("DSA_IN");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -557,17 +548,16 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ExciseRecordType_IN");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ExciseRecordType_IN");
                     Dynamics.AX.Application.ExciseRecordType_IN? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // Same null-to-null and int unboxing rule as the other option fields.
-                        tmpretval = new Dynamics.AX.Application.ExciseRecordType_IN?(((Dynamics.AX.Application.ExciseRecordType_IN)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.ExciseRecordType_IN?(((Dynamics.AX.Application.ExciseRecordType_IN)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.ExciseRecordType_IN? tmp = default(Dynamics.AX.Application.ExciseRecordType_IN?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.ExciseRecordType_IN?);
                     }
                     return tmpretval;
                 }
@@ -604,16 +594,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("FiscalLIFOAvoidCalc");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("FiscalLIFOAvoidCalc");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -637,16 +626,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("FiscalLIFONormalValueCalc");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("FiscalLIFONormalValueCalc");
                     Dynamics.AX.Application.InventFiscalLIFONormalValueCalc? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Dynamics.AX.Application.InventFiscalLIFONormalValueCalc?(((Dynamics.AX.Application.InventFiscalLIFONormalValueCalc)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.InventFiscalLIFONormalValueCalc?(((Dynamics.AX.Application.InventFiscalLIFONormalValueCalc)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.InventFiscalLIFONormalValueCalc? tmp = default(Dynamics.AX.Application.InventFiscalLIFONormalValueCalc?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.InventFiscalLIFONormalValueCalc?);
                     }
                     return tmpretval;
                 }
@@ -659,16 +647,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ForecastDMPInclude");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ForecastDMPInclude");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -729,16 +716,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ICMSOnService_BR");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ICMSOnService_BR");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -774,16 +760,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("IntrastatExclude");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IntrastatExclude");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -841,16 +826,15 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("ItemDimCostPrice");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("ItemDimCostPrice");
                     Microsoft.Dynamics.Ax.Xpp.NoYes? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
-                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)retval)));
+                        tmpretval = new Microsoft.Dynamics.Ax.Xpp.NoYes?(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)displayValue)));
                     }
                     else
                     {
-                        Microsoft.Dynamics.Ax.Xpp.NoYes? tmp = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
-                        tmpretval = tmp;
+                        tmpretval = default(Microsoft.Dynamics.Ax.Xpp.NoYes?);
                     }
                     return tmpretval;
                 }
@@ -896,18 +880,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("MatchingPolicy");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("MatchingPolicy");
                     Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // Same pattern. The enum's own members decide how an unset policy shows;
                         // null here means only that the debugger returned no value.
-                        tmpretval = new Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption?(((Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption?(((Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption? tmp = default(Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.PurchMatchingPolicyWithNotSetOption?);
                     }
                     return tmpretval;
                 }
@@ -1127,17 +1110,16 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object retval = this.debuggedObject.GetDebuggerDisplay("PDSPotencyAttribRecording");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PDSPotencyAttribRecording");
                     Dynamics.AX.Application.PDSPotencyAttribRecordingEnum? tmpretval;
-                    if (retval != null)
+                    if (displayValue != null)
                     {
                         // Same int-unbox-then-cast pattern as the other option fields.
-                        tmpretval = new Dynamics.AX.Application.PDSPotencyAttribRecordingEnum?(((Dynamics.AX.Application.PDSPotencyAttribRecordingEnum)((int)retval)));
+                        tmpretval = new Dynamics.AX.Application.PDSPotencyAttribRecordingEnum?(((Dynamics.AX.Application.PDSPotencyAttribRecordingEnum)((int)displayValue)));
                     }
                     else
                     {
-                        Dynamics.AX.Application.PDSPotencyAttribRecordingEnum? tmp = default(Dynamics.AX.Application.PDSPotencyAttribRecordingEnum?);
-                        tmpretval = tmp;
+                        tmpretval = default(Dynamics.AX.Application.PDSPotencyAttribRecordingEnum?);
                     }
                     return tmpretval;
                 }
