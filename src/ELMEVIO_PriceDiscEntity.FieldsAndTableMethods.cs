@@ -234,20 +234,20 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.orig();
-            ELMEVIO_PriceDiscEntity rt;
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.orig();
+            ELMEVIO_PriceDiscEntity result;
             // The exact type check matters: only a buffer bound to a concrete table carries a map
             // table that can be cast to this entity. A plain Common has none.
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -255,18 +255,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.data();
-            ELMEVIO_PriceDiscEntity rt;
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data();
+            ELMEVIO_PriceDiscEntity result;
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -275,18 +275,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity data(Microsoft.Dynamics.Ax.Xpp.Common _cursor)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.data(_cursor);
-            ELMEVIO_PriceDiscEntity rt;
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data(_cursor);
+            ELMEVIO_PriceDiscEntity result;
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -407,12 +407,12 @@ namespace Dynamics.AX.Application
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceName, "InventDim"))
                 {
-                    DataEntityDatabaseOperation op_1 = _entityCtx.getDatabaseOperation();
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Insert)
-                        || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Update))
+                    DataEntityDatabaseOperation op = _entityCtx.getDatabaseOperation();
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op)), DataEntityDatabaseOperation.Insert)
+                        || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op)), DataEntityDatabaseOperation.Update))
                     {
-                        InventDim inventDim_1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDim();
-                        _dataSourceCtx.setBuffer(((Microsoft.Dynamics.Ax.Xpp.Common)(inventDim_1)));
+                        InventDim inventDim = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDim();
+                        _dataSourceCtx.setBuffer(((Microsoft.Dynamics.Ax.Xpp.Common)(inventDim)));
                     }
                 }
                 // The post handler sees the contexts as they are after the mapping, including any
@@ -653,9 +653,7 @@ namespace Dynamics.AX.Application
                         _dataSourceCtx = ((DataEntityDataSourceRuntimeContext)(e.getArg("_dataSourceCtx")));
                     }
                 }
-                System.Boolean retVal_1 = default(System.Boolean);
-                retVal_1 = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
-                ret = retVal_1;
+                ret = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
                 if ((prePostHandler8 != null))
                 {
                     e.setArg("_entityCtx", _entityCtx);

@@ -177,7 +177,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool flag = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::doMapEntityToDataSource", 364);
@@ -185,22 +185,22 @@ namespace Dynamics.AX.Application
 					// flag records whether the scope was actually entered, so the finally block
 					// leaves it only in that case and always leaves it, even when a mapping
 					// throws.
-					flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
-					int ds = _dataSourceCtx.id();
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
+					int dataSourceId = _dataSourceCtx.id();
 					// Data source ids 1, 2 and 3 select the price and discount, item and inventory
 					// dimension mappings. Each id must stay in step with the typed buffer that
 					// asTable casts to.
-					if (EqualHelper.Equal(ds, 1))
+					if (EqualHelper.Equal(dataSourceId, 1))
 					{
 						// The entity record goes through asTable as well, so a null entity record
 						// becomes an empty entity buffer instead of failing on field reads.
 						this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, __Persister__.asTable<PriceDiscTable>(_dataSourceCtx.getBuffer()), __Persister__.asTable<ELMEVIO_PriceDiscEntity>(_entityCtx.getEntityRecord()));
 					}
-					else if (EqualHelper.Equal(ds, 2))
+					else if (EqualHelper.Equal(dataSourceId, 2))
 					{
 						this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, __Persister__.asTable<InventTable>(_dataSourceCtx.getBuffer()), __Persister__.asTable<ELMEVIO_PriceDiscEntity>(_entityCtx.getEntityRecord()));
 					}
-					else if (EqualHelper.Equal(ds, 3))
+					else if (EqualHelper.Equal(dataSourceId, 3))
 					{
 						this.mapToDataSource_DS3(_entityCtx, _dataSourceCtx, __Persister__.asTable<InventDim>(_dataSourceCtx.getBuffer()), __Persister__.asTable<ELMEVIO_PriceDiscEntity>(_entityCtx.getEntityRecord()));
 					}
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::doMapEntityToDataSource", 364);
 					// Leaving the scope unconditionally would unbalance the scope when the enter
 					// call returned false.
-					if (flag)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Solutions");
 					}

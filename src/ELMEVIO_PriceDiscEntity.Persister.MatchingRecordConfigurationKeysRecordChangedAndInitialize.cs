@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.In()] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In()] Common _matchingRecord)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
@@ -64,12 +64,10 @@ namespace Dynamics.AX.Application
                             "ngRecord", 868);
                     // The scope is left in the finally block only when entering reported success,
                     // so a failed enter is never paired with a leave.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Vendor Inc");
-                    int num = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(num, 1))
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Vendor Inc");
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        __Persister__ __Persister__1 = this;
-                        DataEntityDataSourceRuntimeContext _dataSourceCtx1 = _dataSourceCtx;
                         // A null buffer is swapped for an empty Common with a null cursor. This
                         // makes the type test below take the else branch and create an empty
                         // PriceDiscTable instead of dereferencing null.
@@ -79,101 +77,94 @@ namespace Dynamics.AX.Application
                             buffer = new global::Microsoft.Dynamics.Ax.Xpp.Common();
                             buffer.SetNullCursor();
                         }
-                        PriceDiscTable PriceDiscTable;
+                        PriceDiscTable priceDiscTable;
                         if ((buffer.GetType() != typeof(Common)))
                         {
-                            PriceDiscTable = ((PriceDiscTable)(buffer.GetMapTable()));
+                            priceDiscTable = ((PriceDiscTable)(buffer.GetMapTable()));
                         }
                         else
                         {
-                            PriceDiscTable = new PriceDiscTable();
-                            PriceDiscTable.SetNullCursor();
+                            priceDiscTable = new PriceDiscTable();
+                            priceDiscTable.SetNullCursor();
                         }
-                        global::Microsoft.Dynamics.Ax.Xpp.Common _tbl = _matchingRecord;
-                        PriceDiscTable _tbl1;
+                        PriceDiscTable matchingRecord;
                         // The matching record gets the same treatment. When the caller passes a
                         // bare Common, mapping goes into a fresh empty buffer, and that buffer is
                         // not visible to the caller.
                         if ((_matchingRecord.GetType() != typeof(Common)))
                         {
-                            _tbl1 = ((PriceDiscTable)(_tbl.GetMapTable()));
+                            matchingRecord = ((PriceDiscTable)(_matchingRecord.GetMapTable()));
                         }
                         else
                         {
-                            _tbl1 = new PriceDiscTable();
-                            _tbl1.SetNullCursor();
+                            matchingRecord = new PriceDiscTable();
+                            matchingRecord.SetNullCursor();
                         }
-                        __Persister__1.mapToMatchingRecord_DS1(_dataSourceCtx1, PriceDiscTable, _tbl1);
+                        this.mapToMatchingRecord_DS1(_dataSourceCtx, priceDiscTable, matchingRecord);
                     }
                     else
                     {
-                        if (EqualHelper.Equal(num, 2))
+                        if (EqualHelper.Equal(dataSourceId, 2))
                         {
-                            __Persister__ __Persister__2 = this;
-                            DataEntityDataSourceRuntimeContext _dataSourceCtx2 = _dataSourceCtx;
-                            global::Microsoft.Dynamics.Ax.Xpp.Common buffer1 = _dataSourceCtx.getBuffer();
-                            if (((object)(buffer1) == null))
+                            global::Microsoft.Dynamics.Ax.Xpp.Common buffer = _dataSourceCtx.getBuffer();
+                            if (((object)(buffer) == null))
                             {
-                                buffer1 = new global::Microsoft.Dynamics.Ax.Xpp.Common();
-                                buffer1.SetNullCursor();
+                                buffer = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                                buffer.SetNullCursor();
                             }
-                            InventTable InventTable;
-                            if ((buffer1.GetType() != typeof(Common)))
+                            InventTable inventTable;
+                            if ((buffer.GetType() != typeof(Common)))
                             {
-                                InventTable = ((InventTable)(buffer1.GetMapTable()));
+                                inventTable = ((InventTable)(buffer.GetMapTable()));
                             }
                             else
                             {
-                                InventTable = new InventTable();
-                                InventTable.SetNullCursor();
+                                inventTable = new InventTable();
+                                inventTable.SetNullCursor();
                             }
-                            global::Microsoft.Dynamics.Ax.Xpp.Common _tbl2 = _matchingRecord;
-                            InventTable _tbl3;
+                            InventTable matchingRecord;
                             if ((_matchingRecord.GetType() != typeof(Common)))
                             {
-                                _tbl3 = ((InventTable)(_tbl2.GetMapTable()));
+                                matchingRecord = ((InventTable)(_matchingRecord.GetMapTable()));
                             }
                             else
                             {
-                                _tbl3 = new InventTable();
-                                _tbl3.SetNullCursor();
+                                matchingRecord = new InventTable();
+                                matchingRecord.SetNullCursor();
                             }
-                            __Persister__2.mapToMatchingRecord_DS2(_dataSourceCtx2, InventTable, _tbl3);
+                            this.mapToMatchingRecord_DS2(_dataSourceCtx, inventTable, matchingRecord);
                         }
                         else
                         {
-                            if (EqualHelper.Equal(num, 3))
+                            if (EqualHelper.Equal(dataSourceId, 3))
                             {
-                                __Persister__ __Persister__3 = this;
-                                DataEntityDataSourceRuntimeContext _dataSourceCtx3 = _dataSourceCtx;
-                                global::Microsoft.Dynamics.Ax.Xpp.Common buffer2 = _dataSourceCtx.getBuffer();
-                                if (((object)(buffer2) == null))
+                                global::Microsoft.Dynamics.Ax.Xpp.Common buffer = _dataSourceCtx.getBuffer();
+                                if (((object)(buffer) == null))
                                 {
-                                    buffer2 = new global::Microsoft.Dynamics.Ax.Xpp.Common();
-                                    buffer2.SetNullCursor();
+                                    buffer = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                                    buffer.SetNullCursor();
                                 }
-                                InventDim InventDim;
-                                if ((buffer2.GetType() != typeof(Common)))
+                                InventDim inventDim;
+                                if ((buffer.GetType() != typeof(Common)))
                                 {
-                                    InventDim = ((InventDim)(buffer2.GetMapTable()));
+                                    inventDim = ((InventDim)(buffer.GetMapTable()));
                                 }
                                 else
                                 {
-                                    InventDim = new InventDim();
-                                    InventDim.SetNullCursor();
+                                    inventDim = new InventDim();
+                                    inventDim.SetNullCursor();
                                 }
-                                global::Microsoft.Dynamics.Ax.Xpp.Common _tbl4 = _matchingRecord;
-                                InventDim _tbl5;
+                                InventDim matchingRecord;
                                 if ((_matchingRecord.GetType() != typeof(Common)))
                                 {
-                                    _tbl5 = ((InventDim)(_tbl4.GetMapTable()));
+                                    matchingRecord = ((InventDim)(_matchingRecord.GetMapTable()));
                                 }
                                 else
                                 {
-                                    _tbl5 = new InventDim();
-                                    _tbl5.SetNullCursor();
+                                    matchingRecord = new InventDim();
+                                    matchingRecord.SetNullCursor();
                                 }
-                                __Persister__3.mapToMatchingRecord_DS3(_dataSourceCtx3, InventDim, _tbl5);
+                                this.mapToMatchingRecord_DS3(_dataSourceCtx, inventDim, matchingRecord);
                             }
                             else
                             {
@@ -187,7 +178,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::mapDataSourceToMatchi" +
                             "ngRecord", 868);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Sample Vendor Inc");
                     }
@@ -201,13 +192,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys([System.Runtime.InteropServices.In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateConfigurati" +
                             "onKeys", 890);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Vendor Inc");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Vendor Inc");
                     // LogisticsBasic and PriceDisc are checked unconditionally, so either key
                     // being off rejects every operation on the entity. LogisticsBasic is checked
                     // first, so when both are off only its message is raised.
@@ -228,31 +219,30 @@ namespace Dynamics.AX.Application
                     // Records that leave every dimension field empty still pass.
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
                     {
-                        __Persister__ __Persister__1 = this;
-                        global::Microsoft.Dynamics.Ax.Xpp.Common _tbl = _entityCtx.getEntityRecord();
+                        global::Microsoft.Dynamics.Ax.Xpp.Common entityRecord = _entityCtx.getEntityRecord();
                         // A missing entity record is replaced by an empty Common with a null
                         // cursor. Its type is exactly Common, so the branch below builds an empty
                         // ELMEVIO_PriceDiscEntity instead of casting, and the field check runs
                         // against a blank record rather than failing on null.
-                        if (((object)(_tbl) == null))
+                        if (((object)(entityRecord) == null))
                         {
-                            _tbl = new global::Microsoft.Dynamics.Ax.Xpp.Common();
-                            _tbl.SetNullCursor();
+                            entityRecord = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                            entityRecord.SetNullCursor();
                         }
-                        ELMEVIO_PriceDiscEntity ELMEVIO_PriceDiscEntity;
-                        if ((_tbl.GetType() != typeof(Common)))
+                        ELMEVIO_PriceDiscEntity entity;
+                        if ((entityRecord.GetType() != typeof(Common)))
                         {
-                            ELMEVIO_PriceDiscEntity = ((ELMEVIO_PriceDiscEntity)(_tbl.GetMapTable()));
+                            entity = ((ELMEVIO_PriceDiscEntity)(entityRecord.GetMapTable()));
                         }
                         else
                         {
-                            ELMEVIO_PriceDiscEntity = new ELMEVIO_PriceDiscEntity();
-                            ELMEVIO_PriceDiscEntity.SetNullCursor();
+                            entity = new ELMEVIO_PriceDiscEntity();
+                            entity.SetNullCursor();
                         }
                         // The error text names InventDim as the data source and LedgerBasic as the
                         // key, so both strings must change if this mapping moves to another
                         // source.
-                        if (__Persister__1.isAnyMappedDataSourceFieldSet_DS3(ELMEVIO_PriceDiscEntity, "LedgerBasic"))
+                        if (this.isAnyMappedDataSourceFieldSet_DS3(entity, "LedgerBasic"))
                         {
                             throw XppExceptions.Throw(((int)(Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyD" +
                                             "isabled"), new object[2] {
@@ -266,7 +256,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateConfigurati" +
                             "onKeys", 890);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Sample Vendor Inc");
                     }
@@ -280,78 +270,71 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool hasDataSourceRecordChanged([System.Runtime.InteropServices.In()] int _dataSourceId, [System.Runtime.InteropServices.In()] Common _originalRecord, [System.Runtime.InteropServices.In()] Common _updatedRecord)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::hasDataSourceRecordC" +
                             "hanged", 907);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Vendor Inc");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Vendor Inc");
                     // The result starts as true, so every data source id other than 2 and 3 is
                     // always reported as changed. That includes PriceDiscTable, which has no
                     // comparison of its own.
                     bool _localMethodResult = true;
-                    int num = _dataSourceId;
                     // Each branch converts both records to the typed table before comparing. A
                     // plain Common is replaced by an empty typed buffer with a null cursor, so
                     // comparing against an empty record reports a change whenever the other side
                     // holds any value in a compared field.
-                    if (EqualHelper.Equal(num, 2))
+                    if (EqualHelper.Equal(_dataSourceId, 2))
                     {
-                        __Persister__ __Persister__1 = this;
-                        global::Microsoft.Dynamics.Ax.Xpp.Common _tbl = _originalRecord;
-                        InventTable InventTable;
+                        InventTable originalRecord;
                         if ((_originalRecord.GetType() != typeof(Common)))
                         {
-                            InventTable = ((InventTable)(_tbl.GetMapTable()));
+                            originalRecord = ((InventTable)(_originalRecord.GetMapTable()));
                         }
                         else
                         {
-                            InventTable = new InventTable();
-                            InventTable.SetNullCursor();
+                            originalRecord = new InventTable();
+                            originalRecord.SetNullCursor();
                         }
-                        global::Microsoft.Dynamics.Ax.Xpp.Common _tbl1 = _updatedRecord;
-                        InventTable _tbl2;
+                        InventTable updatedRecord;
                         if ((_updatedRecord.GetType() != typeof(Common)))
                         {
-                            _tbl2 = ((InventTable)(_tbl1.GetMapTable()));
+                            updatedRecord = ((InventTable)(_updatedRecord.GetMapTable()));
                         }
                         else
                         {
-                            _tbl2 = new InventTable();
-                            _tbl2.SetNullCursor();
+                            updatedRecord = new InventTable();
+                            updatedRecord.SetNullCursor();
                         }
-                        _localMethodResult = __Persister__1.hasDataSourceRecordChanged_DS2(InventTable, _tbl2);
+                        _localMethodResult = this.hasDataSourceRecordChanged_DS2(originalRecord, updatedRecord);
                     }
                     else
                     {
-                        if (EqualHelper.Equal(num, 3))
+                        if (EqualHelper.Equal(_dataSourceId, 3))
                         {
-                            __Persister__ __Persister__2 = this;
-                            global::Microsoft.Dynamics.Ax.Xpp.Common _tbl3 = _originalRecord;
-                            InventDim InventDim;
+                            InventDim originalRecord;
                             if ((_originalRecord.GetType() != typeof(Common)))
                             {
-                                InventDim = ((InventDim)(_tbl3.GetMapTable()));
+                                originalRecord = ((InventDim)(_originalRecord.GetMapTable()));
                             }
                             else
                             {
-                                InventDim = new InventDim();
-                                InventDim.SetNullCursor();
+                                originalRecord = new InventDim();
+                                originalRecord.SetNullCursor();
                             }
-                            global::Microsoft.Dynamics.Ax.Xpp.Common _tbl4 = _updatedRecord;
-                            InventDim _tbl5;
+                            InventDim updatedRecord;
                             if ((_updatedRecord.GetType() != typeof(Common)))
                             {
-                                _tbl5 = ((InventDim)(_tbl4.GetMapTable()));
+                                updatedRecord = ((InventDim)(_updatedRecord.GetMapTable()));
                             }
                             else
                             {
-                                _tbl5 = new InventDim();
-                                _tbl5.SetNullCursor();
+                                updatedRecord = new InventDim();
+                                updatedRecord.SetNullCursor();
                             }
-                            _localMethodResult = __Persister__2.hasDataSourceRecordChanged_DS3(InventDim, _tbl5);
+                            _localMethodResult = this.hasDataSourceRecordChanged_DS3(originalRecord, updatedRecord);
                         }
                     }
                     // The returned value is computed before the finally block runs, so the exit
@@ -363,7 +346,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::hasDataSourceRecordC" +
                             "hanged", 907);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Sample Vendor Inc");
                     }
@@ -378,13 +361,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources([System.Runtime.InteropServices.In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::initializeDataSource" +
                             "s", 914);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Vendor Inc");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Vendor Inc");
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "PriceDiscTable", this.m_PriceDiscTable, this.getDataSourceId("PriceDiscTable"), this.getDataSourceRuntimeId("PriceDiscTable"), false, false, false, false, false);
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventTable", this.m_InventTable, this.getDataSourceId("InventTable"), this.getDataSourceRuntimeId("InventTable"), true, false, true, false, false);
                     ((DataEntityPersister)this).initializeDataSource(_entityCtx, "InventDim", this.m_InventDim, this.getDataSourceId("InventDim"), this.getDataSourceRuntimeId("InventDim"), true, false, true, false, false);
@@ -397,7 +380,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_P" +
                             "riceDiscEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::initializeDataSource" +
                             "s", 914);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Sample Vendor Inc");
                     }

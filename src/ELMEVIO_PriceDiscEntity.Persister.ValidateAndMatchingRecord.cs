@@ -14,41 +14,41 @@ namespace Dynamics.AX.Application
             /// </summary>
             private bool validateDataSource_DS3([In] DataEntityRuntimeContext _entityCtx, [In] ELMEVIO_PriceDiscEntity _elmeVio_PriceDiscEntity, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] InventDim _inventDim)
             {
-                bool flag;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateDataSource_DS3", 0x2ff);
                     // Starts true, so the method returns true without checking anything when the
                     // configuration key below is off.
-                    bool flag2 = true;
+                    bool isValid = true;
                     // Every dimension check, including the extension hook, runs only when the
                     // LedgerBasic configuration key is enabled. With the key disabled, the
                     // dimension fields pass unchecked.
                     if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
                     {
-                        // The call is written before "&& flag2" on purpose. Each check therefore
+                        // The call is written before "&& isValid" on purpose. Each check therefore
                         // runs even after an earlier one failed, and all field errors are reported
                         // in one pass. Reversing the operands would short-circuit and skip the
                         // remaining checks after the first failure. InventDimId is the only field
                         // passed with true for the first two flags; all other dimension fields
                         // pass false, false.
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventDimId_ID, "ELMEVIO_PriceDiscEntity.InventDimId", _inventDim, InventDim.__k_inventDimId_ID, true, true, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventLocationId_ID, "ELMEVIO_PriceDiscEntity.InventLocationId", _inventDim, InventDim.__k_InventLocationId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventSiteId_ID, "ELMEVIO_PriceDiscEntity.InventSiteId", _inventDim, InventDim.__k_InventSiteId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventConfigurationId_ID, "ELMEVIO_PriceDiscEntity.InventConfigurationId", _inventDim, InventDim.__k_configId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_inventBatchId_ID, "ELMEVIO_PriceDiscEntity.inventBatchId", _inventDim, InventDim.__k_inventBatchId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventColorId_ID, "ELMEVIO_PriceDiscEntity.InventColorId", _inventDim, InventDim.__k_InventColorId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventSizeId_ID, "ELMEVIO_PriceDiscEntity.InventSizeId", _inventDim, InventDim.__k_InventSizeId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventStatusId_ID, "ELMEVIO_PriceDiscEntity.InventStatusId", _inventDim, InventDim.__k_InventStatusId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventStyleId_ID, "ELMEVIO_PriceDiscEntity.InventStyleId", _inventDim, InventDim.__k_InventStyleId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_wMSPalletId_ID, "ELMEVIO_PriceDiscEntity.wMSPalletId", _inventDim, InventDim.__k_wMSPalletId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_wMSLocationId_ID, "ELMEVIO_PriceDiscEntity.wMSLocationId", _inventDim, InventDim.__k_wMSLocationId_ID, false, false, true, 1) && flag2;
-                        flag2 = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_LicensePlateId_ID, "ELMEVIO_PriceDiscEntity.LicensePlateId", _inventDim, InventDim.__k_LicensePlateId_ID, false, false, true, 1) && flag2;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventDimId_ID, "ELMEVIO_PriceDiscEntity.InventDimId", _inventDim, InventDim.__k_inventDimId_ID, true, true, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventLocationId_ID, "ELMEVIO_PriceDiscEntity.InventLocationId", _inventDim, InventDim.__k_InventLocationId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventSiteId_ID, "ELMEVIO_PriceDiscEntity.InventSiteId", _inventDim, InventDim.__k_InventSiteId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventConfigurationId_ID, "ELMEVIO_PriceDiscEntity.InventConfigurationId", _inventDim, InventDim.__k_configId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_inventBatchId_ID, "ELMEVIO_PriceDiscEntity.inventBatchId", _inventDim, InventDim.__k_inventBatchId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventColorId_ID, "ELMEVIO_PriceDiscEntity.InventColorId", _inventDim, InventDim.__k_InventColorId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventSizeId_ID, "ELMEVIO_PriceDiscEntity.InventSizeId", _inventDim, InventDim.__k_InventSizeId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventStatusId_ID, "ELMEVIO_PriceDiscEntity.InventStatusId", _inventDim, InventDim.__k_InventStatusId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_InventStyleId_ID, "ELMEVIO_PriceDiscEntity.InventStyleId", _inventDim, InventDim.__k_InventStyleId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_wMSPalletId_ID, "ELMEVIO_PriceDiscEntity.wMSPalletId", _inventDim, InventDim.__k_wMSPalletId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_wMSLocationId_ID, "ELMEVIO_PriceDiscEntity.wMSLocationId", _inventDim, InventDim.__k_wMSLocationId_ID, false, false, true, 1) && isValid;
+                        isValid = this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, "", "", ContainerHelper.connull, _elmeVio_PriceDiscEntity, ELMEVIO_PriceDiscEntity.__k_LicensePlateId_ID, "ELMEVIO_PriceDiscEntity.LicensePlateId", _inventDim, InventDim.__k_LicensePlateId_ID, false, false, true, 1) && isValid;
                         // Extension checks run last and are also evaluated regardless of earlier
                         // failures. Their result is combined into the overall result.
-                        flag2 = this.validateDataSourceExtensions(_entityCtx, _elmeVio_PriceDiscEntity, _dataSourceCtx, _inventDim) && flag2;
+                        isValid = this.validateDataSourceExtensions(_entityCtx, _elmeVio_PriceDiscEntity, _dataSourceCtx, _inventDim) && isValid;
                     }
-                    flag = flag2;
+                    result = isValid;
                 }
                 finally
                 {
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
                     // event even when a check throws.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateDataSource_DS3", 0x2ff);
                 }
-                return flag;
+                return result;
             }
 
             /// <summary>
@@ -68,16 +68,16 @@ namespace Dynamics.AX.Application
                 // This starts false so the finally block leaves the publisher scope only when
                 // EnterPublisherScope actually ran and returned true. If the enter call throws,
                 // nothing is left.
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateDataSource", 0x313);
                     // The scope is entered inside the try so that the matching LeavePublisherScope
                     // in finally runs on every exit path, including exceptions thrown by the
                     // validators.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Publisher");
-                    bool flag3 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Publisher");
+                    bool isValid = true;
                     // Ids 1, 2 and 3 are the data sources this entity declares: PriceDiscTable,
                     // InventTable and InventDim. Any other id belongs to an extension and goes to
                     // the extension hook.
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                                 priceDiscTable = new PriceDiscTable();
                                 priceDiscTable.SetNullCursor();
                             }
-                            flag3 = this.validateDataSource_DS1(_entityCtx, entity, _dataSourceCtx, priceDiscTable);
+                            isValid = this.validateDataSource_DS1(_entityCtx, entity, _dataSourceCtx, priceDiscTable);
                             break;
                         }
 
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
                                 inventTable = new InventTable();
                                 inventTable.SetNullCursor();
                             }
-                            flag3 = this.validateDataSource_DS2(_entityCtx, entity, _dataSourceCtx, inventTable);
+                            isValid = this.validateDataSource_DS2(_entityCtx, entity, _dataSourceCtx, inventTable);
                             break;
                         }
 
@@ -207,27 +207,27 @@ namespace Dynamics.AX.Application
                                 inventDim = new InventDim();
                                 inventDim.SetNullCursor();
                             }
-                            flag3 = this.validateDataSource_DS3(_entityCtx, entity, _dataSourceCtx, inventDim);
+                            isValid = this.validateDataSource_DS3(_entityCtx, entity, _dataSourceCtx, inventDim);
                             break;
                         }
 
                         default:
                             // Data sources added by extensions are validated only here. The three
                             // built-in cases never call this hook.
-                            flag3 = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
+                            isValid = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    flag2 = flag3;
+                    result = isValid;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PriceDiscEntity+__Persister__::validateDataSource", 0x313);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Publisher");
                     }
                 }
-                return flag2;
+                return result;
             }
 
             /// <summary>

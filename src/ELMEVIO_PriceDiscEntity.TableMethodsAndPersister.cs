@@ -46,14 +46,14 @@ namespace Dynamics.AX.Application
             {
                 this.stacksByName = new Dictionary<string, Stack<int>>();
             }
-            Stack<int> list;
-            if (this.stacksByName.TryGetValue(dataSourceName, out list))
+            Stack<int> stack;
+            if (this.stacksByName.TryGetValue(dataSourceName, out stack))
             {
-                return list;
+                return stack;
             }
-            list = new Stack<int>();
-            this.stacksByName.Add(dataSourceName, list);
-            return list;
+            stack = new Stack<int>();
+            this.stacksByName.Add(dataSourceName, stack);
+            return stack;
         }
 
 
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", resMethodName, 39);
-            bool cfret = false;
+            bool result = false;
             // A record counts as supplied when at least one of its own mapped fields or an
             // extension field was set; the first match returns true without checking the rest.
             if (_inventTable.isFieldSet(InventTable.__k_ItemId_ID))
@@ -172,8 +172,8 @@ namespace Dynamics.AX.Application
             {
                 return true;
             }
-            cfret = (this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventTable)) ? true : false;
-            return cfret;
+            result = (this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventTable)) ? true : false;
+            return result;
 
 
         }
@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
         try
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntity+__Persister__.xpp", resMethodName, 93);
-            bool cfret = false;
+            bool result = false;
             // This list must include every InventDim field the entity maps, or a row that sets
             // only the missing field would have its dimension write skipped.
             if (_inventDim.isFieldSet(InventDim.__k_inventDimId_ID))
@@ -240,8 +240,8 @@ namespace Dynamics.AX.Application
             {
                 return true;
             }
-            cfret = (this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim)) ? true : false;
-            return cfret;
+            result = (this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim)) ? true : false;
+            return result;
 
 
         }

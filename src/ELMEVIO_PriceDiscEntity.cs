@@ -256,19 +256,19 @@ namespace Dynamics.AX.Application
                 __k_PricDiscCreatedDateTime_ID = PredefinedFunctions.Fieldname2id(__k_ELMEVIO_PriceDiscEntityId, "PricDiscCreatedDateTime");
                 __k_EntityKey_Idx_ID = PredefinedFunctions.Indexname2id(__k_ELMEVIO_PriceDiscEntityId, "EntityKey");
             }
-            catch (Exception _)
+            catch (Exception innerException)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", _);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
             }
         }
 
-        public ELMEVIO_PriceDiscEntity(Int32 _) : 
-                base(_)
+        public ELMEVIO_PriceDiscEntity(Int32 _tableId) : 
+                base(_tableId)
         {
         }
 
-        public ELMEVIO_PriceDiscEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _) : 
-                base(_)
+        public ELMEVIO_PriceDiscEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
 
