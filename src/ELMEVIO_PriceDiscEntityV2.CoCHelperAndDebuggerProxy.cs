@@ -86,20 +86,16 @@ namespace Dynamics.AX.Application
                         else
                         {
                             mapEntityToDataSourceDelegate handler = mapEntityToDataSourceList[index];
-                            ELMEVIO_PriceDiscEntityV2 @this = instance;
-                            DataEntityRuntimeContext _c0 = arg0;
-                            DataEntityDataSourceRuntimeContext _c1 = arg1;
-                            Stack<System.Int32> c = _compilerInternalStack;
                             // The slot is advanced to index + 1 before the handler runs. When that
                             // handler calls the next in the chain, the search then resumes after
                             // it rather than invoking it again. In the example above, the top
                             // becomes 2 before handler 1 runs.
-                            c.Pop();
-                            c.Push(index + 1);
+                            _compilerInternalStack.Pop();
+                            _compilerInternalStack.Push(index + 1);
                             // The handler owns the rest of the chain. The standard method is
                             // reached only if the handlers keep calling onward until the list is
                             // exhausted, so it is not called again here.
-                            handler(@this, _c0, _c1);
+                            handler(instance, arg0, arg1);
                             return;
                         }
                     }
@@ -144,15 +140,11 @@ namespace Dynamics.AX.Application
                         else
                         {
                             mapDataSourceToEntityDelegate handler = mapDataSourceToEntityList[index];
-                            ELMEVIO_PriceDiscEntityV2 @this = instance;
-                            DataEntityRuntimeContext _c0 = arg0;
-                            DataEntityDataSourceRuntimeContext _c1 = arg1;
-                            Stack<System.Int32> c = _compilerInternalStack;
                             // Advance past this handler before invoking it, so its onward call
                             // continues with the following entry.
-                            c.Pop();
-                            c.Push(index + 1);
-                            handler(@this, _c0, _c1);
+                            _compilerInternalStack.Pop();
+                            _compilerInternalStack.Push(index + 1);
+                            handler(instance, arg0, arg1);
                             return;
                         }
                     }
@@ -193,13 +185,11 @@ namespace Dynamics.AX.Application
                         else
                         {
                             deleteDelegate handler = deleteList[index];
-                            ELMEVIO_PriceDiscEntityV2 @this = instance;
-                            Stack<System.Int32> c = _compilerInternalStack;
                             // The position is advanced before the call, so a handler that calls
                             // onward reaches the next eligible entry.
-                            c.Pop();
-                            c.Push(index + 1);
-                            handler(@this);
+                            _compilerInternalStack.Pop();
+                            _compilerInternalStack.Push(index + 1);
+                            handler(instance);
                             return;
                         }
                     }
@@ -242,15 +232,11 @@ namespace Dynamics.AX.Application
                         else
                         {
                             deleteEntityDataSourceDelegate handler = deleteEntityDataSourceList[index];
-                            ELMEVIO_PriceDiscEntityV2 @this = instance;
-                            DataEntityRuntimeContext _c0 = arg0;
-                            DataEntityDataSourceRuntimeContext _c1 = arg1;
-                            Stack<System.Int32> c = _compilerInternalStack;
-                            c.Pop();
-                            c.Push(index + 1);
+                            _compilerInternalStack.Pop();
+                            _compilerInternalStack.Push(index + 1);
                             // The handler's result is returned as is. Whether the standard method
                             // runs depends on the handler continuing the chain.
-                            return handler(@this, _c0, _c1);
+                            return handler(instance, arg0, arg1);
                         }
                     }
                 }

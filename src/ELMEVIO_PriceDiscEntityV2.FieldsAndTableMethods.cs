@@ -250,9 +250,9 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        public ELMEVIO_PriceDiscEntityV2 data(Common _orig)
+        public ELMEVIO_PriceDiscEntityV2 data(Common _record)
         {
-            Common common = base.data(_orig);
+            Common common = base.data(_record);
             ELMEVIO_PriceDiscEntityV2 result;
             if ((object)common.GetType() != typeof(Common))
             {

@@ -15,248 +15,248 @@ namespace Dynamics.AX.Application
             /// order of the checks does not change the result, only how early the method returns.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool ignoreDisabledConfigKey = true)
             {
-                bool by = false;
-                bool @do;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 515u);
-                    by = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Solutions");
-                    // With @as true, which is the default, any caller-supplied disabledConfigKey
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Solutions");
+                    // With ignoreDisabledConfigKey true, which is the default, any caller-supplied disabledConfigKey
                     // is dropped and null is passed to the extension check. The key only takes
-                    // effect when @as is explicitly false.
-                    if (@as)
+                    // effect when ignoreDisabledConfigKey is explicitly false.
+                    if (ignoreDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
 
-                    bool id = false;
+                    bool extensionFieldSet = false;
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_AccountCode_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_AccountRelation_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Agreement_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_AgreementHeaderExt_RU_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_AllocateMarkup_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Amount_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_CalendarDays_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Currency_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_DeliveryTime_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_DisregardLeadTime_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_FromDate_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_GenericCurrency_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventBaileeFreeDays_RU_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_ItemCode_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_ItemRelation_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Markup_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_MaximumRetailPrice_IN_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_MCRFixedAmountCur_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_MCRMerchandisingEventID_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_MCRPriceDiscGroupType_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Module_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_OriginalPriceDiscAdmTransRecId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_PDSCalculationId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Percent1_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_Percent2_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_PriceUnit_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_QuantityAmountFrom_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_QuantityAmountTo_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_relation_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_SearchAgain_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_ToDate_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_UnitId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_PriceDiscRecid_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_PricDiscModifiedDateTime_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_PricDiscCreatedDateTime_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     // Only reached when none of the listed fields is set, so the result depends on
                     // extension fields mapped to the "PriceDiscTable" data source.
-                    // disabledConfigKey is null here whenever @as was true.
-                    id = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_PriceDiscEntityV2, "PriceDiscTable", disabledConfigKey);
-                    @do = id;
-                    return @do;
+                    // disabledConfigKey is null here whenever ignoreDisabledConfigKey was true.
+                    extensionFieldSet = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_PriceDiscEntityV2, "PriceDiscTable", disabledConfigKey);
+                    result = extensionFieldSet;
+                    return result;
                 }
                 finally
                 {
                     // Runs on every exit, including the early returns and exceptions, so each
                     // enter trace gets a matching exit trace with the same id.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 515u);
-                    // The scope is left only if entering it succeeded. by stays false when the
+                    // The scope is left only if entering it succeeded. publisherScopeEntered stays false when the
                     // enter call throws or returns false, so no unmatched leave call is made.
-                    if (by)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Solutions");
                     }
@@ -269,108 +269,108 @@ namespace Dynamics.AX.Application
             /// fields of "InventDim".
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV2, [In] string disabledConfigKey = null, [In] bool ignoreDisabledConfigKey = true)
             {
-                bool by = false;
-                bool @do;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 569u);
-                    by = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Fabrikam Solutions");
-                    // With @as true, which is the default, any caller-supplied disabledConfigKey
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Fabrikam Solutions");
+                    // With ignoreDisabledConfigKey true, which is the default, any caller-supplied disabledConfigKey
                     // is dropped and null is passed to the extension check. The key only takes
-                    // effect when @as is explicitly false.
-                    if (@as)
+                    // effect when ignoreDisabledConfigKey is explicitly false.
+                    if (ignoreDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
 
-                    bool id = false;
+                    bool extensionFieldSet = false;
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventDimId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventLocationId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventSiteId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventConfigurationId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_inventBatchId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventColorId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventSizeId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventStatusId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_InventStyleId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_wMSPalletId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_wMSLocationId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     if (_elmeVio_PriceDiscEntityV2.isFieldSet(ELMEVIO_PriceDiscEntityV2.__k_LicensePlateId_ID))
                     {
-                        @do = true;
-                        return @do;
+                        result = true;
+                        return result;
                     }
 
                     // Only reached when no listed dimension field is set, so the result depends on
                     // extension fields mapped to the "InventDim" data source. disabledConfigKey is
-                    // null here whenever @as was true.
-                    id = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_PriceDiscEntityV2, "InventDim", disabledConfigKey);
-                    @do = id;
-                    return @do;
+                    // null here whenever ignoreDisabledConfigKey was true.
+                    extensionFieldSet = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_PriceDiscEntityV2, "InventDim", disabledConfigKey);
+                    result = extensionFieldSet;
+                    return result;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 569u);
-                    // The scope is left only if entering it succeeded. by stays false when the
+                    // The scope is left only if entering it succeeded. publisherScopeEntered stays false when the
                     // enter call throws or returns false, so no unmatched leave call is made.
-                    if (by)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Fabrikam Solutions");
                     }
@@ -385,13 +385,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool @as = false;
-                bool by;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet", 586u);
-                    @as = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Solutions");
-                    bool @do = false;
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Solutions");
+                    bool dataSourceFieldSet = false;
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -420,9 +420,9 @@ namespace Dynamics.AX.Application
                                 entity.SetNullCursor();
                             }
 
-                            // @as is not passed, so it takes its default of true and
+                            // ignoreDisabledConfigKey is not passed, so it takes its default of true and
                             // disabledConfigKey arrives as null either way.
-                            @do = @isAnyMappedDataSourceFieldSet_DS1(entity);
+                            dataSourceFieldSet = isAnyMappedDataSourceFieldSet_DS1(entity);
                             break;
                         }
                         case 2:
@@ -451,20 +451,20 @@ namespace Dynamics.AX.Application
                                 entity.SetNullCursor();
                             }
 
-                            // @as is not passed, so it takes its default of true and
+                            // ignoreDisabledConfigKey is not passed, so it takes its default of true and
                             // disabledConfigKey arrives as null either way.
-                            @do = @isAnyMappedDataSourceFieldSet_DS2(entity);
+                            dataSourceFieldSet = isAnyMappedDataSourceFieldSet_DS2(entity);
                             break;
                         }
                         // Ids other than 1 and 2 are never answered here. Unknown ids are handled
                         // only by the extension handler.
                         default:
-                            @do = @isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+                            dataSourceFieldSet = isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
 
-                    by = @do;
-                    return by;
+                    result = dataSourceFieldSet;
+                    return result;
                 }
                 finally
                 {
@@ -473,7 +473,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyMappedDataSourceFieldSet", 586u);
                     // The scope is left only if entering it succeeded, so enter and leave stay
                     // paired even when the switch throws.
-                    if (@as)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Solutions");
                     }

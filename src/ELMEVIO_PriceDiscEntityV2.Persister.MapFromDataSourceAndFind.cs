@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
 
 			protected override void doMapDataSourceToEntity(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool flag = false;
+				bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::doMapDataSourceToEntity", 352U);
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     // Only a true result means a publisher scope was entered; the finally block
                     // checks this flag so it never leaves a scope it did not enter, even when the
                     // enter call itself throws before assignment.
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
 
                     // Id 1 is the PriceDiscTable data source and id 2 is InventDim; any other id
                     // goes to the extension hook.
@@ -127,99 +127,94 @@ namespace Dynamics.AX.Application
                     {
                         case 1:
                         {
-                            var __Persister__ = this;
-                            var _dataSourceCtx_instance_2 = _dataSourceCtx;
-                            var _dataSourceCtx_buffer4 = _dataSourceCtx.getBuffer();
+                            var dataSourceBuffer = _dataSourceCtx.getBuffer();
                             // A missing buffer is replaced by a null-cursor Common so the type
                             // test below can run without a null check.
-                            if (_dataSourceCtx_buffer4 == null)
+                            if (dataSourceBuffer == null)
                             {
-                                    _dataSourceCtx_buffer4 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _dataSourceCtx_buffer4.SetNullCursor();
+                                    dataSourceBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                dataSourceBuffer.SetNullCursor();
                             }
                             PriceDiscTable _priceDiscTable;
                             // A plain Common means there was no real table buffer, so an empty
                             // PriceDiscTable with a null cursor is used; otherwise the buffer is
                             // cast, which throws if it is some other table.
-                            if (_dataSourceCtx_buffer4.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            if (dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                    _priceDiscTable = (PriceDiscTable)_dataSourceCtx_buffer4.GetMapTable();
+                                    _priceDiscTable = (PriceDiscTable)dataSourceBuffer.GetMapTable();
                             }
                             else
                             {
                                     _priceDiscTable = new PriceDiscTable();
                                 _priceDiscTable.SetNullCursor();
                             }
-                            var _entityCtx_entityRecord_5 = _entityCtx.getEntityRecord();
+                            var entityRecord = _entityCtx.getEntityRecord();
                             // Same null-to-empty handling for the entity record, so the mapping
                             // method always receives a non-null entity buffer.
-                            if (_entityCtx_entityRecord_5 == null)
+                            if (entityRecord == null)
                             {
-                                    _entityCtx_entityRecord_5 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _entityCtx_entityRecord_5.SetNullCursor();
+                                    entityRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                entityRecord.SetNullCursor();
                             }
-                            ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV;
-                            if (_entityCtx_entityRecord_5.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            ELMEVIO_PriceDiscEntityV2 entity;
+                            if (entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _elmeVio_PriceDiscEntityV = (ELMEVIO_PriceDiscEntityV2)_entityCtx_entityRecord_5.GetMapTable();
+                                entity = (ELMEVIO_PriceDiscEntityV2)entityRecord.GetMapTable();
                             }
                             else
                             {
-                                _elmeVio_PriceDiscEntityV = new ELMEVIO_PriceDiscEntityV2();
-                                _elmeVio_PriceDiscEntityV.SetNullCursor();
+                                entity = new ELMEVIO_PriceDiscEntityV2();
+                                entity.SetNullCursor();
                             }
-                            __Persister__.mapFromDataSource_DS1(_dataSourceCtx_instance_2, _priceDiscTable, _elmeVio_PriceDiscEntityV);
+                            this.mapFromDataSource_DS1(_dataSourceCtx, _priceDiscTable, entity);
                         } 
                             break;
 
                         case 2:
                         {
-                            var __Persister__ = this;
-                            var _dataSourceCtx_instance_6 = _dataSourceCtx;
-                            var _dataSourceCtx_buffer7 = _dataSourceCtx.getBuffer();
-                            if (_dataSourceCtx_buffer7 == null)
+                            var dataSourceBuffer = _dataSourceCtx.getBuffer();
+                            if (dataSourceBuffer == null)
                             {
-                                _dataSourceCtx_buffer7 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _dataSourceCtx_buffer7.SetNullCursor();
+                                dataSourceBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                dataSourceBuffer.SetNullCursor();
                             }
                             InventDim _inventDim;
                             // Same rule as the PriceDiscTable branch: a plain Common becomes an
                             // empty InventDim, any other buffer is cast to InventDim.
-                            if (_dataSourceCtx_buffer7.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            if (dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _inventDim = (InventDim)_dataSourceCtx_buffer7.GetMapTable();
+                                _inventDim = (InventDim)dataSourceBuffer.GetMapTable();
                             }
                             else
                             {
                                 _inventDim = new InventDim();
                                 _inventDim.SetNullCursor();
                             }
-                            var _entityCtx_entityRecord_8 = _entityCtx.getEntityRecord();
-                            if (_entityCtx_entityRecord_8 == null)
+                            var entityRecord = _entityCtx.getEntityRecord();
+                            if (entityRecord == null)
                             {
-                                _entityCtx_entityRecord_8 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                _entityCtx_entityRecord_8.SetNullCursor();
+                                entityRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                entityRecord.SetNullCursor();
                             }
-                            ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV;
-                            if (_entityCtx_entityRecord_8.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                            ELMEVIO_PriceDiscEntityV2 entity;
+                            if (entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                             {
-                                _elmeVio_PriceDiscEntityV = (ELMEVIO_PriceDiscEntityV2)_entityCtx_entityRecord_8.GetMapTable();
+                                entity = (ELMEVIO_PriceDiscEntityV2)entityRecord.GetMapTable();
                             }
                             else
                             {
-                                _elmeVio_PriceDiscEntityV = new ELMEVIO_PriceDiscEntityV2();
-                                _elmeVio_PriceDiscEntityV.SetNullCursor();
+                                entity = new ELMEVIO_PriceDiscEntityV2();
+                                entity.SetNullCursor();
                             }
-                            __Persister__.mapFromDataSource_DS2(_dataSourceCtx_instance_6, _inventDim, _elmeVio_PriceDiscEntityV);
+                            this.mapFromDataSource_DS2(_dataSourceCtx, _inventDim, entity);
                         } 
                             break;
 
                         default:
                             {
-                                DataEntityDataSourceRuntimeContext _dataSourceCtx_160 = _dataSourceCtx;
                                 // Unknown data source ids are handed to extensions; nothing is
                                 // mapped here for them.
-                                this.doMapDataSourceToEntityExtensions(_entityCtx, _dataSourceCtx_160);
+                                this.doMapDataSourceToEntityExtensions(_entityCtx, _dataSourceCtx);
 
                             }
                         break;
@@ -229,7 +224,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::doMapDataSourceToEntity", 352U);
 
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         // The name, number and publisher must match the EnterPublisherScope call
                         // exactly, or the scope entered above is not the one left.
@@ -245,7 +240,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override Microsoft.Dynamics.Ax.Xpp.Common doFindDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 Microsoft.Dynamics.Ax.Xpp.Common result;
                 try
                 {
@@ -254,44 +249,43 @@ namespace Dynamics.AX.Application
                     // As in doMapDataSourceToEntity, the flag guards the matching
                     // LeavePublisherScope in finally, so the enter and leave arguments must stay
                     // identical.
-                    flag = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
 
                     // Start from a null-cursor record so the method returns an empty buffer rather
                     // than null if no branch assigns a match.
-                    var name = new Microsoft.Dynamics.Ax.Xpp.Common();
-                    name.SetNullCursor();
-                    var __anonymous_val_1 = name;
+                    var emptyRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                    emptyRecord.SetNullCursor();
+                    var foundRecord = emptyRecord;
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
                             {
-                                var __Persister__ = this;
-                                var _entityCtx_entityRecord_2 = _entityCtx.getEntityRecord();
-                                if (_entityCtx_entityRecord_2 == null)
+                                var entityRecord = _entityCtx.getEntityRecord();
+                                if (entityRecord == null)
                                 {
-                                    _entityCtx_entityRecord_2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                    _entityCtx_entityRecord_2.SetNullCursor();
+                                    entityRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                    entityRecord.SetNullCursor();
                                 }
-                                ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV;
-                                if (_entityCtx_entityRecord_2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                                ELMEVIO_PriceDiscEntityV2 entity;
+                                if (entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                 {
-                                    _elmeVio_PriceDiscEntityV = (ELMEVIO_PriceDiscEntityV2)_entityCtx_entityRecord_2.GetMapTable();
+                                    entity = (ELMEVIO_PriceDiscEntityV2)entityRecord.GetMapTable();
                                 }
                                 else
                                 {
-                                    _elmeVio_PriceDiscEntityV = new ELMEVIO_PriceDiscEntityV2();
-                                    _elmeVio_PriceDiscEntityV.SetNullCursor();
+                                    entity = new ELMEVIO_PriceDiscEntityV2();
+                                    entity.SetNullCursor();
                                 }
-                                var _dataSourceCtx_buffer4 = _dataSourceCtx.getBuffer();
-                                if (_dataSourceCtx_buffer4 == null)
+                                var dataSourceBuffer = _dataSourceCtx.getBuffer();
+                                if (dataSourceBuffer == null)
                                 {
-                                    _dataSourceCtx_buffer4 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                    _dataSourceCtx_buffer4.SetNullCursor();
+                                    dataSourceBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                    dataSourceBuffer.SetNullCursor();
                                 }
                                 PriceDiscTable _priceDiscTable;
-                                if (_dataSourceCtx_buffer4.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                                if (dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                 {
-                                    _priceDiscTable = (PriceDiscTable)_dataSourceCtx_buffer4.GetMapTable();
+                                    _priceDiscTable = (PriceDiscTable)dataSourceBuffer.GetMapTable();
                                 }
                                 else
                                 {
@@ -301,40 +295,39 @@ namespace Dynamics.AX.Application
                                 // The match is looked up from the entity's key values into the
                                 // PriceDiscTable buffer; whatever it returns, including an empty
                                 // buffer, becomes the result.
-                                __anonymous_val_1 = __Persister__.LookForUniqueKeyMatch_DS1(_elmeVio_PriceDiscEntityV, _priceDiscTable);
+                                foundRecord = this.LookForUniqueKeyMatch_DS1(entity, _priceDiscTable);
 
                             }
                             break;
 
                         case 2:
                             {
-                                var __Persister__ = this;
-                                var _entityCtx_entityRecord_5 = _entityCtx.getEntityRecord();
-                                if (_entityCtx_entityRecord_5 == null)
+                                var entityRecord = _entityCtx.getEntityRecord();
+                                if (entityRecord == null)
                                 {
-                                    _entityCtx_entityRecord_5 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                    _entityCtx_entityRecord_5.SetNullCursor();
+                                    entityRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                    entityRecord.SetNullCursor();
                                 }
-                                ELMEVIO_PriceDiscEntityV2 _elmeVio_PriceDiscEntityV;
-                                if (_entityCtx_entityRecord_5.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                                ELMEVIO_PriceDiscEntityV2 entity;
+                                if (entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                 {
-                                    _elmeVio_PriceDiscEntityV = (ELMEVIO_PriceDiscEntityV2)_entityCtx_entityRecord_5.GetMapTable();
+                                    entity = (ELMEVIO_PriceDiscEntityV2)entityRecord.GetMapTable();
                                 }
                                 else
                                 {
-                                    _elmeVio_PriceDiscEntityV = new ELMEVIO_PriceDiscEntityV2();
-                                    _elmeVio_PriceDiscEntityV.SetNullCursor();
+                                    entity = new ELMEVIO_PriceDiscEntityV2();
+                                    entity.SetNullCursor();
                                 }
-                                var _dataSourceCtx_buffer7 = _dataSourceCtx.getBuffer();
-                                if (_dataSourceCtx_buffer7 == null)
+                                var dataSourceBuffer = _dataSourceCtx.getBuffer();
+                                if (dataSourceBuffer == null)
                                 {
-                                    _dataSourceCtx_buffer7 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                                    _dataSourceCtx_buffer7.SetNullCursor();
+                                    dataSourceBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                                    dataSourceBuffer.SetNullCursor();
                                 }
                                 InventDim _inventDim;
-                                if (_dataSourceCtx_buffer7.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                                if (dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                                 {
-                                    _inventDim = (InventDim)_dataSourceCtx_buffer7.GetMapTable();
+                                    _inventDim = (InventDim)dataSourceBuffer.GetMapTable();
                                 }
                                 else
                                 {
@@ -343,7 +336,7 @@ namespace Dynamics.AX.Application
                                 }
                                 // Same lookup for the InventDim data source; the entity record
                                 // supplies the key values.
-                                __anonymous_val_1 = __Persister__.LookForUniqueKeyMatch_DS2(_elmeVio_PriceDiscEntityV, _inventDim);
+                                foundRecord = this.LookForUniqueKeyMatch_DS2(entity, _inventDim);
 
                             }
                             break;
@@ -352,20 +345,20 @@ namespace Dynamics.AX.Application
                             {
                                 // Data source ids other than 1 and 2 are resolved by extensions,
                                 // so added data sources need no change to this switch.
-                                __anonymous_val_1 = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                                foundRecord = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
 
                             }
                         break;
                     }
                     // Assigned inside try so the value is in place before finally runs; the return
                     // sits after finally, so an exception skips it.
-                    result = __anonymous_val_1;
+                    result = foundRecord;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::doFindDataSource", 369U);
 
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     }

@@ -160,14 +160,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __publisherCallbackCalled__ = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::doMapEntityToDataSource", 278U);
                     // The returned flag records whether a publisher scope was actually entered.
                     // The finally block below leaves the scope only when this is true, so an
                     // exception thrown before or during entry never triggers an unmatched leave.
-                    __publisherCallbackCalled__ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Vendor");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Vendor");
                     int dataSourceId = _dataSourceCtx.id();
                     // Data source ids are compared through EqualHelper and folded into 1, 2 or 3.
                     // Id 1 is the price/discount table and id 2 is the inventory dimension table.
@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::doMapEntityToDataSource", 278U);
                     // The leave call must use the same scope name and arguments as the enter call
                     // above, or the session's publisher scope stack stays unbalanced.
-                    if (__publisherCallbackCalled__)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Vendor");
                     }

@@ -162,7 +162,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::isAnyFieldSet_DS2", 76u);
 
-                    bool result2 = false;
+                    bool extensionFieldSet = false;
                     if (_inventDim.isFieldSet(InventDim.__k_inventDimId_ID))
                     {
                         result = true;
@@ -225,8 +225,8 @@ namespace Dynamics.AX.Application
                     }
                     // The extension hook is the fallback, reached only when none of the standard
                     // dimension fields above is set.
-                    result2 = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim);
-                    result = result2;
+                    extensionFieldSet = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim);
+                    result = extensionFieldSet;
                     return result;
                 }
                 finally
@@ -251,13 +251,13 @@ namespace Dynamics.AX.Application
                         _priceDiscTable.InventDimId = EdtHelper.GetEdtStringTruncated(_inventDim.inventDimId, "InventDimId");
                     }
                     bool isFailed = false;
-                    DataEntityDatabaseOperation eDBOp = _entityCtx.getRuntimeContextByName("PriceDiscTable").getDatabaseOperation();
+                    DataEntityDatabaseOperation operation = _entityCtx.getRuntimeContextByName("PriceDiscTable").getDatabaseOperation();
                     // callerRec is read here but not used in this method.
                     ELMEVIO_PriceDiscEntityV2 callerRec = (ELMEVIO_PriceDiscEntityV2) _entityCtx.getEntityRecord() ?? new ELMEVIO_PriceDiscEntityV2();
                     // Validation of the copied InventDimId field. A failure raises exception 18
                     // after every check has run. This is the same code used when field validation
                     // fails during mapping.
-                    if (!this.validateDataSourceField(eDBOp, "PriceDiscTable.InventDimId", _priceDiscTable, PriceDiscTable.__k_InventDimId_ID, false, false, false, 1))
+                    if (!this.validateDataSourceField(operation, "PriceDiscTable.InventDimId", _priceDiscTable, PriceDiscTable.__k_InventDimId_ID, false, false, false, 1))
                     {
                         isFailed = true;
                     }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::saveDataSources", 161u);
                     flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Fabrikam Solutions");
 
-                    bool flag2 = true;
+                    bool allSucceeded = true;
                     DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
                     // InventDim is saved first because the agreement line takes its InventDimId
                     // from the saved dimension buffer. If this order is reversed, the line is
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     // The empty name is passed after the last data source, once both saves are
                     // done.
                     this.preSaveDataSource(_entityCtx, "");
-                    result = flag2;
+                    result = allSucceeded;
                     return result;
                 }
                 finally
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PriceDiscEntityV2+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntityV2+__Persister__::deleteDataSources", 201u);
                     flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Fabrikam Solutions");
 
-                    bool flag2 = true;
+                    bool allSucceeded = true;
                     DataEntityDataSourceRuntimeContext _dataSourceCtx = null;
                     // The agreement line is handled first on delete, the reverse of the save
                     // order, and a failure returns false before the dimension step.
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
                     base.saveDataSource(_entityCtx, _dataSourceCtx);
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, "");
-                    result = flag2;
+                    result = allSucceeded;
                     return result;
                 }
                 finally
