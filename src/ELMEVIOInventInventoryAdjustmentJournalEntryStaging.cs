@@ -142,8 +142,8 @@ namespace Dynamics.AX.Application
       }
     }
 
-    public ELMEVIOInventInventoryAdjustmentJournalEntryStaging(int _call_type)
-      : base(_call_type)
+    public ELMEVIOInventInventoryAdjustmentJournalEntryStaging(int _tableId)
+      : base(_tableId)
     {
     }
 

@@ -295,8 +295,8 @@ namespace Dynamics.AX.Application {
         }
 
         /// <summary />
-        public ELMEVIOInventProductDefaultOrderSettingsStaging(int _flags) : 
-                base(_flags)
+        public ELMEVIOInventProductDefaultOrderSettingsStaging(int _tableId) : 
+                base(_tableId)
         {
         }
 

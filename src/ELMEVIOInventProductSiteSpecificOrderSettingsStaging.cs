@@ -79,8 +79,8 @@ namespace Dynamics.AX.Application
 
 		}
 
-		public ELMEVIOInventProductSiteSpecificOrderSettingsStaging(int _recordId) : 
-				base(_recordId)
+		public ELMEVIOInventProductSiteSpecificOrderSettingsStaging(int _tableId) : 
+				base(_tableId)
 		{
 
 		}
@@ -911,11 +911,11 @@ namespace Dynamics.AX.Application
 			return (ELMEVIOInventProductSiteSpecificOrderSettingsStaging)return_value;
 		}
 
-		public ELMEVIOInventProductSiteSpecificOrderSettingsStaging data(Microsoft.Dynamics.Ax.Xpp.Common _result)
+		public ELMEVIOInventProductSiteSpecificOrderSettingsStaging data(Microsoft.Dynamics.Ax.Xpp.Common _record)
 		{
 			Microsoft.Dynamics.Ax.Xpp.Common record;
 			Microsoft.Dynamics.Ax.Xpp.Common return_value;
-			if (((object)(record = base.data(_result))).GetType() != typeof(Common))
+			if (((object)(record = base.data(_record))).GetType() != typeof(Common))
 			{
 				return_value = (ELMEVIOInventProductSiteSpecificOrderSettingsStaging)record.GetMapTable();
 			}

@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_InventInventoryAdjustmentJournalEntryEntity(int _callerRecId) : base(_callerRecId)
+        public ELMEVIO_InventInventoryAdjustmentJournalEntryEntity(int _tableId) : base(_tableId)
         {
         }
 

@@ -283,13 +283,13 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity(int pkid)
-            : base(pkid)
+        public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity(int _tableId)
+            : base(_tableId)
         {
         }
 
-        public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity(global::Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor c)
-            : base(c)
+        public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity(global::Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
+            : base(_cursor)
         {
         }
         #endregion

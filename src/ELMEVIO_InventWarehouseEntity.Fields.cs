@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_InventWarehouseEntity(int caller) : base(caller)
+        public ELMEVIO_InventWarehouseEntity(int _tableId) : base(_tableId)
         {
         }
 
