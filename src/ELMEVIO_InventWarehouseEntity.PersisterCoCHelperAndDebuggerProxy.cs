@@ -505,13 +505,13 @@ namespace Dynamics.AX.Application
                 // The flag stays false unless entering the publisher scope succeeds, so the
                 // finally block leaves only a scope that was actually entered, even when an
                 // exception is thrown earlier.
-                bool ttsEntered = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     // The enter and exit trace events carry the same source path, method name and
                     // number, so a trace reader can pair them; change both together.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::mapDataSourceToMatchingRecord", (uint)720);
-                    ttsEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");
                     // Only data source id 1, the wrapped InventWarehouseEntity, is mapped here;
                     // any other id is passed to the extension hook so added data sources can
                     // supply their own mapping.
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::mapDataSourceToMatchingRecord", (uint)720);
                     // Leaves the scope with the same name, number and publisher as the enter call;
                     // all three must stay in step.
-                    if(ttsEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");}
                 }
             }
 
@@ -579,11 +579,11 @@ namespace Dynamics.AX.Application
             #pragma warning disable 162, 1591
             protected override void validateConfigurationKeys ([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
-                bool ttsEntered = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::validateConfigurationKeys", (uint)729);
-                    ttsEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");
                     // The whole entity is refused when the LogisticsBasic configuration key is
                     // off. The check throws instead of returning false, so callers cannot go on
                     // with the operation.
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::validateConfigurationKeys", (uint)729);
                     // Leaves only a scope that was actually entered, matching the enter call's
                     // name, number and publisher.
-                    if(ttsEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");}
                 }
             }
 
@@ -607,11 +607,11 @@ namespace Dynamics.AX.Application
             #pragma warning disable 162, 1591
             protected override void initializeDataSources ([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
-                bool ttsEntered = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::initializeDataSources", (uint)734);
-                    ttsEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");
                     // Registers the single underlying InventWarehouseEntity data source under the
                     // same name used for both the id and the runtime id lookups; renaming it in
                     // one place only would split these lookups. All five trailing flags are false
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::initializeDataSources", (uint)734);
                     // Leaves only a scope that was actually entered, matching the enter call's
                     // name, number and publisher.
-                    if(ttsEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");}
                 }
             }
 
@@ -653,10 +653,9 @@ namespace Dynamics.AX.Application
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_forUpdateTable).Find(_forUpdateTable.__tablehandle());
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_forUpdateTable).ForUpdate();
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_forUpdateTable).FirstOnly();
-                    InventWarehouseEntity _forUpdateTable1 = _forUpdateTable;
                     // Builds the where clause comparing WarehouseId with the incoming value; the
                     // 18 is the comparison operator code as passed to newBinNode.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_forUpdateTable1, InventWarehouseEntity.__k_WarehouseId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventWarehouseEntity.WarehouseId), 18), _forUpdateTable);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(_forUpdateTable, InventWarehouseEntity.__k_WarehouseId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_inventWarehouseEntity.WarehouseId), 18), _forUpdateTable);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)_forUpdateTable).EndFind();
                     // Both branches return the same buffer. When no row matches, the caller gets
                     // an empty buffer rather than null and has to test it itself to see whether a
