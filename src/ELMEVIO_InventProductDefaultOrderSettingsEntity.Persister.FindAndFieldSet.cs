@@ -13,24 +13,24 @@ namespace Dynamics.AX.Application
         {
             protected override Common doFindDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool callEnd = false;
+                bool publisherScopeEntered = false;
                 Common ret;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::doFindDataS" +
                             "ource", 211U);
-                    // callEnd records whether a publisher scope was actually entered, and the
-                    // finally block leaves the scope only in that case. Entering and leaving must
+                    // publisherScopeEntered records whether a publisher scope was actually entered, and
+                    // the finally block leaves the scope only in that case. Entering and leaving must
                     // use the same name, number and publisher string, or the scopes will not pair
                     // up.
-                    callEnd = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Harborview Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Harborview Labs");
                     // A buffer with a null cursor stands for "no record found". It is the result
                     // whenever data source 1 is not involved and no other branch replaces it.
-                    Common customerQuery = new Common();
-                    customerQuery.SetNullCursor();
+                    Common emptyRecord = new Common();
+                    emptyRecord.SetNullCursor();
                     
-                    Common _tmp_return = customerQuery;
+                    Common foundRecord = emptyRecord;
                     int dsId = _dataSourceCtx.id();
                     // Only data source 1 is handled here. Any other id is passed to the extension
                     // hook, so data sources added by extensions get their own lookup.
@@ -83,14 +83,14 @@ namespace Dynamics.AX.Application
                         
                         // The found record, or the null-cursor buffer if none matches, is the
                         // value handed back to the persister for this data source.
-                        _tmp_return = this.LookForUniqueKeyMatch_DS1(entity, dataSourceBuffer);
+                        foundRecord = this.LookForUniqueKeyMatch_DS1(entity, dataSourceBuffer);
                     }
                     else
                     {
-                        _tmp_return = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                        foundRecord = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
                     }
                     
-                    ret = _tmp_return;
+                    ret = foundRecord;
                 }
                 finally
                 {
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::doFindDataS" +
                             "ource", 211U);
-                    if (callEnd)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Harborview Labs");
                     }
@@ -116,16 +116,16 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod()]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1(ELMEVIO_InventProductDefaultOrderSettingsEntity _elmeVio_InventProductDefaultOrderSettingsEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
-                // As in the other methods, callEnd guards the matching LeavePublisherScope in
+                // As in the other methods, publisherScopeEntered guards the matching LeavePublisherScope in
                 // finally so an exception after entry still closes the scope.
-                bool callEnd = false;
+                bool publisherScopeEntered = false;
                 bool ret;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::isAnyMappe" +
                             "dDataSourceFieldSet_DS1", 401U);
-                    callEnd = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Harborview Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Harborview Labs");
                     // With the default arguments any caller-supplied key is discarded and null is
                     // forwarded, so a specific key only reaches the extension check when
                     // useDefaultDisabledConfigKey is passed as false.
@@ -419,9 +419,7 @@ namespace Dynamics.AX.Application
                     // Reached only when none of the fields checked above is set. The answer then
                     // depends wholly on fields mapped by extensions, and disabledConfigKey is
                     // passed through to that check.
-                    bool _tmp_return = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_InventProductDefaultOrderSettingsEntity, "InventProductDefaultOrderSettingsEntity", disabledConfigKey);
-                    
-                    ret = _tmp_return;
+                    ret = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_InventProductDefaultOrderSettingsEntity, "InventProductDefaultOrderSettingsEntity", disabledConfigKey);
                     return ret;
                 }
                 finally
@@ -431,7 +429,7 @@ namespace Dynamics.AX.Application
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::isAnyMappe" +
                             "dDataSourceFieldSet_DS1", 401U);
-                    if (callEnd)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Harborview Labs");
                     }
@@ -445,18 +443,18 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool isAnyMappedDataSourceFieldSet(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool callEnd = false;
+                bool publisherScopeEntered = false;
                 bool ret;
                 try
                 {
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::isAnyMappe" +
                             "dDataSourceFieldSet", 415U);
-                    callEnd = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Harborview Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Harborview Labs");
                     // Stays false only if neither branch below replaces it, which cannot happen
                     // since both branches assign it. The initial value only gives the variable a
                     // definite assignment.
-                    bool _tmp_return = false;
+                    bool dataSourceFieldSet = false;
                     int dsId = _dataSourceCtx.id();
                     if (EqualHelper.Equal(dsId, 1))
                     {
@@ -483,14 +481,14 @@ namespace Dynamics.AX.Application
                         
                         // Called with the default arguments, so useDefaultDisabledConfigKey is
                         // true and the extension check receives a null config key.
-                        _tmp_return = this.isAnyMappedDataSourceFieldSet_DS1(entity);
+                        dataSourceFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(entity);
                     }
                     else
                     {
-                        _tmp_return = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+                        dataSourceFieldSet = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                     }
                     
-                    ret = _tmp_return;
+                    ret = dataSourceFieldSet;
                 }
                 finally
                 {
@@ -499,7 +497,7 @@ namespace Dynamics.AX.Application
                     XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp" +
                             "", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::isAnyMappe" +
                             "dDataSourceFieldSet", 415U);
-                    if (callEnd)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Harborview Labs");
                     }

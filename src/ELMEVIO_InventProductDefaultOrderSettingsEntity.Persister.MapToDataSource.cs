@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool chainInProgress = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_InventProductDefaultOrderSettingsEntity+__Persister__::doMapEntityToDataSource", 133u);
@@ -113,57 +113,56 @@ namespace Dynamics.AX.Application
                     // run inside it. The returned flag records whether the scope was actually
                     // entered, and the finally block uses it to leave only a scope that was
                     // opened.
-                    chainInProgress = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "SelviZa");
-                    int bigcase_id = _dataSourceCtx.id();
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "SelviZa");
+                    int dataSourceId = _dataSourceCtx.id();
                     // Any data source id other than 1 goes straight to extensions. No standard
                     // mapping is done for those ids, and there is no error if no extension handles
                     // them.
-                    if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(bigcase_id, 1))
+                    if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 1))
                     {
                         doMapEntityToDataSourceExtensions(_entityCtx, _dataSourceCtx);
                     }
                     else
                     {
-                        DataEntityDataSourceRuntimeContext _ctx_1 = _dataSourceCtx;
                         // The data source buffer may be null. In that case a generic record with a
                         // null cursor stands in, so the code below always has a non-null object to
                         // pass on.
-                        Microsoft.Dynamics.Ax.Xpp.Common tmp_1 = _dataSourceCtx.getBuffer();
-                        if (tmp_1 == null)
+                        Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = _dataSourceCtx.getBuffer();
+                        if (dataSourceBuffer == null)
                         {
-                            tmp_1 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                            tmp_1.SetNullCursor();
+                            dataSourceBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+                            dataSourceBuffer.SetNullCursor();
                         }
                         // The cast through GetMapTable is taken only when the buffer is of a
                         // concrete table type. A plain generic record yields a fresh standard
                         // entity instead, which is then given a null cursor so it behaves as an
                         // empty record and is not treated as an unsaved row.
-                        InventProductDefaultOrderSettingsEntity _ds1 = tmp_1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? (InventProductDefaultOrderSettingsEntity)tmp_1.GetMapTable() : new InventProductDefaultOrderSettingsEntity();
-                        if (tmp_1.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        InventProductDefaultOrderSettingsEntity dataSourceRecord = dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? (InventProductDefaultOrderSettingsEntity)dataSourceBuffer.GetMapTable() : new InventProductDefaultOrderSettingsEntity();
+                        if (dataSourceBuffer.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)_ds1).SetNullCursor();
+                            ((Microsoft.Dynamics.Ax.Xpp.Common)dataSourceRecord).SetNullCursor();
                         }
                         // The same null handling as for the data source buffer is applied to the
                         // entity record, so mapToDataSource_DS1 always receives two non-null
                         // arguments, even when a context has no record.
-                        Microsoft.Dynamics.Ax.Xpp.Common tmp_2 = _entityCtx.getEntityRecord();
-                        if (tmp_2 == null)
+                        Microsoft.Dynamics.Ax.Xpp.Common entityRecord = _entityCtx.getEntityRecord();
+                        if (entityRecord == null)
                         {
-                            tmp_2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-                            tmp_2.SetNullCursor();
+                            entityRecord = new Microsoft.Dynamics.Ax.Xpp.Common();
+                            entityRecord.SetNullCursor();
                         }
-                        ELMEVIO_InventProductDefaultOrderSettingsEntity _ces = tmp_2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? (ELMEVIO_InventProductDefaultOrderSettingsEntity)tmp_2.GetMapTable() : new ELMEVIO_InventProductDefaultOrderSettingsEntity();
-                        if (tmp_2.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                        ELMEVIO_InventProductDefaultOrderSettingsEntity entity = entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? (ELMEVIO_InventProductDefaultOrderSettingsEntity)entityRecord.GetMapTable() : new ELMEVIO_InventProductDefaultOrderSettingsEntity();
+                        if (entityRecord.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             // Marks the fresh custom entity as a null cursor, so mapping from it
                             // reads empty field values and does not fail on a missing record.
-                            _ces.SetNullCursor();
+                            entity.SetNullCursor();
                         }
-                        // Both buffers are passed by reference. Values written into _ds1 land in
+                        // Both buffers are passed by reference. Values written into dataSourceRecord land in
                         // the buffer held by the data source context only when that context
                         // supplied a real buffer; when a fresh record was made above, the written
                         // values are not kept in the context.
-                        mapToDataSource_DS1(_entityCtx, _ctx_1, _ds1, _ces);
+                        mapToDataSource_DS1(_entityCtx, _dataSourceCtx, dataSourceRecord, entity);
                     }
                 }
                 finally
@@ -174,7 +173,7 @@ namespace Dynamics.AX.Application
                     // The scope is left only if EnterPublisherScope reported that it was entered.
                     // If the trace call or the buffer handling throws first, the flag stays false
                     // and no unmatched leave occurs.
-                    if (chainInProgress)
+                    if (publisherScopeEntered)
                     {
                         // The scope name, the number and the tag must be identical to the ones
                         // passed on entry, or the session state will not pair the two calls.

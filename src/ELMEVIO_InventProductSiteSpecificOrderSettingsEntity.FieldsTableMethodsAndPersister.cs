@@ -428,14 +428,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity orig()
         {
-            Common ax = base.orig();
-            if (((Object)(ax)).GetType().Equals(typeof(Common)))
+            Common buffer = base.orig();
+            if (((Object)(buffer)).GetType().Equals(typeof(Common)))
             {
                 ELMEVIO_InventProductSiteSpecificOrderSettingsEntity nullRecord = new ELMEVIO_InventProductSiteSpecificOrderSettingsEntity();
                 nullRecord.SetNullCursor();
                 return nullRecord;
             }
-            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)ax.GetMapTable();
+            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)buffer.GetMapTable();
         }
 
         /// <summary>
@@ -443,14 +443,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity data()
         {
-            Common ax = base.data();
-            if (((Object)ax).GetType().Equals(typeof(Common)))
+            Common buffer = base.data();
+            if (((Object)buffer).GetType().Equals(typeof(Common)))
             {
                 ELMEVIO_InventProductSiteSpecificOrderSettingsEntity nullRecord = new ELMEVIO_InventProductSiteSpecificOrderSettingsEntity();
                 nullRecord.SetNullCursor();
                 return nullRecord;
             }
-            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)ax.GetMapTable();
+            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)buffer.GetMapTable();
         }
 
         /// <summary>
@@ -459,14 +459,14 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIO_InventProductSiteSpecificOrderSettingsEntity data(Common _record)
         {
-            Common ax = base.data(_record);
-            if (((Object)ax).GetType().Equals(typeof(Common)))
+            Common buffer = base.data(_record);
+            if (((Object)buffer).GetType().Equals(typeof(Common)))
             {
                 ELMEVIO_InventProductSiteSpecificOrderSettingsEntity nullRecord = new ELMEVIO_InventProductSiteSpecificOrderSettingsEntity();
                 nullRecord.SetNullCursor();
                 return nullRecord;
             }
-            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)ax.GetMapTable();
+            return (ELMEVIO_InventProductSiteSpecificOrderSettingsEntity)buffer.GetMapTable();
         }
 
         /// <summary>
