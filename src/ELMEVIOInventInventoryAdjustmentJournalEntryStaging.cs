@@ -636,15 +636,14 @@ namespace Dynamics.AX.Application
         get
         {
           object debuggerDisplay = this.debuggedObject.GetDebuggerDisplay(nameof (IsSelected));
-          NoYes? nullable1;
+          NoYes? result;
           if (debuggerDisplay == null)
           {
-            NoYes? nullable2 = new NoYes?();
-            nullable1 = nullable2;
+            result = new NoYes?();
           }
           else
-            nullable1 = new NoYes?((NoYes) (int) debuggerDisplay);
-          return nullable1;
+            result = new NoYes?((NoYes) (int) debuggerDisplay);
+          return result;
         }
         set
         {
@@ -657,15 +656,14 @@ namespace Dynamics.AX.Application
         get
         {
           object debuggerDisplay = this.debuggedObject.GetDebuggerDisplay(nameof (TransferStatus));
-          DMFTransferStatus? nullable1;
+          DMFTransferStatus? result;
           if (debuggerDisplay == null)
           {
-            DMFTransferStatus? nullable2 = new DMFTransferStatus?();
-            nullable1 = nullable2;
+            result = new DMFTransferStatus?();
           }
           else
-            nullable1 = new DMFTransferStatus?((DMFTransferStatus) (int) debuggerDisplay);
-          return nullable1;
+            result = new DMFTransferStatus?((DMFTransferStatus) (int) debuggerDisplay);
+          return result;
         }
         set
         {
@@ -810,15 +808,14 @@ namespace Dynamics.AX.Application
         get
         {
           object debuggerDisplay = this.debuggedObject.GetDebuggerDisplay(nameof (JournalHeaderJournalType));
-          InventJournalType? nullable1;
+          InventJournalType? result;
           if (debuggerDisplay == null)
           {
-            InventJournalType? nullable2 = new InventJournalType?();
-            nullable1 = nullable2;
+            result = new InventJournalType?();
           }
           else
-            nullable1 = new InventJournalType?((InventJournalType) (int) debuggerDisplay);
-          return nullable1;
+            result = new InventJournalType?((InventJournalType) (int) debuggerDisplay);
+          return result;
         }
         set
         {
@@ -831,15 +828,14 @@ namespace Dynamics.AX.Application
         get
         {
           object debuggerDisplay = this.debuggedObject.GetDebuggerDisplay(nameof (JournalHeaderVoucherDraw));
-          JournalVoucherDraw? nullable1;
+          JournalVoucherDraw? result;
           if (debuggerDisplay == null)
           {
-            JournalVoucherDraw? nullable2 = new JournalVoucherDraw?();
-            nullable1 = nullable2;
+            result = new JournalVoucherDraw?();
           }
           else
-            nullable1 = new JournalVoucherDraw?((JournalVoucherDraw) (int) debuggerDisplay);
-          return nullable1;
+            result = new JournalVoucherDraw?((JournalVoucherDraw) (int) debuggerDisplay);
+          return result;
         }
         set
         {

@@ -272,11 +272,11 @@ namespace Dynamics.AX.Application
                 // The index is looked up by its own name, separately from the fields.
                 __k_StagingIdx_Idx_ID = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_ELMEVIOInventWarehouseStagingId, "StagingIdx");
             }
-            catch (Exception exception1)
+            catch (Exception innerException)
             {
                 // The original exception is kept as the inner exception, so the name that failed
                 // to resolve can still be traced.
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception1);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
             }
         }
 
@@ -1120,12 +1120,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIOInventWarehouseStaging orig()
 		{
-            global::Microsoft.Dynamics.Ax.Xpp.Common temp = base.orig();
+            global::Microsoft.Dynamics.Ax.Xpp.Common buffer = base.orig();
             // Only a result whose runtime type is more specific than plain Common is narrowed to
             // this table. Plain Common means there is no table-typed buffer to hand back.
-            if (!(temp.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
+            if (!(buffer.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
 			{
-                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)temp.GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)buffer.GetMapTable();
             }
 			else
 			{
@@ -1142,10 +1142,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIOInventWarehouseStaging data()
 		{
-            global::Microsoft.Dynamics.Ax.Xpp.Common temp = base.data();
-            if (!(temp.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
+            global::Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data();
+            if (!(buffer.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
 			{
-                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)temp.GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)buffer.GetMapTable();
             }
 			else
 			{
@@ -1160,10 +1160,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         public ELMEVIOInventWarehouseStaging data(global::Microsoft.Dynamics.Ax.Xpp.Common newData)
 		{
-            global::Microsoft.Dynamics.Ax.Xpp.Common temp = base.data(newData);
-            if (!(temp.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
+            global::Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data(newData);
+            if (!(buffer.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
 			{
-                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)temp.GetMapTable();
+                return (Dynamics.AX.Application.ELMEVIOInventWarehouseStaging)buffer.GetMapTable();
             }
 			else
 			{
