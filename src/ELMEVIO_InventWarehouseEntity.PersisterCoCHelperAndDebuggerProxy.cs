@@ -511,13 +511,13 @@ namespace Dynamics.AX.Application
                     // The enter and exit trace events carry the same source path, method name and
                     // number, so a trace reader can pair them; change both together.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::mapDataSourceToMatchingRecord", (uint)720);
-                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Example Publisher");
                     // Only data source id 1, the wrapped InventWarehouseEntity, is mapped here;
                     // any other id is passed to the extension hook so added data sources can
                     // supply their own mapping.
-                    switch ((int)_dataSourceCtx.id())
+                    switch (_dataSourceCtx.id())
                     {
-                    case ((int)1):
+                    case 1:
                         Microsoft.Dynamics.Ax.Xpp.Common buffer = _dataSourceCtx.getBuffer();
                         // A missing buffer is replaced by an empty Common with a null cursor, so
                         // the type test below always has an object to inspect and never
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::mapDataSourceToMatchingRecord", (uint)720);
                     // Leaves the scope with the same name, number and publisher as the enter call;
                     // all three must stay in step.
-                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, @"Example Publisher");}
                 }
             }
 
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::validateConfigurationKeys", (uint)729);
-                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Example Publisher");
                     // The whole entity is refused when the LogisticsBasic configuration key is
                     // off. The check throws instead of returning false, so callers cannot go on
                     // with the operation.
@@ -599,7 +599,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::validateConfigurationKeys", (uint)729);
                     // Leaves only a scope that was actually entered, matching the enter call's
                     // name, number and publisher.
-                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"Example Publisher");}
                 }
             }
 
@@ -611,7 +611,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::initializeDataSources", (uint)734);
-                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Example Publisher");
                     // Registers the single underlying InventWarehouseEntity data source under the
                     // same name used for both the id and the runtime id lookups; renaming it in
                     // one place only would split these lookups. All five trailing flags are false
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_InventWarehouseEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_InventWarehouseEntity+__Persister__::initializeDataSources", (uint)734);
                     // Leaves only a scope that was actually entered, matching the enter call's
                     // name, number and publisher.
-                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", (int)90, @"Example Publisher");}
+                    if(publisherScopeEntered){Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 90, @"Example Publisher");}
                 }
             }
 

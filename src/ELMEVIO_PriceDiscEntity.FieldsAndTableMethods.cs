@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapEntityToDataSource", 37);
                 // The publisher scope is left in finally only if it was actually entered. The flag
                 // protects against leaving a scope that was never opened when entering throws.
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", 90, @"SelviZa");
                 // The argument object is created when either handler exists, so the post handler
                 // can rely on it even when there is no pre handler.
                 if (((prePostHandler1 != null) || (prePostHandler2 != null)))
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapEntityToDataSource", 37);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", 90, @"SelviZa");
                 }
             }
         }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapDataSourceToEntity", 53);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", 90, @"SelviZa");
                 if (((prePostHandler3 != null) || (prePostHandler4 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapDataSourceToEntity", 53);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", 90, @"SelviZa");
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::delete", 61);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.delete", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.delete", 90, @"SelviZa");
                 if (((prePostHandler5 != null) || (prePostHandler6 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::delete", 61);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.delete", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.delete", 90, @"SelviZa");
                 }
             }
         }
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::deleteEntityDataSource", 76);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", 90, @"SelviZa");
                 if (((prePostHandler7 != null) || (prePostHandler8 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -671,7 +671,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::deleteEntityDataSource", 76);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", 90, @"SelviZa");
                 }
             }
             return ret;
@@ -688,7 +688,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doInsert", 88);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", 90, @"SelviZa");
                 if (((prePostHandler9 != null) || (prePostHandler10 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -718,7 +718,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doInsert", 88);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", 90, @"SelviZa");
                 }
             }
         }
@@ -734,7 +734,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doUpdate", 101);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", 90, @"SelviZa");
                 if (((prePostHandler11 != null) || (prePostHandler12 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doUpdate", 101);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", 90, @"SelviZa");
                 }
             }
         }
@@ -775,7 +775,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doDelete", 111);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", 90, @"SelviZa");
                 if (((prePostHandler13 != null) || (prePostHandler14 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doDelete", 111);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", 90, @"SelviZa");
                 }
             }
         }
