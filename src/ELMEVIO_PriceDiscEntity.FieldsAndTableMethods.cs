@@ -234,20 +234,20 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.orig();
-            ELMEVIO_PriceDiscEntity rt;
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.orig();
+            ELMEVIO_PriceDiscEntity result;
             // The exact type check matters: only a buffer bound to a concrete table carries a map
             // table that can be cast to this entity. A plain Common has none.
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -255,18 +255,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.data();
-            ELMEVIO_PriceDiscEntity rt;
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data();
+            ELMEVIO_PriceDiscEntity result;
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -275,18 +275,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public new ELMEVIO_PriceDiscEntity data(Microsoft.Dynamics.Ax.Xpp.Common _cursor)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common l = base.data(_cursor);
-            ELMEVIO_PriceDiscEntity rt;
-            if (l.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Microsoft.Dynamics.Ax.Xpp.Common buffer = base.data(_cursor);
+            ELMEVIO_PriceDiscEntity result;
+            if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rt = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)l).GetMapTable());
+                result = (ELMEVIO_PriceDiscEntity)(((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)buffer).GetMapTable());
             }
             else
             {
-                rt = new ELMEVIO_PriceDiscEntity();
-                rt.SetNullCursor();
+                result = new ELMEVIO_PriceDiscEntity();
+                result.SetNullCursor();
             }
-            return rt;
+            return result;
         }
         
         /// <summary>
@@ -340,7 +340,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapEntityToDataSource", 37);
                 // The publisher scope is left in finally only if it was actually entered. The flag
                 // protects against leaving a scope that was never opened when entering throws.
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", 90, @"SelviZa");
                 // The argument object is created when either handler exists, so the post handler
                 // can rely on it even when there is no pre handler.
                 if (((prePostHandler1 != null) || (prePostHandler2 != null)))
@@ -407,12 +407,12 @@ namespace Dynamics.AX.Application
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceName, "InventDim"))
                 {
-                    DataEntityDatabaseOperation op_1 = _entityCtx.getDatabaseOperation();
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Insert)
-                        || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op_1)), DataEntityDatabaseOperation.Update))
+                    DataEntityDatabaseOperation op = _entityCtx.getDatabaseOperation();
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op)), DataEntityDatabaseOperation.Insert)
+                        || Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(((System.Enum)(op)), DataEntityDatabaseOperation.Update))
                     {
-                        InventDim inventDim_1 = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDim();
-                        _dataSourceCtx.setBuffer(((Microsoft.Dynamics.Ax.Xpp.Common)(inventDim_1)));
+                        InventDim inventDim = Microsoft.Dynamics.Ax.Xpp.CastHelper.CastCommon<InventInventoryDimensionEntityFieldsMapping>(((Microsoft.Dynamics.Ax.Xpp.Common)(this)), ((Microsoft.Dynamics.Ax.Xpp.CommonCastMode)(1))).resolveInventDim();
+                        _dataSourceCtx.setBuffer(((Microsoft.Dynamics.Ax.Xpp.Common)(inventDim)));
                     }
                 }
                 // The post handler sees the contexts as they are after the mapping, including any
@@ -430,7 +430,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapEntityToDataSource", 37);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapEntityToDataSource", 90, @"SelviZa");
                 }
             }
         }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapDataSourceToEntity", 53);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", 90, @"SelviZa");
                 if (((prePostHandler3 != null) || (prePostHandler4 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::mapDataSourceToEntity", 53);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.mapDataSourceToEntity", 90, @"SelviZa");
                 }
             }
         }
@@ -574,7 +574,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::delete", 61);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.delete", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.delete", 90, @"SelviZa");
                 if (((prePostHandler5 != null) || (prePostHandler6 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -595,7 +595,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::delete", 61);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.delete", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.delete", 90, @"SelviZa");
                 }
             }
         }
@@ -640,7 +640,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::deleteEntityDataSource", 76);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", 90, @"SelviZa");
                 if (((prePostHandler7 != null) || (prePostHandler8 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -653,9 +653,7 @@ namespace Dynamics.AX.Application
                         _dataSourceCtx = ((DataEntityDataSourceRuntimeContext)(e.getArg("_dataSourceCtx")));
                     }
                 }
-                System.Boolean retVal_1 = default(System.Boolean);
-                retVal_1 = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
-                ret = retVal_1;
+                ret = base.deleteEntityDataSource(_entityCtx, _dataSourceCtx);
                 if ((prePostHandler8 != null))
                 {
                     e.setArg("_entityCtx", _entityCtx);
@@ -673,7 +671,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::deleteEntityDataSource", 76);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.deleteEntityDataSource", 90, @"SelviZa");
                 }
             }
             return ret;
@@ -690,7 +688,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doInsert", 88);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", 90, @"SelviZa");
                 if (((prePostHandler9 != null) || (prePostHandler10 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -720,7 +718,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doInsert", 88);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doInsert", 90, @"SelviZa");
                 }
             }
         }
@@ -736,7 +734,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doUpdate", 101);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", 90, @"SelviZa");
                 if (((prePostHandler11 != null) || (prePostHandler12 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -761,7 +759,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doUpdate", 101);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doUpdate", 90, @"SelviZa");
                 }
             }
         }
@@ -777,7 +775,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doDelete", 111);
-                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", ((int)(90)), @"SelviZa");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", 90, @"SelviZa");
                 if (((prePostHandler13 != null) || (prePostHandler14 != null)))
                 {
                     e = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -801,7 +799,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_PriceDiscEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PriceDiscEntity::__doDelete", 111);
                 if (publisherScopeEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", ((int)(90)), @"SelviZa");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PriceDiscEntity.__doDelete", 90, @"SelviZa");
                 }
             }
         }
