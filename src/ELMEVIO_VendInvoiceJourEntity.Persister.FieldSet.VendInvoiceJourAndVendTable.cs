@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool _s_ = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool ignoreDisabledConfigKey = true)
             {
                 bool __profilerLeaveNeeded = false;
                 try {
@@ -31,11 +31,11 @@ namespace Dynamics.AX.Application
                     // block leaves the scope only when this is true, so an enter that did not open
                     // a scope is never followed by an unmatched leave.
                     __profilerLeaveNeeded = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
-                    // When _s_ is true, any caller-supplied disabledConfigKey is discarded and
-                    // null is passed on instead. Because _s_ defaults to true, a caller must pass
+                    // When ignoreDisabledConfigKey is true, any caller-supplied disabledConfigKey is discarded and
+                    // null is passed on instead. Because ignoreDisabledConfigKey defaults to true, a caller must pass
                     // false explicitly for its key to reach the extension-field check. The
                     // parameter itself is never used for any other purpose.
-                    if (_s_) {
+                    if (ignoreDisabledConfigKey) {
                         disabledConfigKey = null;
                     }
                     // This initial false is always overwritten before it is read. Every path
@@ -586,7 +586,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool _s_ = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool ignoreDisabledConfigKey = true)
             {
                 bool __profilerLeaveNeeded = false;
                 try {
@@ -595,8 +595,8 @@ namespace Dynamics.AX.Application
                     // finally only if it was really entered here.
                     __profilerLeaveNeeded = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Example Publisher");
                     // The same rule applies here: the key given by the caller only survives when
-                    // _s_ is false. In every other case null is sent to the extension check.
-                    if (_s_) {
+                    // ignoreDisabledConfigKey is false. In every other case null is sent to the extension check.
+                    if (ignoreDisabledConfigKey) {
                         disabledConfigKey = null;
                     }
                     // This initial false is always overwritten by the extension-check result

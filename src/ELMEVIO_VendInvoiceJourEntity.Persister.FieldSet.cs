@@ -17,17 +17,17 @@ namespace Dynamics.AX.Application
             /// not set.
             /// </summary>
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceJourEntity _elmeVio_VendInvoiceJourEntity, [In] string disabledConfigKey = null, [In] bool ignoreDisabledConfigKey = true)
             {
-                bool by = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 1176);
-                    by = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Fabrikam Publishing");
-                    // When @as is true the passed configuration key is dropped and null goes on to
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Fabrikam Publishing");
+                    // When ignoreDisabledConfigKey is true the passed configuration key is dropped and null goes on to
                     // the extension check, so callers relying on the default of true never filter
                     // by a disabled key.
-                    if (@as)
+                    if (ignoreDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -35,16 +35,15 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    bool id = isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendInvoiceJourEntity, "DirPartyTable", disabledConfigKey);
-                    return id;
+                    return isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendInvoiceJourEntity, "DirPartyTable", disabledConfigKey);
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 1176);
                     // LeavePublisherScope runs only if EnterPublisherScope returned true, keeping
-                    // enter and leave paired. If tracing throws before the enter call, "by" stays
+                    // enter and leave paired. If tracing throws before the enter call, the flag stays
                     // false and no leave happens.
-                    if (by)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Fabrikam Publishing");
                     }
@@ -56,11 +55,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool @as = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1196);
-                    @as = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Publishing");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Publishing");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -84,7 +83,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1196);
                     // The exit trace runs on every path, including the early returns in the
                     // switch, and the scope is left only when it was entered.
-                    if (@as)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Fabrikam Publishing");
                     }
