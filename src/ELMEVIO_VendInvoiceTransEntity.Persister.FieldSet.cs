@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             /// of the InventDim source.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, [In] string disabledConfigKey = null, [In]bool needToJoinDatasourceContexts = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS4([In] ELMEVIO_VendInvoiceTransEntity _elmeVio_VendInvoiceTransEntity, [In] string disabledConfigKey = null, [In]bool disabledConfigKeyOmitted = true)
             {
                 // This starts false so the finally block leaves the scope only if it was entered.
                 // If entering throws, nothing is left.
@@ -24,9 +24,9 @@ namespace Dynamics.AX.Application
                 {
                     enteredScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Fabrikam Labs");
 
-                    if(needToJoinDatasourceContexts)
+                    if(disabledConfigKeyOmitted)
                     {
-                        // When contexts are joined, the config key is dropped, so the extension
+                        // When the flag is true, the config key is dropped, so the extension
                         // check below runs without that key filter.
                         disabledConfigKey = null;
                     }
