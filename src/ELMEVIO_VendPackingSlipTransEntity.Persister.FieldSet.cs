@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
             /// rest. Reordering the checks changes only how many are made, not the result.
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS3([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;
@@ -26,11 +26,11 @@ namespace Dynamics.AX.Application
                     // passed to the exit trace in the finally block, so the two events pair up.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 1158u);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Ridgeline Labs");
-                    // When @as is true, any disabledConfigKey passed in is discarded, so the
+                    // When useDefaultConfigKey is true, any disabledConfigKey passed in is discarded, so the
                     // extension check runs with a null key. The dispatcher below passes only the
                     // record and so takes the default of true. On that path the key is therefore
                     // always ignored.
-                    if (@as)
+                    if (useDefaultConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
             /// comes from the extension fields mapped under "PurchTable".
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS5([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;
@@ -188,9 +188,9 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS5", 1168u);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS5", 90, "Ridgeline Labs");
-                    // As in the other checks, a default @as of true means extension lookups run
+                    // As in the other checks, a default useDefaultConfigKey of true means extension lookups run
                     // with a null config key.
-                    if (@as)
+                    if (useDefaultConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
             /// checked first, then the extension fields mapped under "RESOURCEVIEW".
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool @as = true)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS6([In] ELMEVIO_VendPackingSlipTransEntity _elmeVio_VendPackingSlipTransEntity, [In] string disabledConfigKey = null, [In] bool useDefaultConfigKey = true)
             {
                 bool publisherScopeEntered = false;
                 bool result;
@@ -232,9 +232,9 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS6", 1178u);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS6", 90, "Ridgeline Labs");
-                    // The default @as of true clears the config key before the extension lookup,
+                    // The default useDefaultConfigKey of true clears the config key before the extension lookup,
                     // matching the other checks.
-                    if (@as)
+                    if (useDefaultConfigKey)
                     {
                         disabledConfigKey = null;
                     }
@@ -297,23 +297,23 @@ namespace Dynamics.AX.Application
                                 common = new Common();
                                 common.SetNullCursor();
                             }
-                            ELMEVIO_VendPackingSlipTransEntity anObject;
+                            ELMEVIO_VendPackingSlipTransEntity entity;
                             // A plain Common carries no mapped table, so there is nothing to cast.
                             // A fresh null-cursor entity stands in instead, which means no field
                             // will be seen as set for it.
                             if (common.GetType() != typeof(Common))
                             {
-                                anObject = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
+                                entity = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
                             }
                             else
                             {
-                                anObject = new ELMEVIO_VendPackingSlipTransEntity();
-                                anObject.SetNullCursor();
+                                entity = new ELMEVIO_VendPackingSlipTransEntity();
+                                entity.SetNullCursor();
                             }
                             // Each branch from here down repeats the same record unwrapping. Only
                             // the check method called at the end differs. A change to the
                             // unwrapping must be made in every branch to keep them consistent.
-                            isSet = persister.isAnyMappedDataSourceFieldSet_DS2(anObject);
+                            isSet = persister.isAnyMappedDataSourceFieldSet_DS2(entity);
                         }
                         else
                         {
@@ -326,20 +326,20 @@ namespace Dynamics.AX.Application
                                     common = new Common();
                                     common.SetNullCursor();
                                 }
-                                ELMEVIO_VendPackingSlipTransEntity anObject;
+                                ELMEVIO_VendPackingSlipTransEntity entity;
                                 if (common.GetType() != typeof(Common))
                                 {
-                                    anObject = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
+                                    entity = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
                                 }
                                 else
                                 {
-                                    anObject = new ELMEVIO_VendPackingSlipTransEntity();
-                                    anObject.SetNullCursor();
+                                    entity = new ELMEVIO_VendPackingSlipTransEntity();
+                                    entity.SetNullCursor();
                                 }
                                 // Id 3 is the inventory dimension source. Only the record is
-                                // passed, so its config key handling follows the default @as
+                                // passed, so its config key handling follows the default useDefaultConfigKey
                                 // behaviour described above.
-                                isSet = persister.isAnyMappedDataSourceFieldSet_DS3(anObject);
+                                isSet = persister.isAnyMappedDataSourceFieldSet_DS3(entity);
                             }
                             else
                             {
@@ -352,20 +352,20 @@ namespace Dynamics.AX.Application
                                         common = new Common();
                                         common.SetNullCursor();
                                     }
-                                    ELMEVIO_VendPackingSlipTransEntity anObject;
+                                    ELMEVIO_VendPackingSlipTransEntity entity;
                                     if (common.GetType() != typeof(Common))
                                     {
-                                        anObject = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
+                                        entity = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
                                     }
                                     else
                                     {
-                                        anObject = new ELMEVIO_VendPackingSlipTransEntity();
-                                        anObject.SetNullCursor();
+                                        entity = new ELMEVIO_VendPackingSlipTransEntity();
+                                        entity.SetNullCursor();
                                     }
                                     // Id 5 is the original purchase order source. This is a
                                     // single-argument call, so the config key is cleared before
                                     // the extension lookup.
-                                    isSet = persister.isAnyMappedDataSourceFieldSet_DS5(anObject);
+                                    isSet = persister.isAnyMappedDataSourceFieldSet_DS5(entity);
                                 }
                                 else
                                 {
@@ -378,19 +378,19 @@ namespace Dynamics.AX.Application
                                             common = new Common();
                                             common.SetNullCursor();
                                         }
-                                        ELMEVIO_VendPackingSlipTransEntity anObject;
+                                        ELMEVIO_VendPackingSlipTransEntity entity;
                                         if (common.GetType() != typeof(Common))
                                         {
-                                            anObject = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
+                                            entity = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
                                         }
                                         else
                                         {
-                                            anObject = new ELMEVIO_VendPackingSlipTransEntity();
-                                            anObject.SetNullCursor();
+                                            entity = new ELMEVIO_VendPackingSlipTransEntity();
+                                            entity.SetNullCursor();
                                         }
                                         // Id 6 is the orderer source. It uses the same
                                         // single-argument call and the same key handling.
-                                        isSet = persister.isAnyMappedDataSourceFieldSet_DS6(anObject);
+                                        isSet = persister.isAnyMappedDataSourceFieldSet_DS6(entity);
                                     }
                                     else
                                     {
@@ -412,19 +412,19 @@ namespace Dynamics.AX.Application
                             common = new Common();
                             common.SetNullCursor();
                         }
-                        ELMEVIO_VendPackingSlipTransEntity anObject;
+                        ELMEVIO_VendPackingSlipTransEntity entity;
                         if (common.GetType() != typeof(Common))
                         {
-                            anObject = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
+                            entity = (ELMEVIO_VendPackingSlipTransEntity)common.GetMapTable();
                         }
                         else
                         {
-                            anObject = new ELMEVIO_VendPackingSlipTransEntity();
-                            anObject.SetNullCursor();
+                            entity = new ELMEVIO_VendPackingSlipTransEntity();
+                            entity.SetNullCursor();
                         }
                         // Id 1 takes the same null and plain Common fallbacks as the other ids
                         // before its check runs.
-                        isSet = persister.isAnyMappedDataSourceFieldSet_DS1(anObject);
+                        isSet = persister.isAnyMappedDataSourceFieldSet_DS1(entity);
                     }
                     // isSet starts false, but every branch above assigns it. The initial value
                     // never reaches the result.
