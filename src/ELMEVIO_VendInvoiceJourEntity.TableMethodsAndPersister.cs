@@ -185,35 +185,34 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
         {
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::foreignKeyPropagation_DS3", 50u);
-                DirPartyTable __xpp_dataSourceCommon;
+                DirPartyTable dirPartyTable;
                 {
-                    Common __xpp_dataSourceCommonUntyped = _entityCtx.getRuntimeContextByName(@"DirPartyTable").getBuffer();
+                    Common buffer = _entityCtx.getRuntimeContextByName(@"DirPartyTable").getBuffer();
                     // A data source with no buffer is replaced by an empty null-cursor record, so
                     // the fields read below come from an empty record rather than causing a null
                     // dereference.
-                    if (__xpp_dataSourceCommonUntyped == null) {
-                        __xpp_dataSourceCommonUntyped = new Common();
-                        __xpp_dataSourceCommonUntyped.SetNullCursor();
+                    if (buffer == null) {
+                        buffer = new Common();
+                        buffer.SetNullCursor();
                     }
 
                     // A plain Common means no typed record is available, so a fresh null-cursor
                     // DirPartyTable is used instead. Any other buffer is resolved to its concrete
                     // table before it is cast.
-                    if (__xpp_dataSourceCommonUntyped.GetType() != typeof(Common))
-                        __xpp_dataSourceCommon = ((DirPartyTable)((Common)__xpp_dataSourceCommonUntyped).GetMapTable().GetConcreteTable());
+                    if (buffer.GetType() != typeof(Common))
+                        dirPartyTable = ((DirPartyTable)buffer.GetMapTable().GetConcreteTable());
                     else {
-                        __xpp_dataSourceCommon = new DirPartyTable();
-                        ((Common)__xpp_dataSourceCommon).SetNullCursor();
+                        dirPartyTable = new DirPartyTable();
+                        dirPartyTable.SetNullCursor();
                     }
                 }
 
-                DirPartyTable __xppCtx0_dirPartyTable = __xpp_dataSourceCommon;
                 // The party record has been saved by this point, so its RecId is final. Copying it
                 // into VendTable.Party before VendTable is saved is what links the vendor to the
                 // party. The assignment only happens when the values differ, so an unchanged link
                 // leaves the field untouched.
-                if (!(_vendTable.Party == ((Common)__xppCtx0_dirPartyTable).RecId))
-                    _vendTable.Party = ((Common)__xppCtx0_dirPartyTable).RecId;
+                if (!(_vendTable.Party == dirPartyTable.RecId))
+                    _vendTable.Party = dirPartyTable.RecId;
 
                 {
                     bool __validateFieldFailureOccured = false;
@@ -244,54 +243,53 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
         {
             try {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::foreignKeyPropagation_DS1", 77u);
-                VendTable __xpp_dataSourceCommon;
+                VendTable vendTable;
                 {
-                    Common __xpp_dataSourceCommonUntyped = _entityCtx.getRuntimeContextByName(@"VendTable").getBuffer();
-                    if (__xpp_dataSourceCommonUntyped == null) {
-                        __xpp_dataSourceCommonUntyped = new Common();
-                        __xpp_dataSourceCommonUntyped.SetNullCursor();
+                    Common buffer = _entityCtx.getRuntimeContextByName(@"VendTable").getBuffer();
+                    if (buffer == null) {
+                        buffer = new Common();
+                        buffer.SetNullCursor();
                     }
 
-                    if (__xpp_dataSourceCommonUntyped.GetType() != typeof(Common))
-                        __xpp_dataSourceCommon = ((VendTable)((Common)__xpp_dataSourceCommonUntyped).GetMapTable());
+                    if (buffer.GetType() != typeof(Common))
+                        vendTable = ((VendTable)buffer.GetMapTable());
                     else {
-                        __xpp_dataSourceCommon = new VendTable();
-                        ((Common)__xpp_dataSourceCommon).SetNullCursor();
+                        vendTable = new VendTable();
+                        vendTable.SetNullCursor();
                     }
                 }
 
-                VendTable __xppCtx2_vendTable = __xpp_dataSourceCommon;
                 // VendTable is saved before this runs, so AccountNum holds the vendor's stored
                 // key. The journal's InvoiceAccount is overwritten from it, which means a value
                 // supplied on the entity for that field does not survive a save.
-                if (!EqualHelper.Equal(_vendInvoiceJour.InvoiceAccount, __xppCtx2_vendTable.AccountNum))
-                    _vendInvoiceJour.InvoiceAccount = EdtHelper.GetEdtStringTruncated(__xppCtx2_vendTable.AccountNum, @"VendInvoiceAccount");
+                if (!EqualHelper.Equal(_vendInvoiceJour.InvoiceAccount, vendTable.AccountNum))
+                    _vendInvoiceJour.InvoiceAccount = EdtHelper.GetEdtStringTruncated(vendTable.AccountNum, @"VendInvoiceAccount");
 
                 {
                     bool __validateFieldFailureOccured = false;
                     DataEntityDatabaseOperation _databaseOperation = _entityCtx.getRuntimeContextByName(@"VendInvoiceJour").getDatabaseOperation();
 
-                    ELMEVIO_VendInvoiceJourEntity __xppCtx3_thisELMEVIO_VendInvoiceJourEntity;
+                    ELMEVIO_VendInvoiceJourEntity entity;
                     {
-                        Common __xpp_entityCommonUntyped = _entityCtx.getEntityRecord();
+                        Common entityRecord = _entityCtx.getEntityRecord();
                         // The entity record gets the same null guard, so the skip check below
                         // always has a record to ask.
-                        if (__xpp_entityCommonUntyped == null) {
-                            __xpp_entityCommonUntyped = new Common();
-                            ((Common)__xpp_entityCommonUntyped).SetNullCursor();
+                        if (entityRecord == null) {
+                            entityRecord = new Common();
+                            entityRecord.SetNullCursor();
                         }
 
-                        if (__xpp_entityCommonUntyped.GetType() != typeof(Common))
-                            __xppCtx3_thisELMEVIO_VendInvoiceJourEntity = ((ELMEVIO_VendInvoiceJourEntity)((Common)__xpp_entityCommonUntyped).GetMapTable());
+                        if (entityRecord.GetType() != typeof(Common))
+                            entity = ((ELMEVIO_VendInvoiceJourEntity)entityRecord.GetMapTable());
                         else {
-                            __xppCtx3_thisELMEVIO_VendInvoiceJourEntity = new ELMEVIO_VendInvoiceJourEntity();
-                            __xppCtx3_thisELMEVIO_VendInvoiceJourEntity.SetNullCursor();
+                            entity = new ELMEVIO_VendInvoiceJourEntity();
+                            entity.SetNullCursor();
                         }
                     }
                     // The entity record can switch off validation of InvoiceAccount. When it does,
                     // the copied value is written without the field check, and no failure can be
                     // raised here.
-                    if (!__xppCtx3_thisELMEVIO_VendInvoiceJourEntity.skipDataSourceValidateField(ELMEVIO_VendInvoiceJourEntity.__k_InvoiceAccount_ID)) {
+                    if (!entity.skipDataSourceValidateField(ELMEVIO_VendInvoiceJourEntity.__k_InvoiceAccount_ID)) {
                         if (!validateDataSourceField(_databaseOperation, "VendInvoiceJour.InvoiceAccount", _vendInvoiceJour, VendInvoiceJour.__k_InvoiceAccount_ID, false, false, false, 1))
                             __validateFieldFailureOccured = true;
 
@@ -343,24 +341,24 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
                     _dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendTable");
 
                     foreignKeyPropagationExtensions(_entityCtx, _dataSourceCtx);
-                    VendTable __xppCtx4_vendTable;
+                    VendTable vendTable;
                     {
-                        Common __xpp_dataSourceCommonUntyped = _dataSourceCtx.getBuffer();
-                        if (__xpp_dataSourceCommonUntyped == null) {
-                            __xpp_dataSourceCommonUntyped = new Common();
-                            __xpp_dataSourceCommonUntyped.SetNullCursor();
+                        Common buffer = _dataSourceCtx.getBuffer();
+                        if (buffer == null) {
+                            buffer = new Common();
+                            buffer.SetNullCursor();
                         }
 
-                        if (__xpp_dataSourceCommonUntyped.GetType() != typeof(Common))
-                            __xppCtx4_vendTable = ((VendTable)__xpp_dataSourceCommonUntyped.GetMapTable());
+                        if (buffer.GetType() != typeof(Common))
+                            vendTable = ((VendTable)buffer.GetMapTable());
                         else {
-                            __xppCtx4_vendTable = new VendTable();
-                            ((Common)__xppCtx4_vendTable).SetNullCursor();
+                            vendTable = new VendTable();
+                            vendTable.SetNullCursor();
                         }
                     }
                     // This must stay after the party save and before the vendor save. Otherwise
                     // Party would be read from a party buffer that has not been written yet.
-                    foreignKeyPropagation_DS3(_entityCtx, __xppCtx4_vendTable);
+                    foreignKeyPropagation_DS3(_entityCtx, vendTable);
                     detectConflictForDataSource(_entityCtx, _dataSourceCtx);
 
                     if (!saveDataSource(_entityCtx, _dataSourceCtx))
@@ -372,24 +370,24 @@ public partial class ELMEVIO_VendInvoiceJourEntity : Common
                     _dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendInvoiceJour");
 
                     foreignKeyPropagationExtensions(_entityCtx, _dataSourceCtx);
-                    VendInvoiceJour __xppCtx5_vendInvoiceJour;
+                    VendInvoiceJour vendInvoiceJour;
                     {
-                        Common __xpp_dataSourceCommonUntyped = _dataSourceCtx.getBuffer();
-                        if (__xpp_dataSourceCommonUntyped == null) {
-                            __xpp_dataSourceCommonUntyped = new Common();
-                            __xpp_dataSourceCommonUntyped.SetNullCursor();
+                        Common buffer = _dataSourceCtx.getBuffer();
+                        if (buffer == null) {
+                            buffer = new Common();
+                            buffer.SetNullCursor();
                         }
 
-                        if (__xpp_dataSourceCommonUntyped.GetType() != typeof(Common))
-                            __xppCtx5_vendInvoiceJour = ((VendInvoiceJour)__xpp_dataSourceCommonUntyped.GetMapTable());
+                        if (buffer.GetType() != typeof(Common))
+                            vendInvoiceJour = ((VendInvoiceJour)buffer.GetMapTable());
                         else {
-                            __xppCtx5_vendInvoiceJour = new VendInvoiceJour();
-                            ((Common)__xppCtx5_vendInvoiceJour).SetNullCursor();
+                            vendInvoiceJour = new VendInvoiceJour();
+                            vendInvoiceJour.SetNullCursor();
                         }
                     }
                     // Unlike the other two data sources, no conflict detection runs for the
                     // journal before it is saved.
-                    foreignKeyPropagation_DS1(_entityCtx, __xppCtx5_vendInvoiceJour);
+                    foreignKeyPropagation_DS1(_entityCtx, vendInvoiceJour);
 
                     if (!saveDataSource(_entityCtx, _dataSourceCtx))
                         return false;
