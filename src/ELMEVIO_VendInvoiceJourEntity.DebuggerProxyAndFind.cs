@@ -180,21 +180,21 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("ConsTarget_JP");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmpVar;
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("ConsTarget_JP");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result;
                     // This test has to come before the unbox, because unboxing a null to int
                     // throws.
-                    if (tmp != null)
+                    if (enumValue != null)
                     {
                         // The int is cast to the enum without checking it. An int outside the
                         // defined members still shows as a raw number.
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp)))))));
+                        result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)));
+                        result = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -221,17 +221,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("Correct_RU");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("Correct_RU");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp)))))));
+                        result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)));
+                        result = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -271,17 +271,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("CorrectionType_RU");
-                    System.Nullable<FactureCorrectionType_RU> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("CorrectionType_RU");
+                    System.Nullable<FactureCorrectionType_RU> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<FactureCorrectionType_RU>)(new System.Nullable<FactureCorrectionType_RU>(((FactureCorrectionType_RU)(((int)(tmp)))))));
+                        result = new System.Nullable<FactureCorrectionType_RU>(((FactureCorrectionType_RU)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<FactureCorrectionType_RU>)(default(System.Nullable<FactureCorrectionType_RU>)));
+                        result = default(System.Nullable<FactureCorrectionType_RU>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -483,17 +483,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("DocumentOrigin");
-                    System.Nullable<DocumentOrigin> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("DocumentOrigin");
+                    System.Nullable<DocumentOrigin> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<DocumentOrigin>)(new System.Nullable<DocumentOrigin>(((DocumentOrigin)(((int)(tmp)))))));
+                        result = new System.Nullable<DocumentOrigin>(((DocumentOrigin)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<DocumentOrigin>)(default(System.Nullable<DocumentOrigin>)));
+                        result = default(System.Nullable<DocumentOrigin>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -593,17 +593,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("FacturedFully_RU");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("FacturedFully_RU");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp)))))));
+                        result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)));
+                        result = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -646,17 +646,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("InclTax");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("InclTax");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp)))))));
+                        result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)));
+                        result = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -695,17 +695,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("InterCompanyPosted");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> tmpVar;
-                    if (tmp != null)
+                    object enumValue = this.debuggedObject.GetDebuggerDisplay("InterCompanyPosted");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> result;
+                    if (enumValue != null)
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(tmp)))))));
+                        result = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)(((int)(enumValue)))));
                     }
                     else
                     {
-                        tmpVar = ((System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)(default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>)));
+                        result = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                     }
-                    return tmpVar;
+                    return result;
                 }
                 set
                 {
@@ -821,32 +821,30 @@ namespace Dynamics.AX.Application
                     // A fresh buffer is used so the incoming record is never overwritten by the
                     // select. The null cursor starts it empty, so a failed find leaves no stale
                     // field values behind.
-                    VendInvoiceJour _vendInvoiceJour1 = new VendInvoiceJour();
-                    _vendInvoiceJour1.SetNullCursor();
-                    Dynamics.AX.Application.VendInvoiceJour vendInvoiceJour1 = _vendInvoiceJour1;
-                    vendInvoiceJour1.Find(vendInvoiceJour1.__tablehandle());
+                    VendInvoiceJour matchingVendInvoiceJour = new VendInvoiceJour();
+                    matchingVendInvoiceJour.SetNullCursor();
+                    matchingVendInvoiceJour.Find(matchingVendInvoiceJour.__tablehandle());
                     // Selecting for update locks the found row for the current transaction. This
                     // lets the persister update it without selecting it again.
-                    vendInvoiceJour1.ForUpdate();
+                    matchingVendInvoiceJour.ForUpdate();
                     // At most one row is fetched. The key is meant to be unique, so any further
                     // rows would only cost a round trip.
-                    vendInvoiceJour1.FirstOnly();
+                    matchingVendInvoiceJour.FirstOnly();
                     
-                    Dynamics.AX.Application.VendInvoiceJour vendInvoiceJour2 = vendInvoiceJour1;
                     // RecId is the only criterion here, and it is matched by equality against the
                     // incoming buffer's RecId. A buffer whose RecId was never set is looked up as
                     // is, and the result is decided by what the store holds.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceJour2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendInvoiceJour2.__tablehandle(), "RecId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendInvoiceJour.RecId)), 18), vendInvoiceJour1);
-                    vendInvoiceJour1.EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchingVendInvoiceJour, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(matchingVendInvoiceJour.__tablehandle(), "RecId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendInvoiceJour.RecId)), 18), matchingVendInvoiceJour);
+                    matchingVendInvoiceJour.EndFind();
                     // A buffer counts as true only when the select found a record. The lookup
                     // returns the same buffer on both paths, so whether a match exists is read
                     // from the buffer itself.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(vendInvoiceJour1))
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingVendInvoiceJour))
                     {
-                        return vendInvoiceJour1;
+                        return matchingVendInvoiceJour;
                     }
                     
-                    return vendInvoiceJour1;
+                    return matchingVendInvoiceJour;
                 }
                 finally
                 {
@@ -872,49 +870,45 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_Ve" +
                             "ndInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::LookForUniqueKeyMa" +
                             "tch_DS3", 1704);
-                    VendTable _vendTable1 = new VendTable();
-                    _vendTable1.SetNullCursor();
-                    VendTable vendTable1 = _vendTable1;
-                    vendTable1.Find(vendTable1.__tablehandle());
-                    vendTable1.ForUpdate();
-                    vendTable1.FirstOnly();
+                    VendTable matchingVendTable = new VendTable();
+                    matchingVendTable.SetNullCursor();
+                    matchingVendTable.Find(matchingVendTable.__tablehandle());
+                    matchingVendTable.ForUpdate();
+                    matchingVendTable.FirstOnly();
                     
-                    VendTable vendTable2 = vendTable1;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable2, VendTable.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.AccountNum)), 18), vendTable1);
-                    vendTable1.EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchingVendTable, VendTable.__k_AccountNum_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.AccountNum)), 18), matchingVendTable);
+                    matchingVendTable.EndFind();
                     // Stop at the first hit. Running the party query after a successful account
                     // match would reposition the same buffer on a different record.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(vendTable1))
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingVendTable))
                     {
-                        return vendTable1;
+                        return matchingVendTable;
                     }
                     
                     // The same buffer is reused for the second select. This is only reached when
                     // the first select found nothing, so no found record is lost.
-                    vendTable1.Find(vendTable1.__tablehandle());
-                    vendTable1.ForUpdate();
-                    vendTable1.FirstOnly();
+                    matchingVendTable.Find(matchingVendTable.__tablehandle());
+                    matchingVendTable.ForUpdate();
+                    matchingVendTable.FirstOnly();
                     
-                    VendTable vendTable3 = vendTable1;
                     // The party condition is built on its own and joined with AND to the company
                     // condition below. A party can be shared by vendors in several companies, and
                     // the DataAreaId term keeps the match to the company of the incoming record.
-                    Microsoft.Dynamics.Ax.Xpp.binNode binNode1 = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable3, VendTable.__k_Party_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party)), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode partyCondition = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchingVendTable, VendTable.__k_Party_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.Party)), 18);
                     
-                    VendTable vendTable4 = vendTable1;
                     // Example: an incoming vendor with no stored AccountNum, Party 5637144576 and
                     // dataAreaId "usmf" matches only a usmf vendor linked to that party. A vendor
                     // in another company linked to the same party is not matched.
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)binNode1, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendTable4, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendTable4.__tablehandle(), "DataAreaId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.dataAreaId)), 18), 13), vendTable1);
-                    vendTable1.EndFind();
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(vendTable1))
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)partyCondition, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchingVendTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(matchingVendTable.__tablehandle(), "DataAreaId")), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_vendTable.dataAreaId)), 18), 13), matchingVendTable);
+                    matchingVendTable.EndFind();
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingVendTable))
                     {
-                        return vendTable1;
+                        return matchingVendTable;
                     }
                     
                     // Reached when neither select matched. The buffer is then empty, and the
                     // caller must test it before use.
-                    return vendTable1;
+                    return matchingVendTable;
                 }
                 finally
                 {
@@ -935,24 +929,22 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_Ve" +
                             "ndInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::LookForUniqueKeyMa" +
                             "tch_DS4", 1723);
-                    DirPartyTable _dirPartyTable1 = new DirPartyTable();
-                    _dirPartyTable1.SetNullCursor();
-                    DirPartyTable dirPartyTable1 = _dirPartyTable1;
-                    dirPartyTable1.Find(dirPartyTable1.__tablehandle());
-                    dirPartyTable1.ForUpdate();
-                    dirPartyTable1.FirstOnly();
+                    DirPartyTable matchingDirPartyTable = new DirPartyTable();
+                    matchingDirPartyTable.SetNullCursor();
+                    matchingDirPartyTable.Find(matchingDirPartyTable.__tablehandle());
+                    matchingDirPartyTable.ForUpdate();
+                    matchingDirPartyTable.FirstOnly();
                     
-                    DirPartyTable dirPartyTable2 = dirPartyTable1;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(dirPartyTable2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dirPartyTable.PartyNumber)), 18), dirPartyTable1);
-                    dirPartyTable1.EndFind();
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(matchingDirPartyTable, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_dirPartyTable.PartyNumber)), 18), matchingDirPartyTable);
+                    matchingDirPartyTable.EndFind();
                     // Both paths return the same buffer. A found record is told apart from a miss
                     // only by testing the buffer.
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(dirPartyTable1))
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(matchingDirPartyTable))
                     {
-                        return dirPartyTable1;
+                        return matchingDirPartyTable;
                     }
                     
-                    return dirPartyTable1;
+                    return matchingDirPartyTable;
                 }
                 finally
                 {
