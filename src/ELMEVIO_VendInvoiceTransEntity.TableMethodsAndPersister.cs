@@ -14,12 +14,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::__doUpdate", 0x1a);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doUpdate", 0x5a, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doUpdate", 0x5a, "Fabrikam Labs");
                 // args is created only when at least one hook field is non-null. The later call
                 // guarded by bk therefore never sees a null args.
                 if ((bj != null) || (bk != null))
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::__doUpdate", 0x1a);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doUpdate", 0x5a, "Fabrikam Labs");
                 }
@@ -61,12 +61,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::__doDelete", 0x24);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doDelete", 0x5a, "Fabrikam Labs");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doDelete", 0x5a, "Fabrikam Labs");
                 if ((bl != null) || (bm != null))
                 {
                     args = new XppPrePostArgs(this);
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::__doDelete", 0x24);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendInvoiceTransEntity.__doDelete", 0x5a, "Fabrikam Labs");
                 }
@@ -102,23 +102,23 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool flag = false;
-            string str;
+            bool publisherScopeEntered = false;
+            string dataSourceIds;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::getDataEntityWritableDataSourceIds", 0x29);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.getDataEntityWritableDataSourceIds", 0x5a, "Fabrikam Labs");
-                str = "1,2,4";
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendInvoiceTransEntity.getDataEntityWritableDataSourceIds", 0x5a, "Fabrikam Labs");
+                dataSourceIds = "1,2,4";
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendInvoiceTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity::getDataEntityWritableDataSourceIds", 0x29);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendInvoiceTransEntity.getDataEntityWritableDataSourceIds", 0x5a, "Fabrikam Labs");
                 }
             }
-            return str;
+            return dataSourceIds;
         }
 
         /// <summary>
@@ -166,11 +166,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::mapEntityToDataSources", 0x1a);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Fabrikam Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Fabrikam Labs");
                     // The flag must be reset on each call, because a persister can be reused and
                     // an earlier failure would otherwise block later saves.
                     this.validateFieldFailed = false;
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::mapEntityToDataSources", 0x1a);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 0x5a, "Fabrikam Labs");
                     }
@@ -199,24 +199,24 @@ namespace Dynamics.AX.Application
             /// </summary>
             private bool isAnyFieldSet_DS2([In] EcoResCategory _ecoResCategory, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag;
+                bool isSet;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::isAnyFieldSet_DS2", 40);
                     if (_ecoResCategory.GetConcreteTable().isFieldSet(EcoResCategory.__k_Name_ID))
                     {
-                        flag = true;
+                        isSet = true;
                     }
                     else
                     {
-                        flag = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _ecoResCategory);
+                        isSet = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _ecoResCategory);
                     }
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::isAnyFieldSet_DS2", 40);
                 }
-                return flag;
+                return isSet;
             }
 
             /// <summary>
@@ -225,32 +225,32 @@ namespace Dynamics.AX.Application
             /// </summary>
             private bool isAnyFieldSet_DS4([In] InventDim _inventDim, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag;
+                bool isSet;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::isAnyFieldSet_DS4", 0x3a);
                     if (_inventDim.isFieldSet(InventDim.__k_inventDimId_ID))
                     {
-                        flag = true;
+                        isSet = true;
                     }
                     else if (_inventDim.isFieldSet(InventDim.__k_InventLocationId_ID))
                     {
-                        flag = true;
+                        isSet = true;
                     }
                     else if (_inventDim.isFieldSet(InventDim.__k_InventSiteId_ID))
                     {
-                        flag = true;
+                        isSet = true;
                     }
                     else
                     {
-                        flag = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim);
+                        isSet = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _inventDim);
                     }
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::isAnyFieldSet_DS4", 0x3a);
                 }
-                return flag;
+                return isSet;
             }
 
             /// <summary>
@@ -263,22 +263,22 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::foreignKeyPropagation_DS1", 0x61);
-                    Common common = _entityCtx.getRuntimeContextByName("EcoResCategory").getBuffer();
+                    Common categoryBuffer = _entityCtx.getRuntimeContextByName("EcoResCategory").getBuffer();
                     // With no buffer, a null-cursor record stands in. Its RecId and inventDimId
                     // are then copied as they are, so a missing category or dimension clears the
                     // line's key instead of leaving the old value.
-                    if (common == null)
+                    if (categoryBuffer == null)
                     {
-                        common = new Common();
-                        common.SetNullCursor();
+                        categoryBuffer = new Common();
+                        categoryBuffer.SetNullCursor();
                     }
                     EcoResCategory category;
                     // A plain Common means no typed buffer was supplied, so a null-cursor
                     // EcoResCategory is used. The category is read through the concrete table to
                     // handle derived types.
-                    if (common.GetType() != typeof(Common))
+                    if (categoryBuffer.GetType() != typeof(Common))
                     {
-                        category = (EcoResCategory) common.GetMapTable().GetConcreteTable();
+                        category = (EcoResCategory) categoryBuffer.GetMapTable().GetConcreteTable();
                     }
                     else
                     {
@@ -291,40 +291,40 @@ namespace Dynamics.AX.Application
                     {
                         _vendInvoiceTrans.ProcurementCategory = category.RecId;
                     }
-                    Common common2 = _entityCtx.getRuntimeContextByName("InventDim").getBuffer();
-                    if (common2 == null)
+                    Common inventDimBuffer = _entityCtx.getRuntimeContextByName("InventDim").getBuffer();
+                    if (inventDimBuffer == null)
                     {
-                        common2 = new Common();
-                        common2.SetNullCursor();
+                        inventDimBuffer = new Common();
+                        inventDimBuffer.SetNullCursor();
                     }
-                    InventDim dim;
-                    if (common2.GetType() != typeof(Common))
+                    InventDim inventDim;
+                    if (inventDimBuffer.GetType() != typeof(Common))
                     {
-                        dim = (InventDim) common2.GetMapTable();
+                        inventDim = (InventDim) inventDimBuffer.GetMapTable();
                     }
                     else
                     {
-                        dim = new InventDim();
-                        dim.SetNullCursor();
+                        inventDim = new InventDim();
+                        inventDim.SetNullCursor();
                     }
-                    if (!EqualHelper.Equal(_vendInvoiceTrans.InventDimId, dim.inventDimId))
+                    if (!EqualHelper.Equal(_vendInvoiceTrans.InventDimId, inventDim.inventDimId))
                     {
                         // The value is cut to the InventDimId extended data type length before
                         // assignment, so a longer value cannot overflow the column.
-                        _vendInvoiceTrans.InventDimId = EdtHelper.GetEdtStringTruncated(dim.inventDimId, "InventDimId");
+                        _vendInvoiceTrans.InventDimId = EdtHelper.GetEdtStringTruncated(inventDim.inventDimId, "InventDimId");
                     }
-                    bool flag = false;
+                    bool fieldValidationFailed = false;
                     DataEntityDatabaseOperation databaseOperation = _entityCtx.getRuntimeContextByName("VendInvoiceTrans").getDatabaseOperation();
-                    Common common3 = _entityCtx.getEntityRecord();
-                    if (common3 == null)
+                    Common entityRecord = _entityCtx.getEntityRecord();
+                    if (entityRecord == null)
                     {
-                        common3 = new Common();
-                        common3.SetNullCursor();
+                        entityRecord = new Common();
+                        entityRecord.SetNullCursor();
                     }
                     ELMEVIO_VendInvoiceTransEntity entity;
-                    if (common3.GetType() != typeof(Common))
+                    if (entityRecord.GetType() != typeof(Common))
                     {
-                        entity = (ELMEVIO_VendInvoiceTransEntity) common3.GetMapTable();
+                        entity = (ELMEVIO_VendInvoiceTransEntity) entityRecord.GetMapTable();
                     }
                     else
                     {
@@ -335,13 +335,13 @@ namespace Dynamics.AX.Application
                     // skipDataSourceValidateField. InventDimId below is always validated.
                     if (!entity.skipDataSourceValidateField(ELMEVIO_VendInvoiceTransEntity.__k_ProcurementCategory_ID) && !this.validateDataSourceField(databaseOperation, "VendInvoiceTrans.ProcurementCategory", _vendInvoiceTrans, VendInvoiceTrans.__k_ProcurementCategory_ID, false, false, false, 1))
                     {
-                        flag = true;
+                        fieldValidationFailed = true;
                     }
                     if (!this.validateDataSourceField(databaseOperation, "VendInvoiceTrans.InventDimId", _vendInvoiceTrans, VendInvoiceTrans.__k_InventDimId_ID, false, false, false, 1))
                     {
-                        flag = true;
+                        fieldValidationFailed = true;
                     }
-                    if (flag)
+                    if (fieldValidationFailed)
                     {
                         throw XppExceptions.Throw(18);
                     }
@@ -360,13 +360,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::saveDataSources", 190);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 0x5a, "Fabrikam Labs");
-                    bool flag3 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 0x5a, "Fabrikam Labs");
+                    bool success = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, "EcoResCategory"))
                     {
@@ -375,16 +375,16 @@ namespace Dynamics.AX.Application
                     dataSourceCtx = _entityCtx.getRuntimeContextByName("EcoResCategory");
                     this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                     this.detectConflictForDataSource(_entityCtx, dataSourceCtx);
-                    Common common = dataSourceCtx.getBuffer();
-                    if (common == null)
+                    Common categoryBuffer = dataSourceCtx.getBuffer();
+                    if (categoryBuffer == null)
                     {
-                        common = new Common();
-                        common.SetNullCursor();
+                        categoryBuffer = new Common();
+                        categoryBuffer.SetNullCursor();
                     }
                     EcoResCategory category;
-                    if (common.GetType() != typeof(Common))
+                    if (categoryBuffer.GetType() != typeof(Common))
                     {
-                        category = (EcoResCategory) common.GetMapTable().GetConcreteTable();
+                        category = (EcoResCategory) categoryBuffer.GetMapTable().GetConcreteTable();
                     }
                     else
                     {
@@ -403,14 +403,14 @@ namespace Dynamics.AX.Application
                     }
                     else if (dataSourceCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
                     {
-                        Common common2 = dataSourceCtx.getBuffer();
-                        if (common2 == null)
+                        Common categoryToUpdate = dataSourceCtx.getBuffer();
+                        if (categoryToUpdate == null)
                         {
-                            common2 = new Common();
-                            common2.SetNullCursor();
+                            categoryToUpdate = new Common();
+                            categoryToUpdate.SetNullCursor();
                         }
                         // RecId 0 means the record was never inserted.
-                        if (EqualHelper.Equal(common2.RecId, 0))
+                        if (EqualHelper.Equal(categoryToUpdate.RecId, 0))
                         {
                             dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                         }
@@ -424,26 +424,26 @@ namespace Dynamics.AX.Application
                     dataSourceCtx = _entityCtx.getRuntimeContextByName("InventDim");
                     this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                     this.detectConflictForDataSource(_entityCtx, dataSourceCtx);
-                    Common common3 = dataSourceCtx.getBuffer();
-                    if (common3 == null)
+                    Common inventDimBuffer = dataSourceCtx.getBuffer();
+                    if (inventDimBuffer == null)
                     {
-                        common3 = new Common();
-                        common3.SetNullCursor();
+                        inventDimBuffer = new Common();
+                        inventDimBuffer.SetNullCursor();
                     }
-                    InventDim dim;
-                    if (common3.GetType() != typeof(Common))
+                    InventDim inventDim;
+                    if (inventDimBuffer.GetType() != typeof(Common))
                     {
-                        dim = (InventDim) common3.GetMapTable();
+                        inventDim = (InventDim) inventDimBuffer.GetMapTable();
                     }
                     else
                     {
-                        dim = new InventDim();
-                        dim.SetNullCursor();
+                        inventDim = new InventDim();
+                        inventDim.SetNullCursor();
                     }
                     // The same rule applies to InventDim: if none of inventDimId, InventLocationId
                     // or InventSiteId is set and no extension reports a field, the insert or
                     // update is dropped.
-                    if (!this.isAnyFieldSet_DS4(dim, dataSourceCtx, _entityCtx))
+                    if (!this.isAnyFieldSet_DS4(inventDim, dataSourceCtx, _entityCtx))
                     {
                         if ((dataSourceCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Insert) || (dataSourceCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Update))
                         {
@@ -452,13 +452,13 @@ namespace Dynamics.AX.Application
                     }
                     else if (dataSourceCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
                     {
-                        Common common4 = dataSourceCtx.getBuffer();
-                        if (common4 == null)
+                        Common inventDimToUpdate = dataSourceCtx.getBuffer();
+                        if (inventDimToUpdate == null)
                         {
-                            common4 = new Common();
-                            common4.SetNullCursor();
+                            inventDimToUpdate = new Common();
+                            inventDimToUpdate.SetNullCursor();
                         }
-                        if (EqualHelper.Equal(common4.RecId, 0))
+                        if (EqualHelper.Equal(inventDimToUpdate.RecId, 0))
                         {
                             dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
                         }
@@ -471,16 +471,16 @@ namespace Dynamics.AX.Application
                     }
                     dataSourceCtx = _entityCtx.getRuntimeContextByName("VendInvoiceTrans");
                     this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
-                    Common common5 = dataSourceCtx.getBuffer();
-                    if (common5 == null)
+                    Common vendInvoiceTransBuffer = dataSourceCtx.getBuffer();
+                    if (vendInvoiceTransBuffer == null)
                     {
-                        common5 = new Common();
-                        common5.SetNullCursor();
+                        vendInvoiceTransBuffer = new Common();
+                        vendInvoiceTransBuffer.SetNullCursor();
                     }
                     VendInvoiceTrans vendInvoiceTrans;
-                    if (common5.GetType() != typeof(Common))
+                    if (vendInvoiceTransBuffer.GetType() != typeof(Common))
                     {
-                        vendInvoiceTrans = (VendInvoiceTrans) common5.GetMapTable();
+                        vendInvoiceTrans = (VendInvoiceTrans) vendInvoiceTransBuffer.GetMapTable();
                     }
                     else
                     {
@@ -501,17 +501,17 @@ namespace Dynamics.AX.Application
                     // Calling this with an empty name closes the step after the last data source.
                     // The same call ends deleteDataSources.
                     this.preSaveDataSource(_entityCtx, "");
-                    flag2 = flag3;
+                    result = success;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::saveDataSources", 190);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 0x5a, "Fabrikam Labs");
                     }
                 }
-                return flag2;
+                return result;
             }
 
             /// <summary>
@@ -521,13 +521,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
-                bool flag2;
+                bool publisherScopeEntered = false;
+                bool result;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::deleteDataSources", 0xf5);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Fabrikam Labs");
-                    bool flag3 = true;
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Fabrikam Labs");
+                    bool success = true;
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, "VendInvoiceTrans"))
                     {
@@ -561,17 +561,17 @@ namespace Dynamics.AX.Application
                     this.saveDataSource(_entityCtx, dataSourceCtx);
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, "");
-                    flag2 = flag3;
+                    result = success;
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::deleteDataSources", 0xf5);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 0x5a, "Fabrikam Labs");
                     }
                 }
-                return flag2;
+                return result;
             }
         }
     }
