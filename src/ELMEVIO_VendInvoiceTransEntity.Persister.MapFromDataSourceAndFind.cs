@@ -55,15 +55,15 @@ namespace Dynamics.AX.Application
                     // reached on this path. It keeps the extension call from ever receiving null.
                     if (_ecoResCategory.GetConcreteTable() is PCClass)
                     {
-                        PCClass _pCClass = _ecoResCategory.GetConcreteTable() as PCClass;
-                        if (_pCClass == null)
+                        PCClass procurementCategory = _ecoResCategory.GetConcreteTable() as PCClass;
+                        if (procurementCategory == null)
                         {
-                            _pCClass = new PCClass();
-                            _pCClass.SetNullCursor();
+                            procurementCategory = new PCClass();
+                            procurementCategory.SetNullCursor();
                         }
                         // Extensions are invoked a second time with the derived buffer so that
                         // handlers written for PCClass fields also see this record.
-                        base.mapFromDataSourceExtensions(_dataSourceCtx, _pCClass, _elmeVio_VendInvoiceTransEntity);
+                        base.mapFromDataSourceExtensions(_dataSourceCtx, procurementCategory, _elmeVio_VendInvoiceTransEntity);
                     }
                     
                     // This runs last, after built-in and extension mapping, so the entity's own
@@ -106,13 +106,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool bInternalLogic = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::doMapDataSourceToEntity", 580U);
                     // EnterPublisherScope returns whether a scope was actually entered. The flag
                     // makes sure the finally block leaves only a scope this call opened.
-                    bInternalLogic = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 90, @"Northwind Traders");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 90, @"Northwind Traders");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -141,7 +141,7 @@ namespace Dynamics.AX.Application
                     // Leaving is done in finally so the scope is closed even if a mapper or an
                     // extension throws. Skipping it when nothing was entered keeps enter and leave
                     // balanced.
-                    if (bInternalLogic)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 90, @"Northwind Traders");
                     }
@@ -155,14 +155,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool bInternalLogic = false;
+                bool publisherScopeEntered = false;
                 // Stays null if the lookup throws, though the exception still propagates out of
                 // the method.
                 Common returnResult = null;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::doFindDataSource", 600U);
-                    bInternalLogic = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 90, @"Northwind Traders");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 90, @"Northwind Traders");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::doFindDataSource", 600U);
-                    if (bInternalLogic)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doFindDataSource", 90, @"Northwind Traders");
                     }

@@ -28,15 +28,15 @@ namespace Dynamics.AX.Application
                 #endregion
                 // Stays true when no enabled check runs, so a disabled feature never fails the
                 // record.
-                bool _valid_0 = true;
+                bool valid = true;
                 // With LogisticsBasic off, neither the name mapping nor the category extensions
                 // are checked for this data source.
                 if(Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
-                    // Each check ANDs into _valid_0. Once false, it stays false, and later checks
+                    // Each check ANDs into valid. Once false, it stays false, and later checks
                     // still run. A failing field therefore does not hide errors from the fields
                     // after it.
-                    _valid_0 = !this.validateMappedDataSourceField(
+                    valid = !this.validateMappedDataSourceField(
                             _entityCtx,
                             _dataSourceCtx,
                             "",
@@ -51,41 +51,41 @@ namespace Dynamics.AX.Application
                             false,
                             true,
                             1
-                        ) ? false : _valid_0;
-                    _valid_0 = !this.validateDataSourceExtensions(
+                        ) ? false : valid;
+                    valid = !this.validateDataSourceExtensions(
                             _entityCtx,
                             _elmeVio_VendInvoiceTransEntity,
                             _dataSourceCtx,
                             _ecoResCategory
-                        ) ? false : _valid_0;
+                        ) ? false : valid;
                 }
                 // Reached whether or not LogisticsBasic is enabled, so the PC extension check
                 // depends only on the PC key and on the concrete type of the category record.
                 if(_ecoResCategory.GetConcreteTable() is PCClass)
                 {
-                    PCClass _pCClass = _ecoResCategory.GetConcreteTable() as PCClass;
+                    PCClass procurementCategory = _ecoResCategory.GetConcreteTable() as PCClass;
                     // The as-cast follows the is-check, so null is not expected here. If it
                     // happens, a null-cursor buffer is substituted so the extension call never
                     // receives null.
-                    if(_pCClass == null)
+                    if(procurementCategory == null)
                     {
-                        _pCClass = new PCClass();
-                        _pCClass.SetNullCursor();
+                        procurementCategory = new PCClass();
+                        procurementCategory.SetNullCursor();
                     }
                     // PC extension validation is skipped entirely when the PC key is off, even for
                     // PCClass records.
                     if(Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                     {
-                        _valid_0 = !this.validateDataSourceExtensions(
+                        valid = !this.validateDataSourceExtensions(
                                 _entityCtx,
                                 _elmeVio_VendInvoiceTransEntity,
                                 _dataSourceCtx,
-                                _pCClass
-                            ) ? false : _valid_0;
+                                procurementCategory
+                            ) ? false : valid;
                     }
                 }
                 // Returns the combined result of every check that ran.
-                return _valid_0;
+                return valid;
                 #region Instrumentation
                 }
                 finally
@@ -112,10 +112,10 @@ namespace Dynamics.AX.Application
                 {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendInvoiceTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendInvoiceTransEntity+__Persister__::validateDataSource_DS4", 1283u);
                 #endregion
-                bool _valid_0 = true;
+                bool valid = true;
                 // This call passes true for the two flags that the warehouse and site checks below
                 // pass as false. Keep that difference if these calls are edited.
-                _valid_0 = !this.validateMappedDataSourceField(
+                valid = !this.validateMappedDataSourceField(
                         _entityCtx,
                         _dataSourceCtx,
                         "",
@@ -130,10 +130,10 @@ namespace Dynamics.AX.Application
                         true,
                         true,
                         1
-                    ) ? false : _valid_0;
+                    ) ? false : valid;
                 // Warehouse is mapped from InventDim.InventLocationId. It is checked even if the
                 // dimension id check above failed.
-                _valid_0 = !this.validateMappedDataSourceField(
+                valid = !this.validateMappedDataSourceField(
                         _entityCtx,
                         _dataSourceCtx,
                         "",
@@ -148,8 +148,8 @@ namespace Dynamics.AX.Application
                         false,
                         true,
                         1
-                    ) ? false : _valid_0;
-                _valid_0 = !this.validateMappedDataSourceField(
+                    ) ? false : valid;
+                valid = !this.validateMappedDataSourceField(
                         _entityCtx,
                         _dataSourceCtx,
                         "",
@@ -164,16 +164,16 @@ namespace Dynamics.AX.Application
                         false,
                         true,
                         1
-                    ) ? false : _valid_0;
+                    ) ? false : valid;
                 // Extensions run last and after all field checks. Their result combines with the
                 // field results, and it cannot turn a failure back into success.
-                _valid_0 = !this.validateDataSourceExtensions(
+                valid = !this.validateDataSourceExtensions(
                         _entityCtx,
                         _elmeVio_VendInvoiceTransEntity,
                         _dataSourceCtx,
                         _inventDim
-                    ) ? false : _valid_0;
-                return _valid_0;
+                    ) ? false : valid;
+                return valid;
                 #region Instrumentation
                 }
                 finally
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
                     // leaves it only in that case.
                     scopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
                 #endregion
-                bool _valid_0 = true;
+                bool valid = true;
                 // Dispatches on the data source id. Ids 1, 2 and 4 have dedicated validators.
                 // Every other id, including 3, is checked only through extensions.
                 switch(_dataSourceCtx.id())
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
                     {
                         _vendInvoiceTrans = (VendInvoiceTrans)_buffer.GetMapTable();
                     }
-                    _valid_0 = this.validateDataSource_DS1(
+                    valid = this.validateDataSource_DS1(
                         _entityCtx,
                         _entity,
                         _dataSourceCtx,
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
                         // EcoResCategory and the PC extension check would never run.
                         _ecoResCategory = (EcoResCategory)_buffer.GetMapTable().GetConcreteTable();
                     }
-                    _valid_0 = this.validateDataSource_DS2(
+                    valid = this.validateDataSource_DS2(
                         _entityCtx,
                         _entity,
                         _dataSourceCtx,
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                     {
                         _inventDim = (InventDim)_buffer.GetMapTable();
                     }
-                    _valid_0 = this.validateDataSource_DS4(
+                    valid = this.validateDataSource_DS4(
                         _entityCtx,
                         _entity,
                         _dataSourceCtx,
@@ -306,13 +306,13 @@ namespace Dynamics.AX.Application
                 default:
                     // The default branch passes no typed buffer. Extensions must read the buffer
                     // from _dataSourceCtx themselves.
-                    _valid_0 = this.validateDataSourceExtensions_DSExtensions(
+                    valid = this.validateDataSourceExtensions_DSExtensions(
                         _entityCtx,
                         _dataSourceCtx
                     );
                     break;
                 }
-                return _valid_0;
+                return valid;
                 #region Instrumentation
                 }
                 finally
