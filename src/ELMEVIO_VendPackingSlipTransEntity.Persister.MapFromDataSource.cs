@@ -15,21 +15,21 @@ namespace Dynamics.AX.Application
 					mapFromDataSourceExtensions(_dataSourceCtx, _ecoResCategory, _elmeVio_VendPackingSlipTransEntity);
 					// Only a category row whose concrete table is PCClass gets a second extension
 					// pass; plain category rows are mapped once through the base table.
-					if (((Microsoft.Dynamics.Ax.Xpp.Common)_ecoResCategory).GetConcreteTable() is PCClass)
+					if (_ecoResCategory.GetConcreteTable() is PCClass)
 					{
-						PCClass _pCClass = ((Microsoft.Dynamics.Ax.Xpp.Common)_ecoResCategory).GetConcreteTable() as PCClass;
+						PCClass pcClass = _ecoResCategory.GetConcreteTable() as PCClass;
 						// The "is" test above makes this null branch unreachable in practice; it
 						// still leaves a null-cursor buffer rather than a null reference if
 						// reached.
-						if (_pCClass == null)
+						if (pcClass == null)
 						{
-							_pCClass = new PCClass();
-							_pCClass.SetNullCursor();
+							pcClass = new PCClass();
+							pcClass.SetNullCursor();
 						}
 						// Extensions run for the base table first and for the PCClass subtype
 						// after, so subtype extensions can overwrite values set by base-table
 						// extensions.
-						mapFromDataSourceExtensions(_dataSourceCtx, _pCClass, _elmeVio_VendPackingSlipTransEntity);
+						mapFromDataSourceExtensions(_dataSourceCtx, pcClass, _elmeVio_VendPackingSlipTransEntity);
 					}
 					// fromViewDataSource runs last, after the standard and extension mappings, so
 					// it sees the entity with all fields already filled from this source.
@@ -127,14 +127,14 @@ namespace Dynamics.AX.Application
 			}
 			protected override void doMapDataSourceToEntity([System.Runtime.InteropServices.InAttribute()] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.InAttribute()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool _ManagedSessionStateInSecure = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity+__Persister__::doMapDataSourceToEntity", 766u);
 					// The publisher scope is entered before the dispatch and left in finally only
 					// if entry succeeded, so an exception from any mapping still restores the
 					// session state.
-					_ManagedSessionStateInSecure = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
 					// Ids must match the entity's data source numbering; 4 has no branch here and,
 					// with any other unknown id, falls to the extension hook.
 					switch (_dataSourceCtx.id())
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity+__Persister__::doMapDataSourceToEntity", 766u);
-					if (_ManagedSessionStateInSecure)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Labs");
 					}

@@ -49,13 +49,12 @@ namespace Dynamics.AX.Application
                             pcClass = new PCClass();
                             pcClass.SetNullCursor();
                         }
-                        PCClass _pCClass = pcClass;
                         // The PC key is checked independently of LogisticsBasic. A PCClass row can
                         // still get its extension mapping when the category name was skipped.
                         if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("PC")))
                         {
-                            base.mapToDataSourceExtensions(_dataSourceCtx, _pCClass, _elmeVio_VendPackingSlipTransEntity);
-                            _pCClass.GetConcreteTable().trackFieldExternallySet(false);
+                            base.mapToDataSourceExtensions(_dataSourceCtx, pcClass, _elmeVio_VendPackingSlipTransEntity);
+                            pcClass.GetConcreteTable().trackFieldExternallySet(false);
                         }
                     }
                 }
