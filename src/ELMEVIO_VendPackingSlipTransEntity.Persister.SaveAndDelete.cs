@@ -32,19 +32,19 @@ namespace Dynamics.AX.Application
             {
                 // With no order buffer, a null-cursor PurchTable stands in, so WorkerPurchPlacer
                 // comes from an empty record.
-                global::Dynamics.AX.Application.PurchTable val_ParentBuffer = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                global::Dynamics.AX.Application.PurchTable purchTable = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                                                                                ? withNullCursor(new global::Dynamics.AX.Application.PurchTable())
                                                                                : (global::Dynamics.AX.Application.PurchTable)bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetMapTable();
 
                 // Assigning only on a difference leaves the field unset when it already matches,
                 // so the isFieldSet checks are not triggered needlessly.
-                if ((_rESOURCEVIEW.Worker != val_ParentBuffer.WorkerPurchPlacer))
+                if ((_rESOURCEVIEW.Worker != purchTable.WorkerPurchPlacer))
                 {
-                    _rESOURCEVIEW.Worker = val_ParentBuffer.WorkerPurchPlacer;
+                    _rESOURCEVIEW.Worker = purchTable.WorkerPurchPlacer;
 
                 }
 
-                bool ret = false;
+                bool fieldValidationFailed = false;
 
                 DataEntityDatabaseOperation operation_RESOURCEVIEW = _entityCtx.getRuntimeContextByName("RESOURCEVIEW").getDatabaseOperation();
 
@@ -52,11 +52,11 @@ namespace Dynamics.AX.Application
                     // A worker that fails validation stops the save before the view lookup runs.
                     if (!this.validateDataSourceField(operation_RESOURCEVIEW, @"RESOURCEVIEW.Worker", _rESOURCEVIEW, global::Dynamics.AX.Application.ResourceView.__k_Worker_ID, false, false, false, 1))
                     {
-                        ret = true;
+                        fieldValidationFailed = true;
                     }
                 }
 
-                if (ret)
+                if (fieldValidationFailed)
                 {
                     throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                 }
@@ -80,75 +80,75 @@ namespace Dynamics.AX.Application
             {
                 // GetConcreteTable resolves the category buffer to its concrete table type before
                 // RecId is read.
-                global::Dynamics.AX.Application.EcoResCategory val_ParentBuffer_2 = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("EcoResCategory").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                global::Dynamics.AX.Application.EcoResCategory ecoResCategory = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("EcoResCategory").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                                                                                     ? withNullCursor(new global::Dynamics.AX.Application.EcoResCategory())
                                                                                     : (global::Dynamics.AX.Application.EcoResCategory)bufferOrNullCursor(_entityCtx.getRuntimeContextByName("EcoResCategory").getBuffer()).GetMapTable().GetConcreteTable();
                 // The line's procurement category is a RecId reference, so it takes the category's
                 // RecId. If no category buffer exists, a null-cursor buffer supplies the value
                 // instead, which can fail the validation below.
-                if ((_vendPackingSlipTrans.ProcurementCategory != val_ParentBuffer_2.RecId))
+                if ((_vendPackingSlipTrans.ProcurementCategory != ecoResCategory.RecId))
                 {
-                    _vendPackingSlipTrans.ProcurementCategory = val_ParentBuffer_2.RecId;
+                    _vendPackingSlipTrans.ProcurementCategory = ecoResCategory.RecId;
         
 
                 }
 
-                global::Dynamics.AX.Application.InventDim val_ParentBuffer_3 = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                global::Dynamics.AX.Application.InventDim inventDim = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                                                                                 ? withNullCursor(new global::Dynamics.AX.Application.InventDim())
                                                                                 : (global::Dynamics.AX.Application.InventDim)bufferOrNullCursor(_entityCtx.getRuntimeContextByName("InventDim").getBuffer()).GetMapTable();
                 // InventDimId is copied from the dimension record saved earlier in this pass.
                 // Truncation to the InventDimId type length keeps an over-long value from failing
                 // the assignment.
-                if ((!global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_vendPackingSlipTrans.InventDimId, val_ParentBuffer_3.inventDimId)))
+                if ((!global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_vendPackingSlipTrans.InventDimId, inventDim.inventDimId)))
                 {
-                    _vendPackingSlipTrans.InventDimId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(val_ParentBuffer_3.inventDimId, "InventDimId");
+                    _vendPackingSlipTrans.InventDimId = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(inventDim.inventDimId, "InventDimId");
 
                 }
 
-                global::Dynamics.AX.Application.PurchTable val_ParentBuffer = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
+                global::Dynamics.AX.Application.PurchTable purchTable = (bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common))
                                                                                ? withNullCursor(new global::Dynamics.AX.Application.PurchTable())
                                                                                : (global::Dynamics.AX.Application.PurchTable)bufferOrNullCursor(_entityCtx.getRuntimeContextByName("PurchTable").getBuffer()).GetMapTable();
 
                 // The purchase id is stored in OrigPurchid, truncated to the PurchIdOrig type
                 // length.
-                if ((!global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_vendPackingSlipTrans.OrigPurchid, val_ParentBuffer.PurchId)))
+                if ((!global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_vendPackingSlipTrans.OrigPurchid, purchTable.PurchId)))
                 {
-                    _vendPackingSlipTrans.OrigPurchid = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(val_ParentBuffer.PurchId, "PurchIdOrig");
+                    _vendPackingSlipTrans.OrigPurchid = global::Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(purchTable.PurchId, "PurchIdOrig");
 
 
                 }
-                bool ret = false;
+                bool fieldValidationFailed = false;
 
                 DataEntityDatabaseOperation operation_VendPackingSlipTrans = _entityCtx.getRuntimeContextByName("VendPackingSlipTrans").getDatabaseOperation();
 
-                global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity buffer_DataEntity = bufferOrNullCursor(_entityCtx.getEntityRecord()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)
+                global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity entity = bufferOrNullCursor(_entityCtx.getEntityRecord()).GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)
                                                                                                    ? withNullCursor(new global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity())
                                                                                                    : (global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity)bufferOrNullCursor(_entityCtx.getEntityRecord()).GetMapTable();
 
                 {
                     // Category validation can be skipped per entity through
                     // skipDataSourceValidateField. The dimension and order checks always run.
-                    if (!buffer_DataEntity.skipDataSourceValidateField(global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity.__k_ProcurementCategory_ID) &&
+                    if (!entity.skipDataSourceValidateField(global::Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransEntity.__k_ProcurementCategory_ID) &&
                         !this.validateDataSourceField(operation_VendPackingSlipTrans, @"VendPackingSlipTrans.ProcurementCategory", _vendPackingSlipTrans, global::Dynamics.AX.Application.VendPackingSlipTrans.__k_ProcurementCategory_ID, false, false, false, 1))
                     {
                         // Every failing field is reported before throwing, so one save lists all
                         // bad references rather than only the first.
-                        ret = true;
+                        fieldValidationFailed = true;
                     }
 
                     if (!this.validateDataSourceField(operation_VendPackingSlipTrans, @"VendPackingSlipTrans.InventDimId", _vendPackingSlipTrans, global::Dynamics.AX.Application.VendPackingSlipTrans.__k_InventDimId_ID, false, false, false, 1))
                     {
-                        ret = true;
+                        fieldValidationFailed = true;
                     }
 
                     if (!this.validateDataSourceField(operation_VendPackingSlipTrans, @"VendPackingSlipTrans.OrigPurchid", _vendPackingSlipTrans, global::Dynamics.AX.Application.VendPackingSlipTrans.__k_OrigPurchid_ID, false, false, false, 1))
                     {
-                        ret = true;
+                        fieldValidationFailed = true;
                     }
                 }
 
                 // Any failed reference aborts the whole save by throwing, not by returning false.
-                if (ret)
+                if (fieldValidationFailed)
                 {
                     throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
                 }
@@ -164,15 +164,15 @@ namespace Dynamics.AX.Application
             {
                 bool retVal;
 
-                bool canThrowUnwindException = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     // Entering the publisher scope is paired with leaving it in the finally block,
                     // and only when the enter call returned true.
-                    canThrowUnwindException = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Labs");
 
-                    bool val_DefaultValue = true;
+                    bool success = true;
 
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
@@ -411,14 +411,14 @@ namespace Dynamics.AX.Application
                     // An empty name closes the last data source step.
                     this.preSaveDataSource(_entityCtx, "");
 
-                    retVal = val_DefaultValue;
+                    retVal = success;
                     return retVal;
                 }
                 finally
                 {
                     // The scope is left on every exit path, including the early returns and thrown
                     // errors above.
-                    if (canThrowUnwindException)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Labs");
                     }
@@ -434,13 +434,13 @@ namespace Dynamics.AX.Application
             {
                 bool retVal;
 
-                bool canThrowUnwindException = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
-                    canThrowUnwindException = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Labs");
 
-                    bool val_DefaultValue = true;
+                    bool success = true;
 
                     DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
@@ -553,12 +553,12 @@ namespace Dynamics.AX.Application
 
                     this.preSaveDataSource(_entityCtx, "");
 
-                    retVal = val_DefaultValue;
+                    retVal = success;
                     return retVal;
                 }
                 finally
                 {
-                    if (canThrowUnwindException)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Labs");
                     }
