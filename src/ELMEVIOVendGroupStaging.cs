@@ -214,48 +214,48 @@ namespace Dynamics.AX.Application
         }
         public ELMEVIOVendGroupStaging orig()
         {
-            Common cMapFrom = base.orig();
-            ELMEVIOVendGroupStaging cPretend;
-            if (cMapFrom.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Common buffer = base.orig();
+            ELMEVIOVendGroupStaging record;
+            if (buffer.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                cPretend = ((ELMEVIOVendGroupStaging)(cMapFrom.GetMapTable()));
+                record = ((ELMEVIOVendGroupStaging)(buffer.GetMapTable()));
             }
             else
             {
-                cPretend = new ELMEVIOVendGroupStaging();
-                cPretend.SetNullCursor();
+                record = new ELMEVIOVendGroupStaging();
+                record.SetNullCursor();
             }
-            return cPretend;
+            return record;
         }
         public ELMEVIOVendGroupStaging data()
         {
-            Common cMapFrom = base.data();
-            ELMEVIOVendGroupStaging cPretend;
-            if (cMapFrom.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Common buffer = base.data();
+            ELMEVIOVendGroupStaging record;
+            if (buffer.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                cPretend = ((ELMEVIOVendGroupStaging)(cMapFrom.GetMapTable()));
+                record = ((ELMEVIOVendGroupStaging)(buffer.GetMapTable()));
             }
             else
             {
-                cPretend = new ELMEVIOVendGroupStaging();
-                cPretend.SetNullCursor();
+                record = new ELMEVIOVendGroupStaging();
+                record.SetNullCursor();
             }
-            return cPretend;
+            return record;
         }
         public ELMEVIOVendGroupStaging data(Common cMapFrom)
         {
-            Common cMapTo = base.data(cMapFrom);
-            ELMEVIOVendGroupStaging cPretend;
-            if (cMapTo.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            Common buffer = base.data(cMapFrom);
+            ELMEVIOVendGroupStaging record;
+            if (buffer.GetType() !=  typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                cPretend = ((ELMEVIOVendGroupStaging)(cMapTo.GetMapTable()));
+                record = ((ELMEVIOVendGroupStaging)(buffer.GetMapTable()));
             }
             else
             {
-                cPretend = new ELMEVIOVendGroupStaging();
-                cPretend.SetNullCursor();
+                record = new ELMEVIOVendGroupStaging();
+                record.SetNullCursor();
             }
-            return cPretend;
+            return record;
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
@@ -417,16 +417,14 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields f = new TableSystemFields(this.debuggedObject);
-                    return f;
+                    return new TableSystemFields(this.debuggedObject);
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields f = new TableExtensionFields(this.debuggedObject);
-                    return f;
+                    return new TableExtensionFields(this.debuggedObject);
                 }
             }
         }
