@@ -415,13 +415,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIOVendInvoiceTransStaging(int _p0) : 
-                base(_p0)
+        public ELMEVIOVendInvoiceTransStaging(int tableId) : 
+                base(tableId)
         {
         }
 
-        public ELMEVIOVendInvoiceTransStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _p0) : 
-                base(_p0)
+        public ELMEVIOVendInvoiceTransStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor cursor) : 
+                base(cursor)
         {
         }
 
@@ -1974,40 +1974,40 @@ namespace Dynamics.AX.Application
         public ELMEVIOVendInvoiceTransStaging orig()
         {
 
-            var ttsR = base.orig();
+            var buffer = base.orig();
 
-            if (ttsR.GetType() != typeof(Common))
-                return (ELMEVIOVendInvoiceTransStaging)ttsR.GetMapTable();
+            if (buffer.GetType() != typeof(Common))
+                return (ELMEVIOVendInvoiceTransStaging)buffer.GetMapTable();
 
-            var tts = new ELMEVIOVendInvoiceTransStaging();
-            tts.SetNullCursor();
-            return tts;
+            var record = new ELMEVIOVendInvoiceTransStaging();
+            record.SetNullCursor();
+            return record;
         }
 
         public ELMEVIOVendInvoiceTransStaging data()
         {
 
-            var ttsR = base.data();
+            var buffer = base.data();
 
-            if (ttsR.GetType() != typeof(Common))
-                return (ELMEVIOVendInvoiceTransStaging)ttsR.GetMapTable();
+            if (buffer.GetType() != typeof(Common))
+                return (ELMEVIOVendInvoiceTransStaging)buffer.GetMapTable();
 
-            var tts = new ELMEVIOVendInvoiceTransStaging();
-            tts.SetNullCursor();
-            return tts;
+            var record = new ELMEVIOVendInvoiceTransStaging();
+            record.SetNullCursor();
+            return record;
         }
 
         public ELMEVIOVendInvoiceTransStaging data(Common rec)
         {
 
-            var ttsR = base.data(rec);
+            var buffer = base.data(rec);
 
-            if (ttsR.GetType() != typeof(Common))
-                return (ELMEVIOVendInvoiceTransStaging)ttsR.GetMapTable();
+            if (buffer.GetType() != typeof(Common))
+                return (ELMEVIOVendInvoiceTransStaging)buffer.GetMapTable();
 
-            var tts = new ELMEVIOVendInvoiceTransStaging();
-            tts.SetNullCursor();
-            return tts;
+            var record = new ELMEVIOVendInvoiceTransStaging();
+            record.SetNullCursor();
+            return record;
         }
 
 
@@ -3584,9 +3584,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields ret = new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-
-                    return ret;
+                    return new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
 
@@ -3594,9 +3592,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields ret = new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-
-                    return ret;
+                    return new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
