@@ -362,7 +362,7 @@ namespace Dynamics.AX.Application
                         // another table is written.
                         switch (_dataSourceCtx.id())
                         {
-                            case 1:
+                            case DataSourceId_VendPackingSlipJour:
                                 // Each branch repeats the same record preparation so that it is
                                 // self-contained. The local copies of this carry no separate
                                 // state.
@@ -395,7 +395,7 @@ namespace Dynamics.AX.Application
                                 break;
                             // VendTable data source. The record preparation is identical to case
                             // 1.
-                            case 2:
+                            case DataSourceId_VendTable:
                                 Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity.__Persister__ _this1 = this;
                                 Microsoft.Dynamics.Ax.Xpp.Common common1 = _entityCtx.getEntityRecord();
                                 // A null record becomes an empty null-cursor record, as in case 1.
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
                                 break;
                             // DirPartyTable data source for the invoice-side party name. The
                             // record preparation is identical to case 1.
-                            case 3:
+                            case DataSourceId_DirPartyTable:
                                 Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity.__Persister__ _this2 = this;
                                 Microsoft.Dynamics.Ax.Xpp.Common common2 = _entityCtx.getEntityRecord();
                                 // A null record becomes an empty null-cursor record, as in case 1.
@@ -438,7 +438,7 @@ namespace Dynamics.AX.Application
                                 break;
                             // VendTableOrder data source for the order vendor. The record
                             // preparation is identical to case 1.
-                            case 4:
+                            case DataSourceId_VendTableOrder:
                                 Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity.__Persister__ _this3 = this;
                                 Microsoft.Dynamics.Ax.Xpp.Common common3 = _entityCtx.getEntityRecord();
                                 // A null record becomes an empty null-cursor record, as in case 1.
@@ -459,7 +459,7 @@ namespace Dynamics.AX.Application
                                 break;
                             // DirPartyTableOrder data source for the order-side party name. The
                             // record preparation is identical to case 1.
-                            case 5:
+                            case DataSourceId_DirPartyTableOrder:
                                 Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity.__Persister__ _this4 = this;
                                 Microsoft.Dynamics.Ax.Xpp.Common common4 = _entityCtx.getEntityRecord();
                                 // A null record becomes an empty null-cursor record, as in case 1.

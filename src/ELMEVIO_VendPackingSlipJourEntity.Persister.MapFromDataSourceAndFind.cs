@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application
         {
             private const int DataSourceId_VendPackingSlipJour = 1;
             private const int DataSourceId_VendTable = 2;
-            private const int DataSourceId_DirPartyTableInvoice = 3;
+            private const int DataSourceId_DirPartyTable = 3;
             private const int DataSourceId_VendTableOrder = 4;
-            private const int DataSourceId_DirPartyTable = 5;
+            private const int DataSourceId_DirPartyTableOrder = 5;
 
             private void mapFromDataSource_DS5(
                 [In] DataEntityDataSourceRuntimeContext _dataSourceCtx,
@@ -79,7 +79,7 @@ namespace Dynamics.AX.Application
                     case DataSourceId_VendTable:
                         this.mapFromDataSource_DS2(_dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
                         break;
-                    case DataSourceId_DirPartyTableInvoice:
+                    case DataSourceId_DirPartyTable:
                         // Both party data sources go through toConcreteBuffer; the journal and
                         // vendor sources do not.
                         this.mapFromDataSource_DS3(_dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
@@ -87,7 +87,7 @@ namespace Dynamics.AX.Application
                     case DataSourceId_VendTableOrder:
                         this.mapFromDataSource_DS4(_dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
                         break;
-                    case DataSourceId_DirPartyTable:
+                    case DataSourceId_DirPartyTableOrder:
                         this.mapFromDataSource_DS5(_dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()), toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()));
                         break;
                     // Any id not listed here goes to extension code, so added data sources map
@@ -115,13 +115,13 @@ namespace Dynamics.AX.Application
                     case DataSourceId_VendTable:
                         foundBuffer = this.LookForUniqueKeyMatch_DS2(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
                         break;
-                    case DataSourceId_DirPartyTableInvoice:
+                    case DataSourceId_DirPartyTable:
                         foundBuffer = this.LookForUniqueKeyMatch_DS3(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
                         break;
                     case DataSourceId_VendTableOrder:
                         foundBuffer = this.LookForUniqueKeyMatch_DS4(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
                         break;
-                    case DataSourceId_DirPartyTable:
+                    case DataSourceId_DirPartyTableOrder:
                         foundBuffer = this.LookForUniqueKeyMatch_DS5(toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
                         break;
                     default:

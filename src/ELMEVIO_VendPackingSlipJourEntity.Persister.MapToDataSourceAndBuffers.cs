@@ -182,23 +182,23 @@ namespace Dynamics.AX.Application
                     // other sources keep the declared buffer.
                     switch (_dataSourceCtx.id())
                     {
-                        case 1:
+                        case DataSourceId_VendPackingSlipJour:
                             this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendPackingSlipJour>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 2:
+                        case DataSourceId_VendTable:
                             this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendTable>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 3:
+                        case DataSourceId_DirPartyTable:
                             this.mapToDataSource_DS3(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.DirPartyTable>(_dataSourceCtx.getBuffer(), true), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 4:
+                        case DataSourceId_VendTableOrder:
                             this.mapToDataSource_DS4(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendTable>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 5:
+                        case DataSourceId_DirPartyTableOrder:
                             this.mapToDataSource_DS5(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.DirPartyTable>(_dataSourceCtx.getBuffer(), true), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
                     dataSourceID = _dataSourceCtx.id();
                     // Data source 1 is the receipt journal itself. It is a plain table, so no
                     // concrete-table lookup is needed.
-                    if (EqualHelper.Equal(dataSourceID, 1))
+                    if (EqualHelper.Equal(dataSourceID, DataSourceId_VendPackingSlipJour))
                     {
                         __Persister__ persister;
                         DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
                     else
                     {
                         // Data source 2 is the vendor account joined to the receipt.
-                        if (EqualHelper.Equal(dataSourceID, 2))
+                        if (EqualHelper.Equal(dataSourceID, DataSourceId_VendTable))
                         {
                             __Persister__ persister;
                             DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             // Data source 3 is the party of the receipt's vendor.
-                            if (EqualHelper.Equal(dataSourceID, 3))
+                            if (EqualHelper.Equal(dataSourceID, DataSourceId_DirPartyTable))
                             {
                                 __Persister__ persister;
                                 DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                             {
                                 // Data source 4 is the vendor account of the order, a second
                                 // VendTable separate from data source 2.
-                                if (EqualHelper.Equal(dataSourceID, 4))
+                                if (EqualHelper.Equal(dataSourceID, DataSourceId_VendTableOrder))
                                 {
                                     __Persister__ persister;
                                     DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -224,7 +224,7 @@ namespace Dynamics.AX.Application
                                 {
                                     // Data source 5 is the party of the order's vendor, a second
                                     // DirPartyTable separate from data source 3.
-                                    if (EqualHelper.Equal(dataSourceID, 5))
+                                    if (EqualHelper.Equal(dataSourceID, DataSourceId_DirPartyTableOrder))
                                     {
                                         __Persister__ persister;
                                         DataEntityDataSourceRuntimeContext dataSourceCtx;
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                     dataSourceId = _dataSourceId;
                     // Both vendor sources, 2 and 4, use the same two-field comparison. The party
                     // sources, 3 and 5, compare only the name.
-                    if (EqualHelper.Equal(dataSourceId, 2))
+                    if (EqualHelper.Equal(dataSourceId, DataSourceId_VendTable))
                     {
                         __Persister__ persister;
                         Microsoft.Dynamics.Ax.Xpp.Common originalBuffer;
@@ -380,7 +380,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        if (EqualHelper.Equal(dataSourceId, 3))
+                        if (EqualHelper.Equal(dataSourceId, DataSourceId_DirPartyTable))
                         {
                             __Persister__ persister;
                             Microsoft.Dynamics.Ax.Xpp.Common originalBuffer;
@@ -414,7 +414,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            if (EqualHelper.Equal(dataSourceId, 4))
+                            if (EqualHelper.Equal(dataSourceId, DataSourceId_VendTableOrder))
                             {
                                 __Persister__ persister;
                                 Microsoft.Dynamics.Ax.Xpp.Common originalBuffer;
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
                             }
                             else
                             {
-                                if (EqualHelper.Equal(dataSourceId, 5))
+                                if (EqualHelper.Equal(dataSourceId, DataSourceId_DirPartyTableOrder))
                                 {
                                     __Persister__ persister;
                                     Microsoft.Dynamics.Ax.Xpp.Common originalBuffer;

@@ -29,25 +29,25 @@ namespace Dynamics.AX.Application
                     System.Int32 dataSourceId = _dataSourceCtx.id();
                     // The ids are fixed by data source order; adding, removing or reordering a
                     // data source shifts them and sends buffers to the wrong validator or cast.
-                    if (EqualHelper.Equal(dataSourceId, 1))
+                    if (EqualHelper.Equal(dataSourceId, DataSourceId_VendPackingSlipJour))
                     {
                         isValid = validateDataSource_DS1(_entityCtx, toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, toBuffer<VendPackingSlipJour>(_dataSourceCtx.getBuffer()));
                     }
-                    else if (EqualHelper.Equal(dataSourceId, 2))
+                    else if (EqualHelper.Equal(dataSourceId, DataSourceId_VendTable))
                     {
                         isValid = validateDataSource_DS2(_entityCtx, toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
                     }
-                    else if (EqualHelper.Equal(dataSourceId, 3))
+                    else if (EqualHelper.Equal(dataSourceId, DataSourceId_DirPartyTable))
                     {
                         // DirPartyTable data sources go through toConcreteBuffer, while the other
                         // data sources are cast directly.
                         isValid = validateDataSource_DS3(_entityCtx, toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
                     }
-                    else if (EqualHelper.Equal(dataSourceId, 4))
+                    else if (EqualHelper.Equal(dataSourceId, DataSourceId_VendTableOrder))
                     {
                         isValid = validateDataSource_DS4(_entityCtx, toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, toBuffer<VendTable>(_dataSourceCtx.getBuffer()));
                     }
-                    else if (EqualHelper.Equal(dataSourceId, 5))
+                    else if (EqualHelper.Equal(dataSourceId, DataSourceId_DirPartyTableOrder))
                     {
                         isValid = validateDataSource_DS5(_entityCtx, toBuffer<ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord()), _dataSourceCtx, toConcreteBuffer<DirPartyTable>(_dataSourceCtx.getBuffer()));
                     }
