@@ -323,11 +323,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields _0_BaseFields;
                     // A new wrapper is built on every read, so it reflects the record's current
                     // system fields rather than a snapshot taken earlier.
-                    _0_BaseFields = new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return _0_BaseFields;
+                    return new global::Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
                 }
             }
             
@@ -335,11 +333,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields _0_ExtensionFields;
                     // Built fresh on each read like Base_Fields, so extension fields added to the
                     // record show up without changes to this proxy.
-                    _0_ExtensionFields = new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return _0_ExtensionFields;
+                    return new global::Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
                 }
             }
         }
