@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.InAttribute()] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
             {
-                bool tracePublisherClass_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                     // The publisher scope is entered only after the trace call. The flag records
                     // whether it was entered, so the finally block leaves the scope only when
                     // entering it succeeded.
-                    tracePublisherClass_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Solutions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Solutions");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -330,7 +330,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::mapDataSourceToMatchi" +
                             "ngRecord", 1604);
-                    if (tracePublisherClass_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Solutions");
                     }
@@ -344,13 +344,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys([System.Runtime.InteropServices.InAttribute()] DataEntityRuntimeContext _entityCtx)
             {
-                bool tracePublisherClass_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::validateConfiguration" +
                             "Keys", 1613);
-                    tracePublisherClass_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Solutions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Solutions");
                     // The key is looked up by name on every call. If the name is renamed or
                     // removed, the lookup no longer points at a real key, so the name string must
                     // match the key exactly.
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::validateConfiguration" +
                             "Keys", 1613);
-                    if (tracePublisherClass_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Solutions");
                     }
@@ -383,14 +383,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool hasDataSourceRecordChanged([System.Runtime.InteropServices.InAttribute()] int _dataSourceId, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, [System.Runtime.InteropServices.InAttribute()] Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
             {
-                bool tracePublisherClass_1 = false;
+                bool publisherScopeEntered = false;
                 bool changed;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::hasDataSourceRecordCh" +
                             "anged", 1630);
-                    tracePublisherClass_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Solutions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Solutions");
                     // Because this starts at true, an unknown data source errs toward writing the
                     // row rather than skipping it.
                     bool result = true;
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::hasDataSourceRecordCh" +
                             "anged", 1630);
-                    if (tracePublisherClass_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Solutions");
                     }
@@ -482,13 +482,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources([System.Runtime.InteropServices.InAttribute()] DataEntityRuntimeContext _entityCtx)
             {
-                bool tracePublisherClass_1 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::initializeDataSource" +
                             "s", 1637);
-                    tracePublisherClass_1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Solutions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Solutions");
                     // The invoice journal is registered with all five flags false. The vendor and
                     // party differ only in the third flag, which marks them apart from the root
                     // journal, so changing a flag changes how that source is persisted.
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_" +
                             "ELMEVIO_VendInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendInvoiceJourEntity+__Persister__::initializeDataSource" +
                             "s", 1637);
-                    if (tracePublisherClass_1)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Solutions");
                     }
