@@ -171,34 +171,34 @@ namespace Dynamics.AX.Application
             {
                 // The flag records whether a publisher scope was actually entered. This way the
                 // finally block leaves only a scope that this call opened.
-                bool ManagedStackScopeLeave = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity+__Persister__::doMapEntityToDataSource", 529u);
-                    ManagedStackScopeLeave = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
 
                     // The DirPartyTable sources, ids 3 and 5, are given their concrete table. This
                     // lets mapToDataSource_DS5 test and cast to the derived party types, while the
                     // other sources keep the declared buffer.
                     switch (_dataSourceCtx.id())
                     {
-                        case 1:
+                        case DataSourceId_VendPackingSlipJour:
                             this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendPackingSlipJour>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 2:
+                        case DataSourceId_VendTable:
                             this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendTable>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 3:
+                        case DataSourceId_DirPartyTable:
                             this.mapToDataSource_DS3(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.DirPartyTable>(_dataSourceCtx.getBuffer(), true), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 4:
+                        case DataSourceId_VendTableOrder:
                             this.mapToDataSource_DS4(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.VendTable>(_dataSourceCtx.getBuffer(), false), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
-                        case 5:
+                        case DataSourceId_DirPartyTableOrder:
                             this.mapToDataSource_DS5(_entityCtx, _dataSourceCtx, bufferAs<Dynamics.AX.Application.DirPartyTable>(_dataSourceCtx.getBuffer(), true), bufferAs<Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity>(_entityCtx.getEntityRecord(), false));
                             break;
 
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipJourEntity+__Persister__::doMapEntityToDataSource", 529u);
-                    if (ManagedStackScopeLeave)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Fabrikam Labs");
                     }
