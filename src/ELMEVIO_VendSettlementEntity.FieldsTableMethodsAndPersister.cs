@@ -128,38 +128,38 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
     /// </summary>
     public Dynamics.AX.Application.ELMEVIO_VendSettlementEntity orig()
     {
-        Microsoft.Dynamics.Ax.Xpp.Common temp_0 = base.orig();
-        if (temp_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.orig();
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)temp_0.GetMapTable();
+            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)baseRecord.GetMapTable();
         }
-        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity temp_1 = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
-        temp_1.SetNullCursor();
-        return temp_1;
+        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity emptyRecord = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
+        emptyRecord.SetNullCursor();
+        return emptyRecord;
     }
     
     public Dynamics.AX.Application.ELMEVIO_VendSettlementEntity data()
     {
-        Microsoft.Dynamics.Ax.Xpp.Common temp_0 = base.data();
-        if (temp_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data();
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)temp_0.GetMapTable();
+            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)baseRecord.GetMapTable();
         }
-        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity temp_1 = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
-        temp_1.SetNullCursor();
-        return temp_1;
+        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity emptyRecord = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
+        emptyRecord.SetNullCursor();
+        return emptyRecord;
     }
     
     public Dynamics.AX.Application.ELMEVIO_VendSettlementEntity data(Microsoft.Dynamics.Ax.Xpp.Common _buff)
     {
-        Microsoft.Dynamics.Ax.Xpp.Common temp_0 = base.data(_buff);
-        if (temp_0.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+        Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data(_buff);
+        if (baseRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
         {
-            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)temp_0.GetMapTable();
+            return (Dynamics.AX.Application.ELMEVIO_VendSettlementEntity)baseRecord.GetMapTable();
         }
-        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity temp_1 = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
-        temp_1.SetNullCursor();
-        return temp_1;
+        Dynamics.AX.Application.ELMEVIO_VendSettlementEntity emptyRecord = new Dynamics.AX.Application.ELMEVIO_VendSettlementEntity();
+        emptyRecord.SetNullCursor();
+        return emptyRecord;
     }
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
     internal System.Object __Extensions
@@ -253,31 +253,31 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::foreignKeyPropagation_DS4", 51U);
 
                 Microsoft.Dynamics.Ax.Xpp.Common dirPartyTableBuffer = _entityCtx.getRuntimeContextByName(@"DirPartyTable").getBuffer();
-                DirPartyTable dirPartyTable_0;
+                DirPartyTable dirPartyTable;
                 if (dirPartyTableBuffer != null && dirPartyTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
                     // GetConcreteTable is applied because the party buffer can be a derived party
                     // type. VendTable.Party needs the RecId of the row that was actually saved.
-                    dirPartyTable_0 = (DirPartyTable)dirPartyTableBuffer.GetMapTable().GetConcreteTable();
+                    dirPartyTable = (DirPartyTable)dirPartyTableBuffer.GetMapTable().GetConcreteTable();
                 }
                 else
                 {
-                    dirPartyTable_0 = new DirPartyTable();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dirPartyTable_0).SetNullCursor();
+                    dirPartyTable = new DirPartyTable();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)dirPartyTable).SetNullCursor();
                 }
                 // Party is only assigned when it differs, so an unchanged key is not marked as
                 // modified.
-                if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.NotEqual(_vendTable.Party, dirPartyTable_0.RecId))
+                if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.NotEqual(_vendTable.Party, dirPartyTable.RecId))
                 {
-                    _vendTable.Party = dirPartyTable_0.RecId;
+                    _vendTable.Party = dirPartyTable.RecId;
                 }
                 
                 System.Boolean isValid = true;
-                DataEntityDatabaseOperation dataSourceDatabaseOperation_0 = _entityCtx.getRuntimeContextByName(@"VendTable").getDatabaseOperation();
+                DataEntityDatabaseOperation dataSourceDatabaseOperation = _entityCtx.getRuntimeContextByName(@"VendTable").getDatabaseOperation();
                 
                 // Any validation failure throws instead of returning false. This aborts the whole
                 // save before VendTable is written.
-                if (validateDataSourceField(dataSourceDatabaseOperation_0, @"VendTable.Party", _vendTable, VendTable.__k_Party_ID) == false)
+                if (validateDataSourceField(dataSourceDatabaseOperation, @"VendTable.Party", _vendTable, VendTable.__k_Party_ID) == false)
                 {
                     isValid = false;
                 }
@@ -305,28 +305,28 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::foreignKeyPropagation_DS1", 75U);
 
                 Microsoft.Dynamics.Ax.Xpp.Common vendTableBuffer = _entityCtx.getRuntimeContextByName(@"VendTable").getBuffer();
-                VendTable vendTable_0;
+                VendTable vendTable;
                 if (vendTableBuffer != null && vendTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    vendTable_0 = (VendTable)vendTableBuffer.GetMapTable();
+                    vendTable = (VendTable)vendTableBuffer.GetMapTable();
                 }
                 else
                 {
-                    vendTable_0 = new VendTable();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendTable_0).SetNullCursor();
+                    vendTable = new VendTable();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendTable).SetNullCursor();
                 }
-                if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.NotEqual(_vendSettlement.AccountNum, vendTable_0.AccountNum))
+                if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.NotEqual(_vendSettlement.AccountNum, vendTable.AccountNum))
                 {
                     // The account is truncated to the VendAccount EDT length, so a longer value on
                     // the vendor side cannot overflow the settlement field.
-                    _vendSettlement.AccountNum = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(vendTable_0.AccountNum, @"VendAccount");
+                    _vendSettlement.AccountNum = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(vendTable.AccountNum, @"VendAccount");
                 }
                 
                 System.Boolean isValid = true;
-                DataEntityDatabaseOperation dataSourceDatabaseOperation_0 = _entityCtx.getRuntimeContextByName(@"VendSettlement").getDatabaseOperation();
+                DataEntityDatabaseOperation dataSourceDatabaseOperation = _entityCtx.getRuntimeContextByName(@"VendSettlement").getDatabaseOperation();
                 
                 // Failure throws, so no VendSettlement row is saved with an unvalidated account.
-                if (validateDataSourceField(dataSourceDatabaseOperation_0, @"VendSettlement.AccountNum", _vendSettlement, VendSettlement.__k_AccountNum_ID) == false)
+                if (validateDataSourceField(dataSourceDatabaseOperation, @"VendSettlement.AccountNum", _vendSettlement, VendSettlement.__k_AccountNum_ID) == false)
                 {
                     isValid = false;
                 }
@@ -357,7 +357,7 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
 
                 System.Boolean returnValue = true;
                 
-                DataEntityDataSourceRuntimeContext runtimeContext_0 = null;
+                DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
                 #region DS4: DirPartyTable
 
@@ -368,13 +368,13 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
                 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
 
-                foreignKeyPropagationExtensions(_entityCtx, runtimeContext_0);
+                foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
                 
-                detectConflictForDataSource(_entityCtx, runtimeContext_0);
+                detectConflictForDataSource(_entityCtx, dataSourceCtx);
                 
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -390,28 +390,28 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
                 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"VendTable");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendTable");
 
-                foreignKeyPropagationExtensions(_entityCtx, runtimeContext_0);
-                Microsoft.Dynamics.Ax.Xpp.Common vendTableBuffer = runtimeContext_0.getBuffer();
-                VendTable vendTable_0;
+                foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                Microsoft.Dynamics.Ax.Xpp.Common vendTableBuffer = dataSourceCtx.getBuffer();
+                VendTable vendTable;
                 if (vendTableBuffer != null && vendTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    vendTable_0 = (VendTable)vendTableBuffer.GetMapTable();
+                    vendTable = (VendTable)vendTableBuffer.GetMapTable();
                 }
                 else
                 {
-                    vendTable_0 = new VendTable();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendTable_0).SetNullCursor();
+                    vendTable = new VendTable();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendTable).SetNullCursor();
                 }
                 // Copies the party RecId into VendTable.Party after DirPartyTable is saved, so a
                 // party inserted in this same call already has its RecId when VendTable is
                 // written.
-                this.foreignKeyPropagation_DS4(_entityCtx, vendTable_0);
+                this.foreignKeyPropagation_DS4(_entityCtx, vendTable);
                 
-                detectConflictForDataSource(_entityCtx, runtimeContext_0);
+                detectConflictForDataSource(_entityCtx, dataSourceCtx);
                 
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -427,28 +427,28 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
                 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"VendSettlement");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendSettlement");
 
-                foreignKeyPropagationExtensions(_entityCtx, runtimeContext_0);
-                Microsoft.Dynamics.Ax.Xpp.Common vendSettlementBuffer = runtimeContext_0.getBuffer();
-                VendSettlement vendSettlement_0;
+                foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                Microsoft.Dynamics.Ax.Xpp.Common vendSettlementBuffer = dataSourceCtx.getBuffer();
+                VendSettlement vendSettlement;
                 if (vendSettlementBuffer != null && vendSettlementBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    vendSettlement_0 = (VendSettlement)vendSettlementBuffer.GetMapTable();
+                    vendSettlement = (VendSettlement)vendSettlementBuffer.GetMapTable();
                 }
                 else
                 {
-                    vendSettlement_0 = new VendSettlement();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendSettlement_0).SetNullCursor();
+                    vendSettlement = new VendSettlement();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)vendSettlement).SetNullCursor();
                 }
                 // Copies the vendor account into VendSettlement.AccountNum after VendTable is
                 // saved. The settlement row is therefore always written against the account held
                 // in the VendTable buffer.
-                this.foreignKeyPropagation_DS1(_entityCtx, vendSettlement_0);
+                this.foreignKeyPropagation_DS1(_entityCtx, vendSettlement);
                 
                 // Unlike the two tables before it, VendSettlement is saved without
                 // detectConflictForDataSource.
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -489,7 +489,7 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
 
                 System.Boolean returnValue = true;
                 
-                DataEntityDataSourceRuntimeContext runtimeContext_0 = null;
+                DataEntityDataSourceRuntimeContext dataSourceCtx = null;
 
                 #region DS1: VendSettlement
 
@@ -498,9 +498,9 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"VendSettlement");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendSettlement");
 
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -516,15 +516,15 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"VendTable");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"VendTable");
 
                 // Marking VendTable saved with operation None keeps the persister's pre and post
                 // steps running for this table while no database write happens.
-                runtimeContext_0.setDataSaved(true);
+                dataSourceCtx.setDataSaved(true);
                 
-                runtimeContext_0.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                 
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -540,15 +540,15 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
                     return false;
                 }
 
-                runtimeContext_0 = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
+                dataSourceCtx = _entityCtx.getRuntimeContextByName(@"DirPartyTable");
 
                 // DirPartyTable is handled the same way: it takes part in the sequence but is
                 // never deleted here.
-                runtimeContext_0.setDataSaved(true);
+                dataSourceCtx.setDataSaved(true);
                 
-                runtimeContext_0.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
                 
-                if (((DataEntityPersister)this).saveDataSource(_entityCtx, runtimeContext_0) == false)
+                if (((DataEntityPersister)this).saveDataSource(_entityCtx, dataSourceCtx) == false)
                 {
                     return false;
                 }
@@ -587,13 +587,13 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
         {
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_VendSettlementEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity::__doInsert", 13U);
             scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_VendSettlementEntity.__doInsert", 90, @"Fabrikam Labs");
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _deleteArgs_ = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs _insertArgs_ = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             if (fk != null || fl != null)
             {
-                _deleteArgs_ = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                _insertArgs_ = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                 if (fk != null)
                 {
-                    fk(_deleteArgs_);
+                    fk(_insertArgs_);
                 }
             }
             // Field tracking is switched off before persisting, so values the persister writes are
@@ -610,8 +610,8 @@ public partial class ELMEVIO_VendSettlementEntity : Microsoft.Dynamics.Ax.Xpp.Co
             persistEntity(entityCtx);
             if (fl != null)
             {
-                _deleteArgs_.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                fl(_deleteArgs_);
+                _insertArgs_.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                fl(_insertArgs_);
             }
         }
         finally
