@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
                 // This starts false so the finally block leaves the publisher scope only if
                 // EnterPublisherScope ran and reported that it entered one. If the enter trace
                 // throws first, no leave is attempted.
-                bool builtin______instrumentation___0 = false;
+                bool publisherScopeEntered = false;
                 #endregion
                 try
                 {
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
                     // finally block, so enter and exit events pair up.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::doMapEntityToDataSource", 149);
                     #region PartnerSource Instrumentation
-                    builtin______instrumentation___0 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Fabrikam Extensions");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Fabrikam Extensions");
                     #endregion
                     {
                         // The data source id is read once and used for the branch below. The
@@ -37,9 +37,6 @@ namespace Dynamics.AX.Application
                         int dataSourceId = _dataSourceCtx.id();
                         if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 1))
                         {
-                            Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity.__Persister__ __Persister__ocal = this;
-                            DataEntityRuntimeContext _entityCtx_Level0 = _entityCtx;
-                            DataEntityDataSourceRuntimeContext _dataSourceCtx_Level0 = _dataSourceCtx;
                             // getBuffer can return null. Each null is swapped for an empty Common
                             // with a null cursor, so the type check and mapping below always get
                             // an object and never a null reference.
@@ -87,10 +84,10 @@ namespace Dynamics.AX.Application
                                 elmeVio_VendBankAccountEntity = new Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity();
                                 elmeVio_VendBankAccountEntity.SetNullCursor();
                             }
-                            // The locals copied above are passed as they are. mapToDataSource_DS1
-                            // receives the data source buffer first and the entity second, which
-                            // is the reverse of the order used by mapFromDataSource_DS1 below.
-                            __Persister__ocal.mapToDataSource_DS1(_entityCtx_Level0, _dataSourceCtx_Level0, vendVendorBankAccountEntity, elmeVio_VendBankAccountEntity);
+                            // mapToDataSource_DS1 receives the data source buffer first and the
+                            // entity second, which is the reverse of the order used by
+                            // mapFromDataSource_DS1 below.
+                            this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, vendVendorBankAccountEntity, elmeVio_VendBankAccountEntity);
                             #region PartnerSource Instrumentation
                             // This return skips the extension call below but still runs the
                             // finally block, so the exit trace and the publisher scope leave
@@ -110,7 +107,7 @@ namespace Dynamics.AX.Application
                     #region PartnerSource Instrumentation
                     // The publisher scope is left only if it was entered, which keeps enter and
                     // leave calls balanced.
-                    if (builtin______instrumentation___0)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Fabrikam Extensions");
                     }
