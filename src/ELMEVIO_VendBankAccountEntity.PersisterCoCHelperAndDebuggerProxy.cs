@@ -15,21 +15,19 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::mapDataSourceToMatchingRecord", 672);
                     // The scope is entered inside the try block, and the finally leaves it only
                     // when entry returned true. This keeps enter and leave balanced even if entry
                     // throws or is refused.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
-                    int num = _dataSourceCtx.id();
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
+                    int dataSourceId = _dataSourceCtx.id();
                     // Only data source 1 is mapped here. Any other id goes to the extension hook,
                     // so data sources added by extensions must handle their own mapping there.
-                    if (EqualHelper.Equal(num, 1))
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
-                        ELMEVIO_VendBankAccountEntity.__Persister__ _persister__ = this;
-                        DataEntityDataSourceRuntimeContext _dataSourceCtx2 = _dataSourceCtx;
                         Microsoft.Dynamics.Ax.Xpp.Common buffer = _dataSourceCtx.getBuffer();
                         // A missing buffer is replaced with an empty, null-cursor record so the
                         // type check below never dereferences null. In that case the mapping
@@ -40,35 +38,34 @@ namespace Dynamics.AX.Application
                             buffer.SetNullCursor();
                         }
 
-                        VendVendorBankAccountEntity l_VendVendorBankAccountEntity;
+                        VendVendorBankAccountEntity vendVendorBankAccountEntity;
                         // A plain Common buffer has no map table to unwrap, so a null-cursor
                         // VendVendorBankAccountEntity is made in its place. Any other buffer type
                         // is cast, and the cast throws if the map table is not a
                         // VendVendorBankAccountEntity.
                         if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
-                            l_VendVendorBankAccountEntity = (VendVendorBankAccountEntity)buffer.GetMapTable();
+                            vendVendorBankAccountEntity = (VendVendorBankAccountEntity)buffer.GetMapTable();
                         else
                         {
-                            l_VendVendorBankAccountEntity = new VendVendorBankAccountEntity();
-                            l_VendVendorBankAccountEntity.SetNullCursor();
+                            vendVendorBankAccountEntity = new VendVendorBankAccountEntity();
+                            vendVendorBankAccountEntity.SetNullCursor();
                         }
 
-                        Microsoft.Dynamics.Ax.Xpp.Common obj = _matchingRecord;
-                        VendVendorBankAccountEntity l_VendVendorBankAccountEntity2;
+                        VendVendorBankAccountEntity matchingVendVendorBankAccountEntity;
                         // The matching record gets the same treatment as the source buffer, so the
                         // mapping below always receives two typed, non-null buffers even when one
                         // side has no data.
                         if (_matchingRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
-                            l_VendVendorBankAccountEntity2 = (VendVendorBankAccountEntity)obj.GetMapTable();
+                            matchingVendVendorBankAccountEntity = (VendVendorBankAccountEntity)_matchingRecord.GetMapTable();
                         else
                         {
-                            l_VendVendorBankAccountEntity2 = new VendVendorBankAccountEntity();
-                            l_VendVendorBankAccountEntity2.SetNullCursor();
+                            matchingVendVendorBankAccountEntity = new VendVendorBankAccountEntity();
+                            matchingVendVendorBankAccountEntity.SetNullCursor();
                         }
 
                         // Copies the data source values onto the matching standard-entity record.
                         // This relies on both buffers having been normalised above.
-                        _persister__.mapToMatchingRecord_DS1(_dataSourceCtx2, l_VendVendorBankAccountEntity, l_VendVendorBankAccountEntity2);
+                        this.mapToMatchingRecord_DS1(_dataSourceCtx, vendVendorBankAccountEntity, matchingVendVendorBankAccountEntity);
                     }
                     else
                     {
@@ -80,7 +77,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::mapDataSourceToMatchingRecord", 672);
                     // Skipping the leave when the flag is false keeps the scope from being left
                     // twice or left without having been entered.
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
                     }
@@ -93,19 +90,18 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::validateConfigurationKeys", 681);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
                     // Every operation on this entity is refused while the LedgerBasic
                     // configuration key is off. The error names the key through the platform
                     // label, so the message is localised.
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasic")))
                     {
-                        object[] array = new object[1];
+                        object[] args = new object[1];
                         string label = Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled");
-                        object[] args = array;
                         args[0] = "LedgerBasic";
                         // Global.error records the message in the infolog before the throw, so the
                         // user sees the formatted text as well as the exception.
@@ -115,7 +111,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::validateConfigurationKeys", 681);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
                     }
@@ -128,11 +124,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::initializeDataSources", 686);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
                     // Registers the single standard-entity data source, using the same name for
                     // the id and the runtime id lookups. The name has to match the data source
                     // declared on the entity or both lookups fail. The five false flags leave
@@ -145,7 +141,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::initializeDataSources", 686);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
                     }
@@ -163,30 +159,28 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::LookForUniqueKeyMatch_DS1", 705);
                     // A fresh buffer is used for the select so that the incoming record passed as
                     // the second argument is never overwritten by the query result.
-                    VendVendorBankAccountEntity vendVendorBankAccountEntity = new VendVendorBankAccountEntity();
-                    vendVendorBankAccountEntity.SetNullCursor();
-                    VendVendorBankAccountEntity vendVendorBankAccountEntity2 = vendVendorBankAccountEntity;
-                    vendVendorBankAccountEntity2.Find(vendVendorBankAccountEntity2.__tablehandle());
+                    VendVendorBankAccountEntity match = new VendVendorBankAccountEntity();
+                    match.SetNullCursor();
+                    match.Find(match.__tablehandle());
                     // The found row is selected for update, so this lookup has to run inside a
                     // transaction. Only the first matching row is fetched, which assumes the two
                     // key fields identify at most one row.
-                    vendVendorBankAccountEntity2.ForUpdate();
-                    vendVendorBankAccountEntity2.FirstOnly();
-                    VendVendorBankAccountEntity vendVendorBankAccountEntity3 = vendVendorBankAccountEntity2;
+                    match.ForUpdate();
+                    match.FirstOnly();
                     // The lookup matches on the pair VendorAccountNumber and VendorBankAccountId
                     // together, so a record whose account number matches but whose bank account id
                     // differs is not treated as the same row.
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorAccountNumber_ID), new valueNode(_vendVendorBankAccountEntity.VendorAccountNumber), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendVendorBankAccountEntity3, VendVendorBankAccountEntity.__k_VendorBankAccountId_ID), new valueNode(_vendVendorBankAccountEntity.VendorBankAccountId), 18), 13), vendVendorBankAccountEntity2);
-                    vendVendorBankAccountEntity2.EndFind();
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(match, VendVendorBankAccountEntity.__k_VendorAccountNumber_ID), new valueNode(_vendVendorBankAccountEntity.VendorAccountNumber), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(match, VendVendorBankAccountEntity.__k_VendorBankAccountId_ID), new valueNode(_vendVendorBankAccountEntity.VendorBankAccountId), 18), 13), match);
+                    match.EndFind();
                     // Both branches return the same buffer. When nothing matched, the caller gets
                     // an empty buffer rather than null, so callers must test the record itself and
                     // not compare the result to null.
-                    if (TrueFalseHelper.TrueFalse(vendVendorBankAccountEntity2))
+                    if (TrueFalseHelper.TrueFalse(match))
                     {
-                        return vendVendorBankAccountEntity2;
+                        return match;
                     }
 
-                    return vendVendorBankAccountEntity2;
+                    return match;
                 }
                 finally
                 {
