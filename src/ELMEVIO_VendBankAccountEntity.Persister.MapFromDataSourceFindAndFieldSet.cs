@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     // Entered after the enter trace and inside the try, so the matching leave in
                     // finally runs on every return path and on exceptions once the scope is open.
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
-                    if ((EqualHelper.Equal(((int) _dataSourceCtx.id()), 1)))
+                    if ((EqualHelper.Equal(_dataSourceCtx.id(), 1)))
                     {
                         mapFromDataSource_DS1(_dataSourceCtx, asBuffer<VendVendorBankAccountEntity>(_dataSourceCtx.getBuffer()), asBuffer<ELMEVIO_VendBankAccountEntity>(_entityCtx.getEntityRecord()));
                         // Returning here keeps the extension hook from also mapping data source 1.
@@ -94,19 +94,14 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::doFindDataSource",
                         243);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "SelviZa");
-                    // Starts as null. Every path assigns it before returning, so null is returned
-                    // only if the chosen lookup itself gives null.
-                    Common local = null;
-                    if ((EqualHelper.Equal(((int) _dataSourceCtx.id()), 1)))
+                    if ((EqualHelper.Equal(_dataSourceCtx.id(), 1)))
                     {
                         // The argument order is entity record first, then data source buffer. This
                         // is the reverse of mapFromDataSource_DS1, so keep it in mind when editing
                         // either call.
-                        local = LookForUniqueKeyMatch_DS1(asBuffer<ELMEVIO_VendBankAccountEntity>(_entityCtx.getEntityRecord()), asBuffer<VendVendorBankAccountEntity>(_dataSourceCtx.getBuffer()));
-                        return local;
+                        return LookForUniqueKeyMatch_DS1(asBuffer<ELMEVIO_VendBankAccountEntity>(_entityCtx.getEntityRecord()), asBuffer<VendVendorBankAccountEntity>(_dataSourceCtx.getBuffer()));
                     }
-                    local = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
-                    return local;
+                    return this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
                 }
                 finally
                 {
@@ -402,8 +397,7 @@ namespace Dynamics.AX.Application
                     // Runs only when none of the base fields above is set. Extension fields on the
                     // VendVendorBankAccountEntity source then decide the result. The source name
                     // string must match the data source name for extension lookup.
-                    bool isAnyMappedDataSourceExtensionFieldSetRetVal = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendBankAccountEntity, "VendVendorBankAccountEntity", disabledConfigKey);
-                    return isAnyMappedDataSourceExtensionFieldSetRetVal;
+                    return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendBankAccountEntity, "VendVendorBankAccountEntity", disabledConfigKey);
                 }
                 finally
                 {
@@ -432,18 +426,16 @@ namespace Dynamics.AX.Application
                         "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::isAnyMappedDataSourceFieldSet",
                         511);
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "SelviZa");
-                    if ((EqualHelper.Equal(((int) _dataSourceCtx.id()), 1)))
+                    if ((EqualHelper.Equal(_dataSourceCtx.id(), 1)))
                     {
                         // Called without the optional arguments, so the config key takes its
                         // generated default and preCheck is true. Any key passed this way is
                         // therefore cleared before the extension check.
-                        bool isAnyMappedDataSourceFieldSet_DS1RetVal = this.isAnyMappedDataSourceFieldSet_DS1(asBuffer<ELMEVIO_VendBankAccountEntity>(_entityCtx.getEntityRecord()));
-                        return isAnyMappedDataSourceFieldSet_DS1RetVal;
+                        return this.isAnyMappedDataSourceFieldSet_DS1(asBuffer<ELMEVIO_VendBankAccountEntity>(_entityCtx.getEntityRecord()));
                     }
                     // Ids other than 1 are answered entirely by extensions. If no extension claims
                     // the id, the result is whatever that handler returns by default.
-                    bool isAnyMappedDataSourceFieldSet_DSExtensionsRetVal = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
-                    return isAnyMappedDataSourceFieldSet_DSExtensionsRetVal;
+                    return this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                 }
                 finally
                 {
