@@ -703,16 +703,16 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public new ELMEVIO_VendBankAccountEntity orig()
 		{
-			Common _tmp = base.orig();
-			if (!(_tmp.GetType() == typeof(Common)))
+			Common baseRecord = base.orig();
+			if (!(baseRecord.GetType() == typeof(Common)))
 			{
-				return (ELMEVIO_VendBankAccountEntity)_tmp.GetMapTable();
+				return (ELMEVIO_VendBankAccountEntity)baseRecord.GetMapTable();
 			}
 			else
 			{
-				var _tmp_0 = new ELMEVIO_VendBankAccountEntity();
-				_tmp_0.SetNullCursor();
-				return (ELMEVIO_VendBankAccountEntity)_tmp_0;
+				var emptyRecord = new ELMEVIO_VendBankAccountEntity();
+				emptyRecord.SetNullCursor();
+				return emptyRecord;
 			}
 		}
 
@@ -722,16 +722,16 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public new ELMEVIO_VendBankAccountEntity data()
 		{
-			Common _tmp = base.data();
-			if (!(_tmp.GetType() == typeof(Common)))
+			Common baseRecord = base.data();
+			if (!(baseRecord.GetType() == typeof(Common)))
 			{
-				return (ELMEVIO_VendBankAccountEntity)_tmp.GetMapTable();
+				return (ELMEVIO_VendBankAccountEntity)baseRecord.GetMapTable();
 			}
 			else
 			{
-				var _tmp_0 = new ELMEVIO_VendBankAccountEntity();
-				_tmp_0.SetNullCursor();
-				return (ELMEVIO_VendBankAccountEntity)_tmp_0;
+				var emptyRecord = new ELMEVIO_VendBankAccountEntity();
+				emptyRecord.SetNullCursor();
+				return emptyRecord;
 			}
 		}
 
@@ -741,16 +741,16 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public new ELMEVIO_VendBankAccountEntity data(Common _rec)
 		{
-			Common _tmp = base.data(_rec);
-			if (!(_tmp.GetType() == typeof(Common)))
+			Common baseRecord = base.data(_rec);
+			if (!(baseRecord.GetType() == typeof(Common)))
 			{
-				return (ELMEVIO_VendBankAccountEntity)_tmp.GetMapTable();
+				return (ELMEVIO_VendBankAccountEntity)baseRecord.GetMapTable();
 			}
 			else
 			{
-				var _tmp_0 = new ELMEVIO_VendBankAccountEntity();
-				_tmp_0.SetNullCursor();
-				return (ELMEVIO_VendBankAccountEntity)_tmp_0;
+				var emptyRecord = new ELMEVIO_VendBankAccountEntity();
+				emptyRecord.SetNullCursor();
+				return emptyRecord;
 			}
 		}
 
