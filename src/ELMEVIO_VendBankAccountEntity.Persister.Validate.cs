@@ -11,12 +11,12 @@ namespace Dynamics.AX.Application
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool ret;
-                bool performExtensions = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::validateDataSource", 593);
-                    performExtensions = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Solutions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Solutions");
                     // Only data source id 1 gets the vendor bank account checks; any other id goes
                     // straight to the extension checks, so a new source with its own rules needs
                     // its own branch here.
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
                         // null-cursor entity is used in its place.
                         if (entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            entity = (ELMEVIO_VendBankAccountEntity)(object)entityRecord.GetMapTable();
+                            entity = (ELMEVIO_VendBankAccountEntity)entityRecord.GetMapTable();
                         }
                         else
                         {
@@ -52,12 +52,12 @@ namespace Dynamics.AX.Application
                         VendVendorBankAccountEntity bankAccount;
                         if (dataSourceBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
-                            bankAccount = (VendVendorBankAccountEntity)(object)dataSourceBuffer.GetMapTable();
+                            bankAccount = (VendVendorBankAccountEntity)dataSourceBuffer.GetMapTable();
                         }
                         else
                         {
                             bankAccount = new VendVendorBankAccountEntity();
-                            ((Microsoft.Dynamics.Ax.Xpp.Common)bankAccount).SetNullCursor();
+                            bankAccount.SetNullCursor();
                         }
 
                         // The main data source is always validated through validateDataSource_DS1,
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendBankAccountEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendBankAccountEntity+__Persister__::validateDataSource", 593);
                     // The publisher scope is left only if entering it returned true, so enter and
                     // leave stay paired.
-                    if (performExtensions)
+                    if (publisherScopeEntered)
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Solutions");
                 }
                 return ret;
