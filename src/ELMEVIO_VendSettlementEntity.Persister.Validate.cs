@@ -60,76 +60,76 @@ namespace Dynamics.AX.Application
                     // matches, from the broadest base type to the most specific.
                     if ((_dirPartyTable.GetConcreteTable() is DirOrganizationBase))
                     {
-                        DirOrganizationBase tbl = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
+                        DirOrganizationBase dirOrganizationBase = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
                         // This fallback should never fire, since the "is" test above already
                         // matched the same concrete table. It keeps a non-null, null-cursor buffer
                         // in place in case the two calls return different objects.
-                        if (tbl == null)
+                        if (dirOrganizationBase == null)
                         {
-                            tbl = new DirOrganizationBase();
-                            tbl.SetNullCursor();
+                            dirOrganizationBase = new DirOrganizationBase();
+                            dirOrganizationBase.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, dirOrganizationBase) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is OMInternalOrganization))
                     {
-                        OMInternalOrganization tbl2 = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
-                        if (tbl2 == null)
+                        OMInternalOrganization omInternalOrganization = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
+                        if (omInternalOrganization == null)
                         {
-                            tbl2 = new OMInternalOrganization();
-                            tbl2.SetNullCursor();
+                            omInternalOrganization = new OMInternalOrganization();
+                            omInternalOrganization.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl2) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, omInternalOrganization) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is OMOperatingUnit))
                     {
-                        OMOperatingUnit tbl3 = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
-                        if (tbl3 == null)
+                        OMOperatingUnit omOperatingUnit = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
+                        if (omOperatingUnit == null)
                         {
-                            tbl3 = new OMOperatingUnit();
-                            tbl3.SetNullCursor();
+                            omOperatingUnit = new OMOperatingUnit();
+                            omOperatingUnit.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl3) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, omOperatingUnit) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is OMTeam))
                     {
-                        OMTeam tbl4 = _dirPartyTable.GetConcreteTable() as OMTeam;
-                        if (tbl4 == null)
+                        OMTeam omTeam = _dirPartyTable.GetConcreteTable() as OMTeam;
+                        if (omTeam == null)
                         {
-                            tbl4 = new OMTeam();
-                            tbl4.SetNullCursor();
+                            omTeam = new OMTeam();
+                            omTeam.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl4) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, omTeam) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is CompanyInfo))
                     {
-                        CompanyInfo tbl5 = _dirPartyTable.GetConcreteTable() as CompanyInfo;
-                        if (tbl5 == null)
+                        CompanyInfo companyInfo = _dirPartyTable.GetConcreteTable() as CompanyInfo;
+                        if (companyInfo == null)
                         {
-                            tbl5 = new CompanyInfo();
-                            tbl5.SetNullCursor();
+                            companyInfo = new CompanyInfo();
+                            companyInfo.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl5) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, companyInfo) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is DirOrganization))
                     {
-                        DirOrganization tbl6 = _dirPartyTable.GetConcreteTable() as DirOrganization;
-                        if (tbl6 == null)
+                        DirOrganization dirOrganization = _dirPartyTable.GetConcreteTable() as DirOrganization;
+                        if (dirOrganization == null)
                         {
-                            tbl6 = new DirOrganization();
-                            tbl6.SetNullCursor();
+                            dirOrganization = new DirOrganization();
+                            dirOrganization.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl6) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, dirOrganization) && result);
                     }
                     if ((_dirPartyTable.GetConcreteTable() is DirPerson))
                     {
-                        DirPerson tbl7 = _dirPartyTable.GetConcreteTable() as DirPerson;
-                        if (tbl7 == null)
+                        DirPerson dirPerson = _dirPartyTable.GetConcreteTable() as DirPerson;
+                        if (dirPerson == null)
                         {
-                            tbl7 = new DirPerson();
-                            tbl7.SetNullCursor();
+                            dirPerson = new DirPerson();
+                            dirPerson.SetNullCursor();
                         }
-                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, tbl7) && result);
+                        result = (this.validateDataSourceExtensions(_entityCtx, _elmeVio_VendSettlementEntity, _dataSourceCtx, dirPerson) && result);
                     }
                     return result;
                 }
@@ -140,7 +140,6 @@ namespace Dynamics.AX.Application
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool managedSessionStatePublisherScopeActive = false;
-                bool result;
                 try
                 {
                     // The publisher scope is left in the finally block only if entering it
@@ -170,8 +169,7 @@ namespace Dynamics.AX.Application
                             returnValue = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    result = returnValue;
-                    return result;
+                    return returnValue;
                 }
                 finally
                 {
