@@ -160,14 +160,14 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapDataSourceToEntity( [ In ] DataEntityRuntimeContext _entityCtx, [ In ] DataEntityDataSourceRuntimeContext _dataSourceCtx )
             {
-                bool _scopeCurrentMethodAsCalleeInPerfView = false;
+                bool scopeEntered = false;
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doMapDataSourceToEntity", 450u );
                     // The publisher scope is left in the finally block only when this call reports
                     // that it was entered. That keeps the enter and leave calls paired even when
                     // an exception is thrown.
-                    _scopeCurrentMethodAsCalleeInPerfView = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Extensions" );
+                    scopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Extensions" );
                     int _case = _dataSourceCtx.id();
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 1 ))
                     {
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doMapDataSourceToEntity", 450u );
-                    if (_scopeCurrentMethodAsCalleeInPerfView)
+                    if (scopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Extensions" );
                     }
@@ -332,12 +332,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override Common doFindDataSource( [ In ] DataEntityRuntimeContext _entityCtx, [ In ] DataEntityDataSourceRuntimeContext _dataSourceCtx )
             {
-                bool _scopeCurrentMethodAsCalleeInPerfView = false;
+                bool scopeEntered = false;
                 Common ___Result = default( Common );
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doFindDataSource", 470u );
-                    _scopeCurrentMethodAsCalleeInPerfView = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doFindDataSource", 90, "Fabrikam Extensions" );
+                    scopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doFindDataSource", 90, "Fabrikam Extensions" );
                     // This empty null-cursor record is only a starting value. Every branch below
                     // replaces it before it is returned.
                     Common _entryValue = new Common();
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doFindDataSource", 470u );
-                    if (_scopeCurrentMethodAsCalleeInPerfView)
+                    if (scopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope( "class:__Persister__.doFindDataSource", 90, "Fabrikam Extensions" );
                     }
@@ -495,12 +495,12 @@ namespace Dynamics.AX.Application
             [ Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethod() ]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1( [ In ] ELMEVIO_VendSettlementEntity _elmeVio_VendSettlementEntity, [ In ] string disabledConfigKey = null, [ In ] bool formatted = true )
             {
-                bool _scopeCurrentMethodAsCalleeInPerfView = false;
+                bool scopeEntered = false;
                 bool ___Result = default( bool );
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 644u );
-                    _scopeCurrentMethodAsCalleeInPerfView = ManagedSessionState.EnterPublisherScope( "class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Extensions" );
+                    scopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Extensions" );
                     // With formatted true, which is the default, the disabled configuration key is
                     // dropped. Only callers that pass formatted as false have the key forwarded to
                     // the extension check.
@@ -860,7 +860,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 644u );
-                    if (_scopeCurrentMethodAsCalleeInPerfView)
+                    if (scopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope( "class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Fabrikam Extensions" );
                     }

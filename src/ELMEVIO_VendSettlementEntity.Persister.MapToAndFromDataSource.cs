@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool XppPublisherEnabled = false;
+				bool scopeEntered = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doMapEntityToDataSource", 335u);
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application
 					// block leaves it under the same condition. The two calls must keep the same
 					// scope name, number and publisher string, or the scope will not be matched on
 					// exit.
-					XppPublisherEnabled = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Example Publisher");
+					scopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Example Publisher");
 					// Each data source id selects the table buffer that mapping step expects. Id 1
 					// is the vendor settlement, id 4 is the vendor account and id 5 is the party
 					// record. Any other id goes to the extension hook, so a new data source needs
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 					// even when a mapping step throws. The file path, method name and number must
 					// match the enter call above.
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doMapEntityToDataSource", 335u);
-					if (XppPublisherEnabled)
+					if (scopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Example Publisher");
 					}
