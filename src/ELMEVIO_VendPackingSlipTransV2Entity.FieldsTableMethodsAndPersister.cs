@@ -559,13 +559,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doInsert()
         {
-            bool debugPermission = false;
+            bool inPublisherScope = false;
             XppPrePostArgs entryArgs = null;
             try
             {
                 DataEntityRuntimeContext _entityCtx;
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doInsert", 13u);
-                debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doInsert", 90, "Sample Publisher");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doInsert", 90, "Sample Publisher");
                 // The argument object is created only when a pre or post handler is registered.
                 // The post call further down depends on this, because hw being non-null
                 // means this branch already created entryArgs.
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doInsert", 13u);
                 // The scope is left only if entering it returned true, so enter and leave stay
                 // paired even when an exception comes from inside the try block.
-                if (debugPermission)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doInsert", 90, "Sample Publisher");
                 }
@@ -618,13 +618,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            bool debugPermission = false;
+            bool inPublisherScope = false;
             XppPrePostArgs entryArgs = null;
             try
             {
                 DataEntityRuntimeContext _entityCtx;
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doUpdate", 26u);
-                debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doUpdate", 90, "Sample Publisher");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doUpdate", 90, "Sample Publisher");
                 // This follows the insert path. Arguments exist only when an update handler is
                 // registered, and the post handler reuses the object the pre handler received.
                 if (ELMEVIO_VendPackingSlipTransV2Entity.hx != null || ELMEVIO_VendPackingSlipTransV2Entity.hy != null)
@@ -653,7 +653,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doUpdate", 26u);
-                if (debugPermission)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doUpdate", 90, "Sample Publisher");
                 }
@@ -664,13 +664,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            bool debugPermission = false;
+            bool inPublisherScope = false;
             XppPrePostArgs entryArgs = null;
             try
             {
                 DataEntityRuntimeContext _entityCtx;
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doDelete", 36u);
-                debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doDelete", 90, "Sample Publisher");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doDelete", 90, "Sample Publisher");
                 // This follows the insert and update paths. Arguments are built only when a delete
                 // handler exists and are reused for the post call.
                 if (ELMEVIO_VendPackingSlipTransV2Entity.hz != null || ELMEVIO_VendPackingSlipTransV2Entity.ia != null)
@@ -697,7 +697,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::__doDelete", 36u);
-                if (debugPermission)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.__doDelete", 90, "Sample Publisher");
                 }
@@ -711,13 +711,13 @@ namespace Dynamics.AX.Application
         /// </returns>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool debugPermission = false;
+            bool inPublisherScope = false;
             try
             {
                 // The method only returns a constant. The tracing and scope calls around it keep
                 // it in line with the other entry points.
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::getDataEntityWritableDataSourceIds", 41u);
-                debugPermission = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.getDataEntityWritableDataSourceIds", 90, "Sample Publisher");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.getDataEntityWritableDataSourceIds", 90, "Sample Publisher");
                 // The list names the data source ids this entity may write. Ids 2 and 4 match the
                 // InventDim and PurchTable checks below (isAnyFieldSet_DS2 and isAnyFieldSet_DS4),
                 // and 1 is the remaining writable source. Any data source id left out of this
@@ -728,7 +728,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendPackingSlipTransV2Entity.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity::getDataEntityWritableDataSourceIds", 41u);
-                if (debugPermission)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendPackingSlipTransV2Entity.getDataEntityWritableDataSourceIds", 90, "Sample Publisher");
                 }
@@ -767,11 +767,11 @@ namespace Dynamics.AX.Application
 
             protected override void mapEntityToDataSources(DataEntityRuntimeContext _entityCtx)
             {
-                bool debugPermission = false;
+                bool inPublisherScope = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::mapEntityToDataSources", 26u);
-                    debugPermission = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Sample Publisher");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Sample Publisher");
                     // The flag is cleared before any mapping so that only failures from this pass
                     // count. Mapping then runs over every data source and the extensions before
                     // the flag is checked, so all field validation messages are reported together
@@ -797,7 +797,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::mapEntityToDataSources", 26u);
-                    if (debugPermission)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Sample Publisher");
                     }

@@ -105,13 +105,13 @@ namespace Dynamics.AX.Application
                 // Starts false so the finally block leaves the publisher scope only if it was
                 // really entered. If an exception comes before the scope is entered, no unmatched
                 // leave is called.
-                bool PerformanceLoggerEnabled = false;
+                bool inPublisherScope = false;
                 try
                 {
                     // The number 539 is shared with the exit trace in finally, and the two calls
                     // must stay in step.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doMapDataSourceToEntity", 539u);
-                    PerformanceLoggerEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:" + @"__Persister__" + "." + @"doMapDataSourceToEntity", 90, "Fabrikam Solutions");
+                    inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:" + @"__Persister__" + "." + @"doMapDataSourceToEntity", 90, "Fabrikam Solutions");
                     // A new data source id needs its own case here, or a handler in
                     // doMapDataSourceToEntityExtensions. Otherwise its fields are never copied
                     // into the entity.
@@ -136,7 +136,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doMapDataSourceToEntity", 539u);
-                    if (PerformanceLoggerEnabled)
+                    if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:" + @"__Persister__" + "." + @"doMapDataSourceToEntity", 90, "Fabrikam Solutions");
                     }
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
             {
                 // Starts false for the same reason as in the mapping method: the leave call in
                 // finally must match a successful enter.
-                bool PerformanceLoggerEnabled = false;
+                bool inPublisherScope = false;
                 // Assigned only inside try, so the return below is reached only when the lookup
                 // finished without throwing.
                 Common ret;
@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
                 {
                     // The number 559 is shared with the exit trace in finally.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doFindDataSource", 559u);
-                    PerformanceLoggerEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:" + @"__Persister__" + "." + @"doFindDataSource", 90, "Fabrikam Solutions");
+                    inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:" + @"__Persister__" + "." + @"doFindDataSource", 90, "Fabrikam Solutions");
                     Microsoft.Dynamics.Ax.Xpp.Common result = new Microsoft.Dynamics.Ax.Xpp.Common();
                     // The result starts as an empty cursor. Every case below assigns it, so the
                     // value returned always comes from the branch taken.
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doFindDataSource", 559u);
-                    if (PerformanceLoggerEnabled)
+                    if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:" + @"__Persister__" + "." + @"doFindDataSource", 90, "Fabrikam Solutions");
                     }

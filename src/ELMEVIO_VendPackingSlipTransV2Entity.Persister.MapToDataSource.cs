@@ -116,16 +116,16 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool skipTraceEvents = false;
+                bool inPublisherScope = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doMapEntityToDataSource", 416);
                     // The return value says whether the publisher scope was entered. The finally
                     // block leaves the scope only when it was, so both the enter and leave sides
                     // must keep using the same name, number and publisher strings.
-                    skipTraceEvents = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Sample Publisher");
-                    int unmanagedTemp = _dataSourceCtx.id();
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(unmanagedTemp, 1))
+                    inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Sample Publisher");
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 1))
                     {
                         // The entity record also goes through bufferAsTable, so a null entity
                         // record reaches the mapping method as an empty entity with a null cursor
@@ -134,13 +134,13 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(unmanagedTemp, 2))
+                        if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 2))
                         {
                             this.mapToDataSource_DS2(_entityCtx, _dataSourceCtx, bufferAsTable<InventDim>(_dataSourceCtx.getBuffer()), bufferAsTable<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord()));
                         }
                         else
                         {
-                            if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(unmanagedTemp, 4))
+                            if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId, 4))
                             {
                                 this.mapToDataSource_DS4(_entityCtx, _dataSourceCtx, bufferAsTable<PurchTable>(_dataSourceCtx.getBuffer()), bufferAsTable<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord()));
                             }
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
                     // The exit trace sits in finally, so it is written even when a mapping method
                     // throws, and every enter event gets its exit.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::doMapEntityToDataSource", 416);
-                    if (skipTraceEvents)
+                    if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Sample Publisher");
                     }

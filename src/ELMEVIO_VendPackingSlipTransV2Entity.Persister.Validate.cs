@@ -82,13 +82,13 @@ namespace Dynamics.AX.Application
             {
                 // Starts false so the finally block leaves the publisher scope only if entering it
                 // succeeded. An exception before entry must not unbalance the scope.
-                bool enterScope = false;
+                bool inPublisherScope = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::validateDataSource", 1073u);
                     // The scope is entered after the trace event and left in finally after the
                     // exit trace, so both stay paired on every return or exception path.
-                    enterScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Publisher");
+                    inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Publisher");
                     bool ret = true;
                     switch (_dataSourceCtx.id())
                     {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::validateDataSource", 1073u);
                     // Leaves only a scope this call actually entered.
-                    if (enterScope)
+                    if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 90, @"Fabrikam Publisher");
                     }
