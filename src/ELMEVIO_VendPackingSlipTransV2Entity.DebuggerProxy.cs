@@ -203,8 +203,8 @@ namespace Dynamics.AX.Application
             /// </summary>
             public NoYes? StockedProduct
             {
-                get { var x = (object)(this.debuggedObject.GetDebuggerDisplay("StockedProduct")); return
-                 x == null ? default(NoYes? ) : (NoYes? )((NoYes)(int)x); }
+                get { var display = this.debuggedObject.GetDebuggerDisplay("StockedProduct"); return
+                 display == null ? default(NoYes? ) : (NoYes? )((NoYes)(int)display); }
                 set { this.debuggedObject.SetNullableFieldValue("StockedProduct", value); }
             }
 
@@ -410,8 +410,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var bfs = new TableSystemFields(debuggedObject);
-                    return bfs;
+                    return new TableSystemFields(debuggedObject);
                 }
             }
 
@@ -423,8 +422,7 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    var efs = new TableExtensionFields(debuggedObject);
-                    return efs;
+                    return new TableExtensionFields(debuggedObject);
                 }
             }
         }
