@@ -611,11 +611,11 @@ namespace Dynamics.AX.Application
         }
         public override void __doInsert()
         {
-            bool flag1 = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doInsert", 13U);
-                flag1 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doInsert", 90, "Northwind Partners");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doInsert", 90, "Northwind Partners");
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
                 // The args object is created only when some handler exists. When only a post
                 // handler is registered, the pre handler is skipped, but the same args are reused
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doInsert", 13U);
                 // The publisher scope is left only when entering it succeeded, so an exception
                 // thrown before or during entry does not unbalance the scope stack.
-                if (flag1)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendTransEntity.__doInsert", 90, "Northwind Partners");
                 }
@@ -666,43 +666,43 @@ namespace Dynamics.AX.Application
         }
         public override void __doUpdate()
         {
-            bool flag2 = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doUpdate", 26U);
-                flag2 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doUpdate", 90, "Northwind Partners");
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args1 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doUpdate", 90, "Northwind Partners");
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
                 if (((ld) 
                             != (null)) 
                             || ((le) 
                             != (null)))
                 {
-                    args1 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if ((ld) 
                                 != (null))
                     {
-                        ld(args1);
+                        ld(args);
                     }
                 }
                 // Clears the externally-set field tracking before the update, the same as insert.
                 // This keeps values changed by the pre-update handler from counting as
                 // caller-supplied.
                 this.trackFieldExternallySet(false);
-                DataEntityRuntimeContext rtx1 = (DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)(new ELMEVIO_VendTransEntity.__Persister__()).VerifyKernelClass()).VerifyKernelClass());
-                rtx1.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
-                rtx1.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
-                this.persistEntity(rtx1);
+                DataEntityRuntimeContext rtx = (DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)(new ELMEVIO_VendTransEntity.__Persister__()).VerifyKernelClass()).VerifyKernelClass());
+                rtx.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
+                rtx.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
+                this.persistEntity(rtx);
                 if ((le) 
                             != (null))
                 {
-                    args1.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    le(args1);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    le(args);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doUpdate", 26U);
-                if (flag2)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendTransEntity.__doUpdate", 90, "Northwind Partners");
                 }
@@ -710,41 +710,41 @@ namespace Dynamics.AX.Application
         }
         public override void __doDelete()
         {
-            bool flag3 = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doDelete", 36U);
-                flag3 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doDelete", 90, "Northwind Partners");
-                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args2 = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.__doDelete", 90, "Northwind Partners");
+                Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);;
                 if (((lf) 
                             != (null)) 
                             || ((lg) 
                             != (null)))
                 {
-                    args2 = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
                     if ((lf) 
                                 != (null))
                     {
-                        lf(args2);
+                        lf(args);
                     }
                 }
                 // Delete does not reset the field tracking the way insert and update do. It goes
                 // straight to building the delete context.
-                DataEntityRuntimeContext rtx2 = (DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)(new ELMEVIO_VendTransEntity.__Persister__()).VerifyKernelClass()).VerifyKernelClass());
-                rtx2.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
-                rtx2.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
-                this.persistEntity(rtx2);
+                DataEntityRuntimeContext rtx = (DataEntityRuntimeContext)(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)(new ELMEVIO_VendTransEntity.__Persister__()).VerifyKernelClass()).VerifyKernelClass());
+                rtx.setCustomProperty("__HasDimensionDataSources__", ((object)(true)));
+                rtx.setCustomProperty("__NeedsCountryRegionCode__", ((object)(true)));
+                this.persistEntity(rtx);
                 if ((lg) 
                             != (null))
                 {
-                    args2.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    lg(args2);
+                    args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    lg(args);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::__doDelete", 36U);
-                if (flag3)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendTransEntity.__doDelete", 90, "Northwind Partners");
                 }
@@ -752,11 +752,11 @@ namespace Dynamics.AX.Application
         }
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool flag4 = false;
+            bool inPublisherScope = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::getDataEntityWritableDataSourceIds", 41U);
-                flag4 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Partners");
+                inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("table:ELMEVIO_VendTransEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Partners");
                 // Lists the data source IDs that accept writes. The list skips 2, so only the
                 // sources numbered 1, 3 and 4 are persisted. The IDs match the DS1 and DS3
                 // suffixes of the key propagation methods.
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ELMEVIO\\AxDataEntityView_ELMEVIO_VendTransEntity.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity::getDataEntityWritableDataSourceIds", 41U);
-                if (flag4)
+                if (inPublisherScope)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("table:ELMEVIO_VendTransEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Partners");
                 }
@@ -807,11 +807,11 @@ namespace Dynamics.AX.Application
             }
             protected override void mapEntityToDataSources([System.Runtime.InteropServices.In()] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag5 = false;
+                bool inPublisherScope = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity+__Persister__::mapEntityToDataSources", 26U);
-                    flag5 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Partners");
+                    inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Partners");
                     // Resets the failure flag before mapping. Without the reset, a failure left
                     // over from an earlier call on the same persister would cause this write to be
                     // rejected too.
@@ -833,7 +833,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity+__Persister__::mapEntityToDataSources", 26U);
-                    if (flag5)
+                    if (inPublisherScope)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Partners");
                     }

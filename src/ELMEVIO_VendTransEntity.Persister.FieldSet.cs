@@ -637,8 +637,8 @@ namespace Dynamics.AX.Application
                     bool result = false;
                     // The id is read once and then compared with boxed-safe equality, so each
                     // branch is tested against the same value.
-                    int switchVar1 = _dataSourceCtx.id();
-                    if (EqualHelper.Equal(switchVar1, 1))
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (EqualHelper.Equal(dataSourceId, 1))
                     {
                         // Each branch repeats the same record preparation so that the per-source
                         // method always receives a non-null typed entity.
@@ -673,7 +673,7 @@ namespace Dynamics.AX.Application
                         // flag is true and the configuration key is discarded.
                         result = this.isAnyMappedDataSourceFieldSet_DS1(entity);
                     }
-                    else if (EqualHelper.Equal(switchVar1, 3))
+                    else if (EqualHelper.Equal(dataSourceId, 3))
                     {
                         Common record = _entityCtx.getEntityRecord();
                         if (object.ReferenceEquals(record, null))
@@ -694,7 +694,7 @@ namespace Dynamics.AX.Application
                         // Same preparation as branch 1. Only the vendor account check differs.
                         result = this.isAnyMappedDataSourceFieldSet_DS3(entity);
                     }
-                    else if (EqualHelper.Equal(switchVar1, 4))
+                    else if (EqualHelper.Equal(dataSourceId, 4))
                     {
                         Common record = _entityCtx.getEntityRecord();
                         if (object.ReferenceEquals(record, null))

@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override bool validateDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool ret = false;
+				bool inPublisherScope = false;
 				bool _return;
 
 				XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity+__Persister__::validateDataSource", 1136);
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
 				{
 					// Leaving the publisher scope in finally depends on this call returning true;
 					// if it throws or returns false, no leave is attempted.
-					ret = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Insight Software");
+					inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"Insight Software");
 					bool _localRetval = true;
 					// The result starts as true and each case is joined with "&&", so the method
 					// returns false only when the selected validation fails.
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendTransEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendTransEntity+__Persister__::validateDataSource", 1136);
-					if (ret)
+					if (inPublisherScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 90, @"Insight Software");
 					}
