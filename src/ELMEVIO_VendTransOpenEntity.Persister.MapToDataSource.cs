@@ -151,8 +151,8 @@ namespace Dynamics.AX.Application
                     publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Insight Software");
                     // The data source id chooses the mapper. Ids 1, 3, 4 and 5 correspond to
                     // VendTransOpen, VendTable, DirPartyTable and VendTrans.
-                    int index__ = _dataSourceCtx.id();
-                    switch (index__)
+                    int dataSourceId = _dataSourceCtx.id();
+                    switch (dataSourceId)
                     {
                         case 1 :
                             this.mapToDataSource_DS1(_entityCtx, _dataSourceCtx, (VendTransOpen)_dataSourceCtx.getBuffer().GetMapTable(), (ELMEVIO_VendTransOpenEntity)_entityCtx.getEntityRecord().GetMapTable());
