@@ -22,14 +22,12 @@ namespace Dynamics.AX.Application
                 {
                     disabledConfigKey = null;
                 }
-                bool __ret = false;
                 // A set AccountNum settles the answer, so the extension lookup is skipped.
                 if (_elmeVio_VendSettlementEntity.isFieldSet(__k_AccountNum_ID))
                 {
                     return true;
                 }
-                __ret = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendSettlementEntity, @"VendTable", disabledConfigKey);
-                return __ret;
+                return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendSettlementEntity, @"VendTable", disabledConfigKey);
             }
             /// <summary>
             /// Same check for the DirPartyTable source, with VendorName as its own mapped field.
@@ -42,17 +40,15 @@ namespace Dynamics.AX.Application
                 {
                     disabledConfigKey = null;
                 }
-                bool __ret = false;
                 if (_elmeVio_VendSettlementEntity.isFieldSet(__k_VendorName_ID))
                 {
                     return true;
                 }
-                __ret = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendSettlementEntity, @"DirPartyTable", disabledConfigKey);
-                return __ret;
+                return this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_VendSettlementEntity, @"DirPartyTable", disabledConfigKey);
             }
             protected override bool isAnyMappedDataSourceFieldSet([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __ret = false;
+                bool result = false;
                 // Data source ids 1, 4 and 5 have generated checks. Every other id goes to the
                 // extension handler, so sources added by extensions still get an answer.
                 switch (_dataSourceCtx.id())
@@ -60,19 +56,19 @@ namespace Dynamics.AX.Application
                     case 1:
                         // The _DS helpers are called with only the record, so their defaults
                         // apply: no disabled config key and publisher checking on.
-                        __ret = this.isAnyMappedDataSourceFieldSet_DS1(entityRecord(_entityCtx));
+                        result = this.isAnyMappedDataSourceFieldSet_DS1(entityRecord(_entityCtx));
                         break;
                     case 4:
-                        __ret = this.isAnyMappedDataSourceFieldSet_DS4(entityRecord(_entityCtx));
+                        result = this.isAnyMappedDataSourceFieldSet_DS4(entityRecord(_entityCtx));
                         break;
                     case 5:
-                        __ret = this.isAnyMappedDataSourceFieldSet_DS5(entityRecord(_entityCtx));
+                        result = this.isAnyMappedDataSourceFieldSet_DS5(entityRecord(_entityCtx));
                         break;
                     default:
-                        __ret = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+                        result = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                         break;
                 }
-                return __ret;
+                return result;
             }
             private static ELMEVIO_VendSettlementEntity entityRecord(DataEntityRuntimeContext _entityCtx)
             {
