@@ -53,54 +53,54 @@ namespace Dynamics.AX.Application
 				// here.
 				if (_dirPartyTable.GetConcreteTable() is DirOrganizationBase)
 				{
-					DirOrganizationBase _original_ = (_dirPartyTable.GetConcreteTable() as DirOrganizationBase) ?? 
+					DirOrganizationBase buffer = (_dirPartyTable.GetConcreteTable() as DirOrganizationBase) ?? 
                         newNullCursor<DirOrganizationBase>();
 					// If the matching record's concrete table is not of the same type, extensions
 					// receive an empty null cursor instead of a null reference.
-					DirOrganizationBase __updated_ = (_matchingRecord.GetConcreteTable() as DirOrganizationBase) ?? newNullCursor<DirOrganizationBase>();
-					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+					DirOrganizationBase matchingRecord = (_matchingRecord.GetConcreteTable() as DirOrganizationBase) ?? newNullCursor<DirOrganizationBase>();
+					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
 				}
 				if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
 				{
-					OMInternalOrganization _original_ = (_dirPartyTable.GetConcreteTable() as OMInternalOrganization) ?? 
+					OMInternalOrganization buffer = (_dirPartyTable.GetConcreteTable() as OMInternalOrganization) ?? 
                         newNullCursor<OMInternalOrganization>();
-					OMInternalOrganization __updated_ = (_matchingRecord.GetConcreteTable() as OMInternalOrganization) ?? newNullCursor<OMInternalOrganization>();
-					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+					OMInternalOrganization matchingRecord = (_matchingRecord.GetConcreteTable() as OMInternalOrganization) ?? newNullCursor<OMInternalOrganization>();
+					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
 				}
                 if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
                 {
-                    OMOperatingUnit _original_ = (_dirPartyTable.GetConcreteTable() as OMOperatingUnit) ??
+                    OMOperatingUnit buffer = (_dirPartyTable.GetConcreteTable() as OMOperatingUnit) ??
                         newNullCursor<OMOperatingUnit>();
-                    OMOperatingUnit __updated_ = (_matchingRecord.GetConcreteTable() as OMOperatingUnit) ?? newNullCursor<OMOperatingUnit>();
-                    this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+                    OMOperatingUnit matchingRecord = (_matchingRecord.GetConcreteTable() as OMOperatingUnit) ?? newNullCursor<OMOperatingUnit>();
+                    this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
                 }
                 if (_dirPartyTable.GetConcreteTable() is OMTeam)
                 {
-                    OMTeam _original_ = (_dirPartyTable.GetConcreteTable() as OMTeam) ??
+                    OMTeam buffer = (_dirPartyTable.GetConcreteTable() as OMTeam) ??
                         newNullCursor<OMTeam>();
-                    OMTeam __updated_ = (_matchingRecord.GetConcreteTable() as OMTeam) ?? newNullCursor<OMTeam>();
-                    this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+                    OMTeam matchingRecord = (_matchingRecord.GetConcreteTable() as OMTeam) ?? newNullCursor<OMTeam>();
+                    this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
                 }
 				if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
 				{
-					CompanyInfo _original_ = (_dirPartyTable.GetConcreteTable() as CompanyInfo) ?? 
+					CompanyInfo buffer = (_dirPartyTable.GetConcreteTable() as CompanyInfo) ?? 
                         newNullCursor<CompanyInfo>();
-					CompanyInfo __updated_ = (_matchingRecord.GetConcreteTable() as CompanyInfo) ?? newNullCursor<CompanyInfo>();
-					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+					CompanyInfo matchingRecord = (_matchingRecord.GetConcreteTable() as CompanyInfo) ?? newNullCursor<CompanyInfo>();
+					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
 				}
 				if (_dirPartyTable.GetConcreteTable() is DirOrganization)
 				{
-					DirOrganization _original_ = (_dirPartyTable.GetConcreteTable() as DirOrganization) ?? 
+					DirOrganization buffer = (_dirPartyTable.GetConcreteTable() as DirOrganization) ?? 
                         newNullCursor<DirOrganization>();
-					DirOrganization __updated_ = (_matchingRecord.GetConcreteTable() as DirOrganization) ?? newNullCursor<DirOrganization>();
-					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+					DirOrganization matchingRecord = (_matchingRecord.GetConcreteTable() as DirOrganization) ?? newNullCursor<DirOrganization>();
+					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
 				}
 				if (_dirPartyTable.GetConcreteTable() is DirPerson)
 				{
-					DirPerson _original_ = (_dirPartyTable.GetConcreteTable() as DirPerson) ?? 
+					DirPerson buffer = (_dirPartyTable.GetConcreteTable() as DirPerson) ?? 
                         newNullCursor<DirPerson>();
-					DirPerson __updated_ = (_matchingRecord.GetConcreteTable() as DirPerson) ?? newNullCursor<DirPerson>();
-					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", _original_, __updated_);
+					DirPerson matchingRecord = (_matchingRecord.GetConcreteTable() as DirPerson) ?? newNullCursor<DirPerson>();
+					this.mapToMatchingRecordExtensions(_dataSourceCtx, "ELMEVIO_VendTransEntity", buffer, matchingRecord);
 				}
 			}
 
