@@ -85,13 +85,11 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"Approved");
                     // GetDebuggerDisplay returns a boxed int for enum fields, so it is unboxed to
                     // int before the cast to NoYes; a null display value stays null instead of
                     // failing the unbox.
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -129,10 +127,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"Arrival");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -192,10 +188,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"Cancel");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -243,10 +237,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"Correct");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -318,10 +310,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"EUROTriangulation");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -369,10 +359,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"FixedExchRate");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -396,10 +384,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"InvoiceProject");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
@@ -679,10 +665,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> returnResult_1;
                     object displayValue = this.debuggedObject.GetDebuggerDisplay(@"Prepayment");
-                    returnResult_1 = displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
-                    return returnResult_1;
+                    return displayValue == null ? null : new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                 }
                 set
                 {
