@@ -20,16 +20,16 @@ namespace Dynamics.AX.Application
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendPackingSlipTransV2Entity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendPackingSlipTransV2Entity+__Persister__::foreignKeyPropagation_DS1", 142u);
-					Microsoft.Dynamics.Ax.Xpp.Common buffer = _entityCtx.getRuntimeContextByName("InventDim").getBuffer();
-					if ((object)buffer == null)
+					Microsoft.Dynamics.Ax.Xpp.Common inventDimBuffer = _entityCtx.getRuntimeContextByName("InventDim").getBuffer();
+					if ((object)inventDimBuffer == null)
 					{
-						buffer = new Microsoft.Dynamics.Ax.Xpp.Common();
-						buffer.SetNullCursor();
+						inventDimBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+						inventDimBuffer.SetNullCursor();
 					}
 					InventDim inventDim;
-					if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+					if (inventDimBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 					{
-						inventDim = (InventDim)buffer.GetMapTable();
+						inventDim = (InventDim)inventDimBuffer.GetMapTable();
 					}
 					else
 					{
@@ -43,16 +43,16 @@ namespace Dynamics.AX.Application
 					{
 						_vendPackingSlipTrans.InventDimId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(inventDim.inventDimId, "InventDimId");
 					}
-					Microsoft.Dynamics.Ax.Xpp.Common buffer2 = _entityCtx.getRuntimeContextByName("PurchTable").getBuffer();
-					if ((object)buffer2 == null)
+					Microsoft.Dynamics.Ax.Xpp.Common purchTableBuffer = _entityCtx.getRuntimeContextByName("PurchTable").getBuffer();
+					if ((object)purchTableBuffer == null)
 					{
-						buffer2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-						buffer2.SetNullCursor();
+						purchTableBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+						purchTableBuffer.SetNullCursor();
 					}
 					PurchTable purchTable;
-					if (buffer2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+					if (purchTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 					{
-						purchTable = (PurchTable)buffer2.GetMapTable();
+						purchTable = (PurchTable)purchTableBuffer.GetMapTable();
 					}
 					else
 					{
@@ -134,16 +134,16 @@ namespace Dynamics.AX.Application
 						dataEntityDataSourceRuntimeContext = _entityCtx.getRuntimeContextByName("InventDim");
 						foreignKeyPropagationExtensions(_entityCtx, dataEntityDataSourceRuntimeContext);
 						detectConflictForDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);
-						Microsoft.Dynamics.Ax.Xpp.Common buffer = dataEntityDataSourceRuntimeContext.getBuffer();
-						if ((object)buffer == null)
+						Microsoft.Dynamics.Ax.Xpp.Common inventDimBuffer = dataEntityDataSourceRuntimeContext.getBuffer();
+						if ((object)inventDimBuffer == null)
 						{
-							buffer = new Microsoft.Dynamics.Ax.Xpp.Common();
-							buffer.SetNullCursor();
+							inventDimBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+							inventDimBuffer.SetNullCursor();
 						}
 						InventDim inventDim;
-						if (buffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+						if (inventDimBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 						{
-							inventDim = (InventDim)buffer.GetMapTable();
+							inventDim = (InventDim)inventDimBuffer.GetMapTable();
 						}
 						else
 						{
@@ -162,16 +162,16 @@ namespace Dynamics.AX.Application
 						}
 						else if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
 						{
-							Microsoft.Dynamics.Ax.Xpp.Common buffer2 = dataEntityDataSourceRuntimeContext.getBuffer();
-							if ((object)buffer2 == null)
+							Microsoft.Dynamics.Ax.Xpp.Common inventDimToUpdate = dataEntityDataSourceRuntimeContext.getBuffer();
+							if ((object)inventDimToUpdate == null)
 							{
-								buffer2 = new Microsoft.Dynamics.Ax.Xpp.Common();
-								buffer2.SetNullCursor();
+								inventDimToUpdate = new Microsoft.Dynamics.Ax.Xpp.Common();
+								inventDimToUpdate.SetNullCursor();
 							}
 							// A RecId of 0 means the buffer holds no stored row, so an update is
 							// switched to an insert. A blank dimension record is therefore inserted
 							// instead of an update that matches nothing.
-							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer2.RecId, 0))
+							if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(inventDimToUpdate.RecId, 0))
 							{
 								dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 							}
@@ -187,16 +187,16 @@ namespace Dynamics.AX.Application
 							dataEntityDataSourceRuntimeContext = _entityCtx.getRuntimeContextByName("PurchTable");
 							foreignKeyPropagationExtensions(_entityCtx, dataEntityDataSourceRuntimeContext);
 							detectConflictForDataSource(_entityCtx, dataEntityDataSourceRuntimeContext);
-							Microsoft.Dynamics.Ax.Xpp.Common buffer3 = dataEntityDataSourceRuntimeContext.getBuffer();
-							if ((object)buffer3 == null)
+							Microsoft.Dynamics.Ax.Xpp.Common purchTableBuffer = dataEntityDataSourceRuntimeContext.getBuffer();
+							if ((object)purchTableBuffer == null)
 							{
-								buffer3 = new Microsoft.Dynamics.Ax.Xpp.Common();
-								buffer3.SetNullCursor();
+								purchTableBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+								purchTableBuffer.SetNullCursor();
 							}
 							PurchTable purchTable;
-							if (buffer3.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+							if (purchTableBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 							{
-								purchTable = (PurchTable)buffer3.GetMapTable();
+								purchTable = (PurchTable)purchTableBuffer.GetMapTable();
 							}
 							else
 							{
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application
 							}
 							else if (dataEntityDataSourceRuntimeContext.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
 							{
-								Microsoft.Dynamics.Ax.Xpp.Common buffer4 = dataEntityDataSourceRuntimeContext.getBuffer();
-								if ((object)buffer4 == null)
+								Microsoft.Dynamics.Ax.Xpp.Common purchTableToUpdate = dataEntityDataSourceRuntimeContext.getBuffer();
+								if ((object)purchTableToUpdate == null)
 								{
-									buffer4 = new Microsoft.Dynamics.Ax.Xpp.Common();
-									buffer4.SetNullCursor();
+									purchTableToUpdate = new Microsoft.Dynamics.Ax.Xpp.Common();
+									purchTableToUpdate.SetNullCursor();
 								}
-								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(buffer4.RecId, 0))
+								if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(purchTableToUpdate.RecId, 0))
 								{
 									dataEntityDataSourceRuntimeContext.setDatabaseOperation(DataEntityDatabaseOperation.Insert);
 								}
@@ -235,16 +235,16 @@ namespace Dynamics.AX.Application
 							{
 								dataEntityDataSourceRuntimeContext = _entityCtx.getRuntimeContextByName("VendPackingSlipTrans");
 								foreignKeyPropagationExtensions(_entityCtx, dataEntityDataSourceRuntimeContext);
-								Microsoft.Dynamics.Ax.Xpp.Common buffer5 = dataEntityDataSourceRuntimeContext.getBuffer();
-								if ((object)buffer5 == null)
+								Microsoft.Dynamics.Ax.Xpp.Common vendPackingSlipTransBuffer = dataEntityDataSourceRuntimeContext.getBuffer();
+								if ((object)vendPackingSlipTransBuffer == null)
 								{
-									buffer5 = new Microsoft.Dynamics.Ax.Xpp.Common();
-									buffer5.SetNullCursor();
+									vendPackingSlipTransBuffer = new Microsoft.Dynamics.Ax.Xpp.Common();
+									vendPackingSlipTransBuffer.SetNullCursor();
 								}
 								VendPackingSlipTrans vendPackingSlipTrans;
-								if (buffer5.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+								if (vendPackingSlipTransBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
 								{
-									vendPackingSlipTrans = (VendPackingSlipTrans)buffer5.GetMapTable();
+									vendPackingSlipTrans = (VendPackingSlipTrans)vendPackingSlipTransBuffer.GetMapTable();
 								}
 								else
 								{
