@@ -168,11 +168,9 @@ namespace Dynamics.AX.Application
                     // that it was entered. That keeps the enter and leave calls paired even when
                     // an exception is thrown.
                     scopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "Fabrikam Extensions" );
-                    int _case = _dataSourceCtx.id();
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 1 ))
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 1 ))
                     {
-                        __Persister__ _this = this;
-                        DataEntityDataSourceRuntimeContext id = _dataSourceCtx;
                         Common _buffer = _dataSourceCtx.getBuffer();
                         // A missing buffer is replaced with an empty null-cursor Common, so the
                         // type test below never dereferences null.
@@ -217,12 +215,10 @@ namespace Dynamics.AX.Application
                             _elmeVio_VendSettlementEntity.SetNullCursor();
                         }
 
-                        _this.mapFromDataSource_DS1( id, _vendSettlement, _elmeVio_VendSettlementEntity );
+                        this.mapFromDataSource_DS1( _dataSourceCtx, _vendSettlement, _elmeVio_VendSettlementEntity );
                     }
-                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 4 ))
+                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 4 ))
                     {
-                        __Persister__ _this = this;
-                        DataEntityDataSourceRuntimeContext id = _dataSourceCtx;
                         Common _buffer = _dataSourceCtx.getBuffer();
                         if ( _buffer == null )
                         {
@@ -259,12 +255,10 @@ namespace Dynamics.AX.Application
                             _elmeVio_VendSettlementEntity.SetNullCursor();
                         }
 
-                        _this.mapFromDataSource_DS4( id, _vendTable, _elmeVio_VendSettlementEntity );
+                        this.mapFromDataSource_DS4( _dataSourceCtx, _vendTable, _elmeVio_VendSettlementEntity );
                     }
-                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 5 ))
+                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 5 ))
                     {
-                        __Persister__ _this = this;
-                        DataEntityDataSourceRuntimeContext id = _dataSourceCtx;
                         Common _buffer = _dataSourceCtx.getBuffer();
                         if ( _buffer == null )
                         {
@@ -304,7 +298,7 @@ namespace Dynamics.AX.Application
                             _elmeVio_VendSettlementEntity.SetNullCursor();
                         }
 
-                        _this.mapFromDataSource_DS5( id, _dirPartyTable, _elmeVio_VendSettlementEntity );
+                        this.mapFromDataSource_DS5( _dataSourceCtx, _dirPartyTable, _elmeVio_VendSettlementEntity );
                     }
                     else
                     {
@@ -333,20 +327,17 @@ namespace Dynamics.AX.Application
             protected override Common doFindDataSource( [ In ] DataEntityRuntimeContext _entityCtx, [ In ] DataEntityDataSourceRuntimeContext _dataSourceCtx )
             {
                 bool scopeEntered = false;
-                Common ___Result = default( Common );
                 try
                 {
                     global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter( "xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_VendSettlementEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_VendSettlementEntity+__Persister__::doFindDataSource", 470u );
                     scopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doFindDataSource", 90, "Fabrikam Extensions" );
                     // This empty null-cursor record is only a starting value. Every branch below
                     // replaces it before it is returned.
-                    Common _entryValue = new Common();
-                    _entryValue.SetNullCursor();
-                    Common _result = _entryValue;
-                    int _case = _dataSourceCtx.id();
-                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 1 ))
+                    Common _result = new Common();
+                    _result.SetNullCursor();
+                    int dataSourceId = _dataSourceCtx.id();
+                    if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 1 ))
                     {
-                        __Persister__ _this = this;
                         Common _entityRecord = _entityCtx.getEntityRecord();
                         if ( _entityRecord == null )
                         {
@@ -383,11 +374,10 @@ namespace Dynamics.AX.Application
                             _vendSettlement.SetNullCursor();
                         }
 
-                        _result = _this.LookForUniqueKeyMatch_DS1( _elmeVio_VendSettlementEntity, _vendSettlement );
+                        _result = this.LookForUniqueKeyMatch_DS1( _elmeVio_VendSettlementEntity, _vendSettlement );
                     }
-                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 4 ))
+                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 4 ))
                     {
-                        __Persister__ _this = this;
                         Common _entityRecord = _entityCtx.getEntityRecord();
                         if ( _entityRecord == null )
                         {
@@ -424,11 +414,10 @@ namespace Dynamics.AX.Application
                             _vendTable.SetNullCursor();
                         }
 
-                        _result = _this.LookForUniqueKeyMatch_DS4( _elmeVio_VendSettlementEntity, _vendTable );
+                        _result = this.LookForUniqueKeyMatch_DS4( _elmeVio_VendSettlementEntity, _vendTable );
                     }
-                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_case , 5 ))
+                    else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(dataSourceId , 5 ))
                     {
-                        __Persister__ _this = this;
                         Common _entityRecord = _entityCtx.getEntityRecord();
                         if ( _entityRecord == null )
                         {
@@ -467,15 +456,14 @@ namespace Dynamics.AX.Application
                             _dirPartyTable.SetNullCursor();
                         }
 
-                        _result = _this.LookForUniqueKeyMatch_DS5( _elmeVio_VendSettlementEntity, _dirPartyTable );
+                        _result = this.LookForUniqueKeyMatch_DS5( _elmeVio_VendSettlementEntity, _dirPartyTable );
                     }
                     else
                     {
                         _result = this.doFindDataSourceExtensions( _entityCtx, _dataSourceCtx );
                     }
 
-                    ___Result = _result;
-                    return ___Result;
+                    return _result;
                 } 
                 finally
                 {
@@ -509,7 +497,7 @@ namespace Dynamics.AX.Application
                         disabledConfigKey = null;
                     }
 
-                    bool _entryIsConfig = false;
+                    bool extensionFieldSet = false;
                     // The checks stop at the first field that is set, so their order affects only
                     // how much work is done, never the result. A new mapped settlement field has
                     // to be added to this chain, or setting only that field will read as nothing
@@ -601,8 +589,8 @@ namespace Dynamics.AX.Application
                                                                                                                                                                                             // Reached only when none of the listed fields is
                                                                                                                                                                                             // set. The answer then rests entirely on extension
                                                                                                                                                                                             // fields mapped to the VendSettlement data source.
-                                                                                                                                                                                            _entryIsConfig = isAnyMappedDataSourceExtensionFieldSet( _elmeVio_VendSettlementEntity, "VendSettlement", disabledConfigKey );
-                                                                                                                                                                                            ___Result = _entryIsConfig;
+                                                                                                                                                                                            extensionFieldSet = isAnyMappedDataSourceExtensionFieldSet( _elmeVio_VendSettlementEntity, "VendSettlement", disabledConfigKey );
+                                                                                                                                                                                            ___Result = extensionFieldSet;
                                                                                                                                                                                             return ___Result;
                                                                                                                                                                                         }
                                                                                                                                                                                         else
