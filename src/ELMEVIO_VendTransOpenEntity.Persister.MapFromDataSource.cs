@@ -90,89 +90,82 @@ namespace Dynamics.AX.Application
                 // which those extensions write entity fields.
                 if (_dirPartyTable.GetConcreteTable() is DirOrganizationBase)
                 {
-                    DirOrganizationBase _dsDirOrganizationBase_2 = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
+                    DirOrganizationBase _dirOrganizationBase = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
                     // If the cast gives no record, a blank record with a null cursor is passed
                     // instead. Extensions then always receive a typed buffer and never a null
                     // reference.
-                    if (!(_dsDirOrganizationBase_2 != null))
+                    if (!(_dirOrganizationBase != null))
                     {
-                        _dsDirOrganizationBase_2 = new DirOrganizationBase();
-                        _dsDirOrganizationBase_2.SetNullCursor();
+                        _dirOrganizationBase = new DirOrganizationBase();
+                        _dirOrganizationBase.SetNullCursor();
                     }
-                    DirOrganizationBase _dirOrganizationBase_2 = _dsDirOrganizationBase_2;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirOrganizationBase_2, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirOrganizationBase, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern as the block above, for DirOrganization.
                 if (_dirPartyTable.GetConcreteTable() is DirOrganization)
                 {
-                    DirOrganization _dsDirOrganization_3 = _dirPartyTable.GetConcreteTable() as DirOrganization;
-                    if (!(_dsDirOrganization_3 != null))
+                    DirOrganization _dirOrganization = _dirPartyTable.GetConcreteTable() as DirOrganization;
+                    if (!(_dirOrganization != null))
                     {
-                        _dsDirOrganization_3 = new DirOrganization();
-                        _dsDirOrganization_3.SetNullCursor();
+                        _dirOrganization = new DirOrganization();
+                        _dirOrganization.SetNullCursor();
                     }
-                    DirOrganization _dirOrganization_3 = _dsDirOrganization_3;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirOrganization_3, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirOrganization, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern, for OMInternalOrganization.
                 if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
                 {
-                    OMInternalOrganization _dsOMInternalOrganization_4 = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
-                    if (!(_dsOMInternalOrganization_4 != null))
+                    OMInternalOrganization _oMInternalOrganization = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
+                    if (!(_oMInternalOrganization != null))
                     {
-                        _dsOMInternalOrganization_4 = new OMInternalOrganization();
-                        _dsOMInternalOrganization_4.SetNullCursor();
+                        _oMInternalOrganization = new OMInternalOrganization();
+                        _oMInternalOrganization.SetNullCursor();
                     }
-                    OMInternalOrganization _oMInternalOrganization_4 = _dsOMInternalOrganization_4;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMInternalOrganization_4, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMInternalOrganization, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern, for CompanyInfo.
                 if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
                 {
-                    CompanyInfo _dsCompanyInfo_5 = _dirPartyTable.GetConcreteTable() as CompanyInfo;
-                    if (!(_dsCompanyInfo_5 != null))
+                    CompanyInfo _companyInfo = _dirPartyTable.GetConcreteTable() as CompanyInfo;
+                    if (!(_companyInfo != null))
                     {
-                        _dsCompanyInfo_5 = new CompanyInfo();
-                        _dsCompanyInfo_5.SetNullCursor();
+                        _companyInfo = new CompanyInfo();
+                        _companyInfo.SetNullCursor();
                     }
-                    CompanyInfo _companyInfo_5 = _dsCompanyInfo_5;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _companyInfo_5, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _companyInfo, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern, for OMOperatingUnit.
                 if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
                 {
-                    OMOperatingUnit _dsOMOperatingUnit_6 = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
-                    if (!(_dsOMOperatingUnit_6 != null))
+                    OMOperatingUnit _oMOperatingUnit = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
+                    if (!(_oMOperatingUnit != null))
                     {
-                        _dsOMOperatingUnit_6 = new OMOperatingUnit();
-                        _dsOMOperatingUnit_6.SetNullCursor();
+                        _oMOperatingUnit = new OMOperatingUnit();
+                        _oMOperatingUnit.SetNullCursor();
                     }
-                    OMOperatingUnit _oMOperatingUnit_6 = _dsOMOperatingUnit_6;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMOperatingUnit_6, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMOperatingUnit, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern, for OMTeam.
                 if (_dirPartyTable.GetConcreteTable() is OMTeam)
                 {
-                    OMTeam _dsOMTeam_7 = _dirPartyTable.GetConcreteTable() as OMTeam;
-                    if (!(_dsOMTeam_7 != null))
+                    OMTeam _oMTeam = _dirPartyTable.GetConcreteTable() as OMTeam;
+                    if (!(_oMTeam != null))
                     {
-                        _dsOMTeam_7 = new OMTeam();
-                        _dsOMTeam_7.SetNullCursor();
+                        _oMTeam = new OMTeam();
+                        _oMTeam.SetNullCursor();
                     }
-                    OMTeam _oMTeam_7 = _dsOMTeam_7;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMTeam_7, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _oMTeam, _elmeVio_VendTransOpenEntity);
                 }
                 // Same pattern, for DirPerson.
                 if (_dirPartyTable.GetConcreteTable() is DirPerson)
                 {
-                    DirPerson _dsDirPerson_8 = _dirPartyTable.GetConcreteTable() as DirPerson;
-                    if (!(_dsDirPerson_8 != null))
+                    DirPerson _dirPerson = _dirPartyTable.GetConcreteTable() as DirPerson;
+                    if (!(_dirPerson != null))
                     {
-                        _dsDirPerson_8 = new DirPerson();
-                        _dsDirPerson_8.SetNullCursor();
+                        _dirPerson = new DirPerson();
+                        _dirPerson.SetNullCursor();
                     }
-                    DirPerson _dirPerson_8 = _dsDirPerson_8;
-                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirPerson_8, _elmeVio_VendTransOpenEntity);
+                    this.mapFromDataSourceExtensions(_dataSourceCtx, _dirPerson, _elmeVio_VendTransOpenEntity);
                 }
                 // The hook receives the DirPartyTable buffer itself, not the concrete subtype
                 // record, and runs only after all subtype extension mappings have finished.
