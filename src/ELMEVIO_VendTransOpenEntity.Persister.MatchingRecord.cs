@@ -117,148 +117,148 @@ namespace Dynamics.AX.Application
                     // per level of that chain.
                     if (_dirPartyTable.GetConcreteTable() is DirOrganizationBase)
                     {
-                        DirOrganizationBase concreteTableReferenceType2 = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
-                        if (null == concreteTableReferenceType2)
+                        DirOrganizationBase buffer = _dirPartyTable.GetConcreteTable() as DirOrganizationBase;
+                        if (null == buffer)
                         {
                             // The check above already proved the type, so this branch only matters
                             // if a second GetConcreteTable call returns something else. A
                             // null-cursor buffer is passed instead of null, so extension handlers
                             // always get a usable buffer.
-                            concreteTableReferenceType2 = new DirOrganizationBase();
-                            concreteTableReferenceType2.SetNullCursor();
+                            buffer = new DirOrganizationBase();
+                            buffer.SetNullCursor();
                         }
 
                         // The matching record is cast on its own and may not be of the same
                         // concrete type as the incoming party. In that case extensions get an
                         // empty null-cursor buffer for the target, never a null reference.
-                        DirOrganizationBase concreteTableReferenceType21 = _matchingRecord.GetConcreteTable() as DirOrganizationBase;
-                        if (null == concreteTableReferenceType21)
+                        DirOrganizationBase matchingRecord = _matchingRecord.GetConcreteTable() as DirOrganizationBase;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType21 = new DirOrganizationBase();
-                            concreteTableReferenceType21.SetNullCursor();
+                            matchingRecord = new DirOrganizationBase();
+                            matchingRecord.SetNullCursor();
                         }
 
                         // Gives extensions for this subtype a chance to copy subtype-specific
                         // fields between the two concrete buffers.
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType2, concreteTableReferenceType21);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     // The checks test the incoming party only, never the matching record. A
                     // subtype present only on the matching record triggers no extension call.
                     if (_dirPartyTable.GetConcreteTable() is DirOrganization)
                     {
-                        DirOrganization concreteTableReferenceType3 = _dirPartyTable.GetConcreteTable() as DirOrganization;
-                        if (null == concreteTableReferenceType3)
+                        DirOrganization buffer = _dirPartyTable.GetConcreteTable() as DirOrganization;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType3 = new DirOrganization();
-                            concreteTableReferenceType3.SetNullCursor();
+                            buffer = new DirOrganization();
+                            buffer.SetNullCursor();
                         }
 
-                        DirOrganization concreteTableReferenceType31 = _matchingRecord.GetConcreteTable() as DirOrganization;
-                        if (null == concreteTableReferenceType31)
+                        DirOrganization matchingRecord = _matchingRecord.GetConcreteTable() as DirOrganization;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType31 = new DirOrganization();
-                            concreteTableReferenceType31.SetNullCursor();
+                            matchingRecord = new DirOrganization();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType3, concreteTableReferenceType31);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     if (_dirPartyTable.GetConcreteTable() is OMInternalOrganization)
                     {
-                        OMInternalOrganization concreteTableReferenceType4 = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
-                        if (null == concreteTableReferenceType4)
+                        OMInternalOrganization buffer = _dirPartyTable.GetConcreteTable() as OMInternalOrganization;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType4 = new OMInternalOrganization();
-                            concreteTableReferenceType4.SetNullCursor();
+                            buffer = new OMInternalOrganization();
+                            buffer.SetNullCursor();
                         }
 
-                        OMInternalOrganization concreteTableReferenceType41 = _matchingRecord.GetConcreteTable() as OMInternalOrganization;
-                        if (null == concreteTableReferenceType41)
+                        OMInternalOrganization matchingRecord = _matchingRecord.GetConcreteTable() as OMInternalOrganization;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType41 = new OMInternalOrganization();
-                            concreteTableReferenceType41.SetNullCursor();
+                            matchingRecord = new OMInternalOrganization();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType4, concreteTableReferenceType41);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     if (_dirPartyTable.GetConcreteTable() is CompanyInfo)
                     {
-                        CompanyInfo concreteTableReferenceType5 = _dirPartyTable.GetConcreteTable() as CompanyInfo;
-                        if (null == concreteTableReferenceType5)
+                        CompanyInfo buffer = _dirPartyTable.GetConcreteTable() as CompanyInfo;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType5 = new CompanyInfo();
-                            concreteTableReferenceType5.SetNullCursor();
+                            buffer = new CompanyInfo();
+                            buffer.SetNullCursor();
                         }
 
-                        CompanyInfo concreteTableReferenceType51 = _matchingRecord.GetConcreteTable() as CompanyInfo;
-                        if (null == concreteTableReferenceType51)
+                        CompanyInfo matchingRecord = _matchingRecord.GetConcreteTable() as CompanyInfo;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType51 = new CompanyInfo();
-                            concreteTableReferenceType51.SetNullCursor();
+                            matchingRecord = new CompanyInfo();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType5, concreteTableReferenceType51);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     if (_dirPartyTable.GetConcreteTable() is OMOperatingUnit)
                     {
-                        OMOperatingUnit concreteTableReferenceType6 = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
-                        if (null == concreteTableReferenceType6)
+                        OMOperatingUnit buffer = _dirPartyTable.GetConcreteTable() as OMOperatingUnit;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType6 = new OMOperatingUnit();
-                            concreteTableReferenceType6.SetNullCursor();
+                            buffer = new OMOperatingUnit();
+                            buffer.SetNullCursor();
                         }
 
-                        OMOperatingUnit concreteTableReferenceType61 = _matchingRecord.GetConcreteTable() as OMOperatingUnit;
-                        if (null == concreteTableReferenceType61)
+                        OMOperatingUnit matchingRecord = _matchingRecord.GetConcreteTable() as OMOperatingUnit;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType61 = new OMOperatingUnit();
-                            concreteTableReferenceType61.SetNullCursor();
+                            matchingRecord = new OMOperatingUnit();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType6, concreteTableReferenceType61);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     if (_dirPartyTable.GetConcreteTable() is OMTeam)
                     {
-                        OMTeam concreteTableReferenceType7 = _dirPartyTable.GetConcreteTable() as OMTeam;
-                        if (null == concreteTableReferenceType7)
+                        OMTeam buffer = _dirPartyTable.GetConcreteTable() as OMTeam;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType7 = new OMTeam();
-                            concreteTableReferenceType7.SetNullCursor();
+                            buffer = new OMTeam();
+                            buffer.SetNullCursor();
                         }
 
-                        OMTeam concreteTableReferenceType71 = _matchingRecord.GetConcreteTable() as OMTeam;
-                        if (null == concreteTableReferenceType71)
+                        OMTeam matchingRecord = _matchingRecord.GetConcreteTable() as OMTeam;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType71 = new OMTeam();
-                            concreteTableReferenceType71.SetNullCursor();
+                            matchingRecord = new OMTeam();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType7, concreteTableReferenceType71);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
 
                     // A person party fails all the organization checks above, so under the type
                     // checks shown only this block runs for it.
                     if (_dirPartyTable.GetConcreteTable() is DirPerson)
                     {
-                        DirPerson concreteTableReferenceType8 = _dirPartyTable.GetConcreteTable() as DirPerson;
-                        if (null == concreteTableReferenceType8)
+                        DirPerson buffer = _dirPartyTable.GetConcreteTable() as DirPerson;
+                        if (null == buffer)
                         {
-                            concreteTableReferenceType8 = new DirPerson();
-                            concreteTableReferenceType8.SetNullCursor();
+                            buffer = new DirPerson();
+                            buffer.SetNullCursor();
                         }
 
-                        DirPerson concreteTableReferenceType81 = _matchingRecord.GetConcreteTable() as DirPerson;
-                        if (null == concreteTableReferenceType81)
+                        DirPerson matchingRecord = _matchingRecord.GetConcreteTable() as DirPerson;
+                        if (null == matchingRecord)
                         {
-                            concreteTableReferenceType81 = new DirPerson();
-                            concreteTableReferenceType81.SetNullCursor();
+                            matchingRecord = new DirPerson();
+                            matchingRecord.SetNullCursor();
                         }
 
-                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", concreteTableReferenceType8, concreteTableReferenceType81);
+                        mapToMatchingRecordExtensions(_dataSourceCtx, @"ELMEVIO_VendTransOpenEntity", buffer, matchingRecord);
                     }
                 }
                 finally
