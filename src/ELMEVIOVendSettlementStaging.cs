@@ -1060,18 +1060,18 @@ namespace Dynamics.AX.Application
         
         public ELMEVIOVendSettlementStaging data(Common _table)
         {
-            Common _return_1 = base.data(_table);
-            ELMEVIOVendSettlementStaging _return_2;
-            if (_return_1.GetType() != typeof(Common))
+            Common _baseRecord = base.data(_table);
+            ELMEVIOVendSettlementStaging _return;
+            if (_baseRecord.GetType() != typeof(Common))
             {
-                _return_2 = ((ELMEVIOVendSettlementStaging) _return_1.GetMapTable());
+                _return = ((ELMEVIOVendSettlementStaging) _baseRecord.GetMapTable());
             }
             else
             {
-                _return_2 = new ELMEVIOVendSettlementStaging();
-                _return_2.SetNullCursor();
+                _return = new ELMEVIOVendSettlementStaging();
+                _return.SetNullCursor();
             }
-            return _return_2;
+            return _return;
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
