@@ -1555,29 +1555,29 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOVendPackingSlipTransV2Staging orig()
         {
-            Common c = base.orig();
+            Common baseRecord = base.orig();
 
-            ELMEVIOVendPackingSlipTransV2Staging data;
-            if (c.GetType() != typeof(Common))
+            ELMEVIOVendPackingSlipTransV2Staging record;
+            if (baseRecord.GetType() != typeof(Common))
             {
-                data = (ELMEVIOVendPackingSlipTransV2Staging)c.GetMapTable();
+                record = (ELMEVIOVendPackingSlipTransV2Staging)baseRecord.GetMapTable();
             }
             else
             {
-                data = new ELMEVIOVendPackingSlipTransV2Staging();
-                data.SetNullCursor();
+                record = new ELMEVIOVendPackingSlipTransV2Staging();
+                record.SetNullCursor();
             }
 
-            return data;
+            return record;
         }
 
         public ELMEVIOVendPackingSlipTransV2Staging data()
         {
-            Common c = base.data();
+            Common baseRecord = base.data();
             ELMEVIOVendPackingSlipTransV2Staging record;
-            if (c.GetType() != typeof(Common))
+            if (baseRecord.GetType() != typeof(Common))
             {
-                record = (ELMEVIOVendPackingSlipTransV2Staging)c.GetMapTable();
+                record = (ELMEVIOVendPackingSlipTransV2Staging)baseRecord.GetMapTable();
             }
             else
             {
@@ -1589,11 +1589,11 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOVendPackingSlipTransV2Staging data(Common _record)
         {
-            Common c = base.data(_record);
+            Common baseRecord = base.data(_record);
             ELMEVIOVendPackingSlipTransV2Staging record;
-            if (c.GetType() != typeof(Common))
+            if (baseRecord.GetType() != typeof(Common))
             {
-                record = (ELMEVIOVendPackingSlipTransV2Staging)c.GetMapTable();
+                record = (ELMEVIOVendPackingSlipTransV2Staging)baseRecord.GetMapTable();
             }
             else
             {
