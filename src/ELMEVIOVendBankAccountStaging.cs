@@ -1116,18 +1116,18 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOVendBankAccountStaging orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common this__orig;
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
             ELMEVIOVendBankAccountStaging __return;
             
-            this__orig = base.orig();
-            if (this__orig.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            baseRecord = base.orig();
+            if (baseRecord.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 __return = new ELMEVIOVendBankAccountStaging();
                 __return.SetNullCursor();
             }
             else
             {
-                __return = (ELMEVIOVendBankAccountStaging)this__orig.GetMapTable();
+                __return = (ELMEVIOVendBankAccountStaging)baseRecord.GetMapTable();
             }
             
             return __return;
@@ -1135,18 +1135,18 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOVendBankAccountStaging data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common this__data;
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
             ELMEVIOVendBankAccountStaging __return;
             
-            this__data = base.data();
-            if (this__data.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            baseRecord = base.data();
+            if (baseRecord.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 __return = new ELMEVIOVendBankAccountStaging();
                 __return.SetNullCursor();
             }
             else
             {
-                __return = (ELMEVIOVendBankAccountStaging)this__data.GetMapTable();
+                __return = (ELMEVIOVendBankAccountStaging)baseRecord.GetMapTable();
             }
             
             return __return;
@@ -1154,18 +1154,18 @@ namespace Dynamics.AX.Application
 
         public ELMEVIOVendBankAccountStaging data(Microsoft.Dynamics.Ax.Xpp.Common _cb)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common this__data;
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord;
             ELMEVIOVendBankAccountStaging __return;
             
-            this__data = base.data(_cb);
-            if (this__data.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            baseRecord = base.data(_cb);
+            if (baseRecord.GetType().Equals(typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
                 __return = new ELMEVIOVendBankAccountStaging();
                 __return.SetNullCursor();
             }
             else
             {
-                __return = (ELMEVIOVendBankAccountStaging)this__data.GetMapTable();
+                __return = (ELMEVIOVendBankAccountStaging)baseRecord.GetMapTable();
             }
             
             return __return;
