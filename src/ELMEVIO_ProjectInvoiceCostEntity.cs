@@ -134,10 +134,10 @@ namespace Dynamics.AX.Application
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
             }
         }
-        public ELMEVIO_ProjectInvoiceCostEntity(int _cursorId__1) : base(_cursorId__1)
+        public ELMEVIO_ProjectInvoiceCostEntity(int _tableId) : base(_tableId)
         {
         }
-        public ELMEVIO_ProjectInvoiceCostEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor__2) : base(_cursor__2)
+        public ELMEVIO_ProjectInvoiceCostEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : base(_cursor)
         {
         }
         public override Common makeRecord()
@@ -512,9 +512,9 @@ namespace Dynamics.AX.Application
             ELMEVIO_ProjectInvoiceCostEntity ELMEVIOProjectInvoiceCostEntity = (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
             return ELMEVIOProjectInvoiceCostEntity;
         }
-        public ELMEVIO_ProjectInvoiceCostEntity data(Common _o__1)
+        public ELMEVIO_ProjectInvoiceCostEntity data(Common _source)
         {
-            Common common = base.data(_o__1);
+            Common common = base.data(_source);
             ELMEVIO_ProjectInvoiceCostEntity ELMEVIOProjectInvoiceCostEntity = (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
             return ELMEVIOProjectInvoiceCostEntity;
         }
@@ -537,10 +537,10 @@ namespace Dynamics.AX.Application
                 }
 
                 this.trackFieldExternallySet(false);
-                DataEntityRuntimeContext runtimeContext___1 = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
-                runtimeContext___1.setCustomProperty("__HasDimensionDataSources__", true);
-                runtimeContext___1.setCustomProperty("__NeedsCountryRegionCode__", true);
-                this.persistEntity(runtimeContext___1);
+                DataEntityRuntimeContext runtimeContext = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                runtimeContext.setCustomProperty("__HasDimensionDataSources__", true);
+                runtimeContext.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(runtimeContext);
                 if (doInsertPostHandler != null)
                 {
                     prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -572,10 +572,10 @@ namespace Dynamics.AX.Application
                 }
 
                 this.trackFieldExternallySet(false);
-                DataEntityRuntimeContext runtimeContext___1 = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
-                runtimeContext___1.setCustomProperty("__HasDimensionDataSources__", true);
-                runtimeContext___1.setCustomProperty("__NeedsCountryRegionCode__", true);
-                this.persistEntity(runtimeContext___1);
+                DataEntityRuntimeContext runtimeContext = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                runtimeContext.setCustomProperty("__HasDimensionDataSources__", true);
+                runtimeContext.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(runtimeContext);
                 if (doUpdatePostHandler != null)
                 {
                     prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -605,10 +605,10 @@ namespace Dynamics.AX.Application
                         doDeletePreHandler(prepostArgs);
                     }
                 }
-                DataEntityRuntimeContext runtimeContext___1 = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
-                runtimeContext___1.setCustomProperty("__HasDimensionDataSources__", true);
-                runtimeContext___1.setCustomProperty("__NeedsCountryRegionCode__", true);
-                this.persistEntity(runtimeContext___1);
+                DataEntityRuntimeContext runtimeContext = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new ELMEVIO_ProjectInvoiceCostEntity.__Persister__().VerifyKernelClass()).VerifyKernelClass();
+                runtimeContext.setCustomProperty("__HasDimensionDataSources__", true);
+                runtimeContext.setCustomProperty("__NeedsCountryRegionCode__", true);
+                this.persistEntity(runtimeContext);
                 if (doDeletePostHandler != null)
                 {
                     prepostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -624,13 +624,13 @@ namespace Dynamics.AX.Application
         protected override string getDataEntityWritableDataSourceIds()
         {
             bool success = false;
-            string _ = default;
+            string result = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceCostEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity::getDataEntityWritableDataSourceIds", 41U);
                 success = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceCostEntity.getDataEntityWritableDataSourceIds", 90, @"SelviZa");
-                _ = @"1";
-                return _;
+                result = @"1";
+                return result;
             }
             finally
             {
@@ -695,7 +695,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyFieldSet_DS2", 37U);
-                    bool _ = false;
+                    bool result = false;
                     if (_resourceView.isFieldSet(ResourceView.__k_Name_ID))
                     {
                         return true;
@@ -704,9 +704,9 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    _ = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _resourceView)
+                    result = this.isAnyFieldSet_Extensions(_entityCtx, _dataSourceCtx, _resourceView)
                             ? true : false;
-                    return _;
+                    return result;
                 }
                 finally
                 {
@@ -727,11 +727,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                     bool skipCheck = false;
-                    DataEntityDatabaseOperation databaseOperation__1 = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost").getDatabaseOperation();
-                    ELMEVIO_ProjectInvoiceCostEntity entityRecord__2 = (ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable();
-                    if (!entityRecord__2.skipDataSourceValidateField(ELMEVIO_ProjectInvoiceCostEntity.__k_Resource_ID))
+                    DataEntityDatabaseOperation databaseOperation = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost").getDatabaseOperation();
+                    ELMEVIO_ProjectInvoiceCostEntity entityRecord = (ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable();
+                    if (!entityRecord.skipDataSourceValidateField(ELMEVIO_ProjectInvoiceCostEntity.__k_Resource_ID))
                     {
-                        if (!this.validateDataSourceField(databaseOperation__1, @"ProjInvoiceCost.Resource", _projInvoiceCost, ProjInvoiceCost.__k_Resource_ID, false, false, false, 1))
+                        if (!this.validateDataSourceField(databaseOperation, @"ProjInvoiceCost.Resource", _projInvoiceCost, ProjInvoiceCost.__k_Resource_ID, false, false, false, 1))
                         {
                             skipCheck = true;
                         }
@@ -749,53 +749,53 @@ namespace Dynamics.AX.Application
             protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 bool success = false;
-                bool _ = default;
+                bool result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::saveDataSources", 130U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"SelviZa");
-                    bool retVal__1 = true;
-                    DataEntityDataSourceRuntimeContext dataSourceCtx__2 = null;
+                    bool retVal = true;
+                    DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"ResourceView"))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
-                    dataSourceCtx__2 = _entityCtx.getRuntimeContextByName(@"ResourceView");
-                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx__2);
-                    if (this.isAnyFieldSet_DS2((ResourceView)(dataSourceCtx__2.getBuffer() ?? new Common().SetNullCursor()).GetMapTable(), dataSourceCtx__2, _entityCtx))
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName(@"ResourceView");
+                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                    if (this.isAnyFieldSet_DS2((ResourceView)(dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable(), dataSourceCtx, _entityCtx))
                     {
-                        if (!TrueFalseHelper.TrueFalse((ResourceView)(this.detectConflictForDataSource(_entityCtx, dataSourceCtx__2) ?? new Common().SetNullCursor()).GetMapTable()))
+                        if (!TrueFalseHelper.TrueFalse((ResourceView)(this.detectConflictForDataSource(_entityCtx, dataSourceCtx) ?? new Common().SetNullCursor()).GetMapTable()))
                         {
-                            Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFound"), dataSourceCtx__2.name()));
+                            Global.checkFailed(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityReadonlyDataSourceNotFound"), dataSourceCtx.name()));
                             throw XppExceptions.Throw(18);
                         }
-                        dataSourceCtx__2.setDataSaved(true);
+                        dataSourceCtx.setDataSaved(true);
                     }
-                    else if (dataSourceCtx__2.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
+                    else if (dataSourceCtx.getDatabaseOperation() == DataEntityDatabaseOperation.Update)
                     {
-                        dataSourceCtx__2.setDataSaved(true);
+                        dataSourceCtx.setDataSaved(true);
                     }
-                    dataSourceCtx__2.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                    base.saveDataSource(_entityCtx, dataSourceCtx__2);
+                    dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                    base.saveDataSource(_entityCtx, dataSourceCtx);
                     this.postSaveDataSource();
                     if (!this.preSaveDataSource(_entityCtx, @"ProjInvoiceCost"))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
-                    dataSourceCtx__2 = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost");
-                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx__2);
-                    this.foreignKeyPropagation_DS1(_entityCtx, (ProjInvoiceCost)(dataSourceCtx__2.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
-                    if (!base.saveDataSource(_entityCtx, dataSourceCtx__2))
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost");
+                    this.foreignKeyPropagationExtensions(_entityCtx, dataSourceCtx);
+                    this.foreignKeyPropagation_DS1(_entityCtx, (ProjInvoiceCost)(dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, @"");
-                    _ = retVal__1;
-                    return _;
+                    result = retVal;
+                    return result;
                 }
                 finally
                 {
@@ -806,38 +806,38 @@ namespace Dynamics.AX.Application
             protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 bool success = false;
-                bool _ = default;
+                bool result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::deleteDataSources", 170U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, @"SelviZa");
-                    bool retVal__1 = true;
-                    DataEntityDataSourceRuntimeContext dataSourceCtx__2 = null;
+                    bool retVal = true;
+                    DataEntityDataSourceRuntimeContext dataSourceCtx = null;
                     if (!this.preSaveDataSource(_entityCtx, @"ProjInvoiceCost"))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
-                    dataSourceCtx__2 = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost");
-                    if (!base.saveDataSource(_entityCtx, dataSourceCtx__2))
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName(@"ProjInvoiceCost");
+                    if (!base.saveDataSource(_entityCtx, dataSourceCtx))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
                     this.postSaveDataSource();
                     if (!this.preSaveDataSource(_entityCtx, @"ResourceView"))
                     {
-                        _ = false;
-                        return _;
+                        result = false;
+                        return result;
                     }
-                    dataSourceCtx__2 = _entityCtx.getRuntimeContextByName(@"ResourceView");
-                    dataSourceCtx__2.setDataSaved(true);
-                    dataSourceCtx__2.setDatabaseOperation(DataEntityDatabaseOperation.None);
-                    base.saveDataSource(_entityCtx, dataSourceCtx__2);
+                    dataSourceCtx = _entityCtx.getRuntimeContextByName(@"ResourceView");
+                    dataSourceCtx.setDataSaved(true);
+                    dataSourceCtx.setDatabaseOperation(DataEntityDatabaseOperation.None);
+                    base.saveDataSource(_entityCtx, dataSourceCtx);
                     this.postSaveDataSource();
                     this.preSaveDataSource(_entityCtx, @"");
-                    _ = retVal__1;
-                    return _;
+                    result = retVal;
+                    return result;
                 }
                 finally
                 {
@@ -1018,28 +1018,28 @@ namespace Dynamics.AX.Application
             protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool success = false;
-                Common _ = default;
+                Common result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::doFindDataSource", 303U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 90, @"SelviZa");
-                    Common returnRecord__1 = new Common().SetNullCursor();
+                    Common returnRecord = new Common().SetNullCursor();
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
-                            returnRecord__1 = this.LookForUniqueKeyMatch_DS1((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), (ProjInvoiceCost)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
+                            returnRecord = this.LookForUniqueKeyMatch_DS1((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), (ProjInvoiceCost)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
                             break;
 
                         case 2:
-                            returnRecord__1 = this.LookForUniqueKeyMatch_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), (ResourceView)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
+                            returnRecord = this.LookForUniqueKeyMatch_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), (ResourceView)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
                             break;
 
                         default:
-                            returnRecord__1 = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
+                            returnRecord = this.doFindDataSourceExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    _ = returnRecord__1;
-                    return _;
+                    result = returnRecord;
+                    return result;
                 }
                 finally
                 {
@@ -1050,16 +1050,16 @@ namespace Dynamics.AX.Application
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey = null, [In] bool _optional__disabledConfigKey = true)
             {
-                bool entryPointTracing__1 = false;
+                bool success = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 425U);
-                    entryPointTracing__1 = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"SelviZa");
+                    success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"SelviZa");
                     if (_optional__disabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
-                    bool _ = false;
+                    bool result = false;
                     if (_elmeVio_ProjectInvoiceCostEntity.isFieldSet(ELMEVIO_ProjectInvoiceCostEntity.__k_ActivityNumber_ID))
                     {
                         return true;
@@ -1176,28 +1176,28 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    _ = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_ProjectInvoiceCostEntity, @"ProjInvoiceCost", disabledConfigKey);
-                    return _;
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_ProjectInvoiceCostEntity, @"ProjInvoiceCost", disabledConfigKey);
+                    return result;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 425U);
-                    if (entryPointTracing__1) ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"SelviZa");
+                    if (success) ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"SelviZa");
                 }
             }
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_ProjectInvoiceCostEntity _elmeVio_ProjectInvoiceCostEntity, [In] string disabledConfigKey = null, [In] bool _optional__disabledConfigKey = true)
             {
-                bool entryPointTracing__1 = false;
+                bool success = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 439U);
-                    entryPointTracing__1 = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"SelviZa");
+                    success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"SelviZa");
                     if (_optional__disabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
-                    bool _ = false;
+                    bool result = false;
                     if (_elmeVio_ProjectInvoiceCostEntity.isFieldSet(ELMEVIO_ProjectInvoiceCostEntity.__k_ResourceName_ID))
                     {
                         return true;
@@ -1206,40 +1206,40 @@ namespace Dynamics.AX.Application
                     {
                         return true;
                     }
-                    _ = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_ProjectInvoiceCostEntity, @"ResourceView", disabledConfigKey);
-                    return _;
+                    result = this.isAnyMappedDataSourceExtensionFieldSet(_elmeVio_ProjectInvoiceCostEntity, @"ResourceView", disabledConfigKey);
+                    return result;
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 439U);
-                    if (entryPointTracing__1) ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"SelviZa");
+                    if (success) ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"SelviZa");
                 }
             }
             protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool success = false;
-                bool _ = default;
+                bool result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::isAnyMappedDataSourceFieldSet", 456U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 90, @"SelviZa");
-                    bool retVal__1 = false;
+                    bool retVal = false;
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
-                            retVal__1 = this.isAnyMappedDataSourceFieldSet_DS1((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable());
+                            retVal = this.isAnyMappedDataSourceFieldSet_DS1((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable());
                             break;
 
                         case 2:
-                            retVal__1 = this.isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable());
+                            retVal = this.isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable());
                             break;
 
                         default:
-                            retVal__1 = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
+                            retVal = this.isAnyMappedDataSourceFieldSet_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    _ = retVal__1;
-                    return _;
+                    result = retVal;
+                    return result;
                 }
                 finally
                 {
@@ -1252,61 +1252,61 @@ namespace Dynamics.AX.Application
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::validateDataSource_DS1", 487U);
-                    bool retVal__1 = true;
+                    bool retVal = true;
                     if (Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id(@"Project")))
                     {
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ActivityNumber_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ActivityNumber", _projInvoiceCost, ProjInvoiceCost.__k_ActivityNumber_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_CategoryId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.CategoryId", _projInvoiceCost, ProjInvoiceCost.__k_CategoryId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_CurrencyId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.CurrencyId", _projInvoiceCost, ProjInvoiceCost.__k_CurrencyId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_DefaultDimension_ID, @"ELMEVIO_ProjectInvoiceCostEntity.DefaultDimension", _projInvoiceCost, ProjInvoiceCost.__k_DefaultDimension_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_EInvoiceAccountCode_ID, @"ELMEVIO_ProjectInvoiceCostEntity.EInvoiceAccountCode", _projInvoiceCost, ProjInvoiceCost.__k_EInvoiceAccountCode_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_InvoiceDate_ID, @"ELMEVIO_ProjectInvoiceCostEntity.InvoiceDate", _projInvoiceCost, ProjInvoiceCost.__k_InvoiceDate_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_LineAmount_ID, @"ELMEVIO_ProjectInvoiceCostEntity.LineAmount", _projInvoiceCost, ProjInvoiceCost.__k_LineAmount_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ProjId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ProjId", _projInvoiceCost, ProjInvoiceCost.__k_ProjId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ProjInvoiceId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ProjInvoiceId", _projInvoiceCost, ProjInvoiceCost.__k_ProjInvoiceId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_PSAContractLineNum_ID, @"ELMEVIO_ProjectInvoiceCostEntity.PSAContractLineNum", _projInvoiceCost, ProjInvoiceCost.__k_PSAContractLineNum_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_Qty_ID, @"ELMEVIO_ProjectInvoiceCostEntity.Qty", _projInvoiceCost, ProjInvoiceCost.__k_Qty_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        object[] countryRegionCodes__2 = new object[1];
-                        PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(@"MY"), 0, countryRegionCodes__2);
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", countryRegionCodes__2, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_RefInvoiceDate_MY_ID, @"ELMEVIO_ProjectInvoiceCostEntity.RefInvoiceDate_MY", _projInvoiceCost, ProjInvoiceCost.__k_RefInvoiceDate_MY_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        object[] countryRegionCodes__3 = new object[1];
-                        PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(@"MY"), 0, countryRegionCodes__3);
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", countryRegionCodes__3, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_RefInvoiceId_MY_ID, @"ELMEVIO_ProjectInvoiceCostEntity.RefInvoiceId_MY", _projInvoiceCost, ProjInvoiceCost.__k_RefInvoiceId_MY_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ResourceCategory_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ResourceCategory", _projInvoiceCost, ProjInvoiceCost.__k_ResourceCategory_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ResourceLegalEntity_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ResourceLegalEntity", _projInvoiceCost, ProjInvoiceCost.__k_ResourceLegalEntity_ID, false, false, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxAmount_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxAmount", _projInvoiceCost, ProjInvoiceCost.__k_TaxAmount_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxGroupId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxGroupId", _projInvoiceCost, ProjInvoiceCost.__k_TaxGroupId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxItemGroupId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxItemGroupId", _projInvoiceCost, ProjInvoiceCost.__k_TaxItemGroupId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxWriteCode_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxWriteCode", _projInvoiceCost, ProjInvoiceCost.__k_TaxWriteCode_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TransDate_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TransDate", _projInvoiceCost, ProjInvoiceCost.__k_TransDate_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TransId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TransId", _projInvoiceCost, ProjInvoiceCost.__k_TransId_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_Txt_ID, @"ELMEVIO_ProjectInvoiceCostEntity.Txt", _projInvoiceCost, ProjInvoiceCost.__k_Txt_ID, true, true, true, 1)
-                            ? false : retVal__1;
-                        retVal__1 = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_ProjectInvoiceCostEntity, _dataSourceCtx, _projInvoiceCost)
-                            ? false : retVal__1;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ActivityNumber_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ActivityNumber", _projInvoiceCost, ProjInvoiceCost.__k_ActivityNumber_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_CategoryId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.CategoryId", _projInvoiceCost, ProjInvoiceCost.__k_CategoryId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_CurrencyId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.CurrencyId", _projInvoiceCost, ProjInvoiceCost.__k_CurrencyId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_DefaultDimension_ID, @"ELMEVIO_ProjectInvoiceCostEntity.DefaultDimension", _projInvoiceCost, ProjInvoiceCost.__k_DefaultDimension_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_EInvoiceAccountCode_ID, @"ELMEVIO_ProjectInvoiceCostEntity.EInvoiceAccountCode", _projInvoiceCost, ProjInvoiceCost.__k_EInvoiceAccountCode_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_InvoiceDate_ID, @"ELMEVIO_ProjectInvoiceCostEntity.InvoiceDate", _projInvoiceCost, ProjInvoiceCost.__k_InvoiceDate_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_LineAmount_ID, @"ELMEVIO_ProjectInvoiceCostEntity.LineAmount", _projInvoiceCost, ProjInvoiceCost.__k_LineAmount_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ProjId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ProjId", _projInvoiceCost, ProjInvoiceCost.__k_ProjId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ProjInvoiceId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ProjInvoiceId", _projInvoiceCost, ProjInvoiceCost.__k_ProjInvoiceId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_PSAContractLineNum_ID, @"ELMEVIO_ProjectInvoiceCostEntity.PSAContractLineNum", _projInvoiceCost, ProjInvoiceCost.__k_PSAContractLineNum_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_Qty_ID, @"ELMEVIO_ProjectInvoiceCostEntity.Qty", _projInvoiceCost, ProjInvoiceCost.__k_Qty_ID, true, true, true, 1)
+                            ? false : retVal;
+                        object[] refInvoiceDateCountryRegions = new object[1];
+                        PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(@"MY"), 0, refInvoiceDateCountryRegions);
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", refInvoiceDateCountryRegions, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_RefInvoiceDate_MY_ID, @"ELMEVIO_ProjectInvoiceCostEntity.RefInvoiceDate_MY", _projInvoiceCost, ProjInvoiceCost.__k_RefInvoiceDate_MY_ID, false, false, true, 1)
+                            ? false : retVal;
+                        object[] refInvoiceIdCountryRegions = new object[1];
+                        PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(@"MY"), 0, refInvoiceIdCountryRegions);
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", refInvoiceIdCountryRegions, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_RefInvoiceId_MY_ID, @"ELMEVIO_ProjectInvoiceCostEntity.RefInvoiceId_MY", _projInvoiceCost, ProjInvoiceCost.__k_RefInvoiceId_MY_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ResourceCategory_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ResourceCategory", _projInvoiceCost, ProjInvoiceCost.__k_ResourceCategory_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_ResourceLegalEntity_ID, @"ELMEVIO_ProjectInvoiceCostEntity.ResourceLegalEntity", _projInvoiceCost, ProjInvoiceCost.__k_ResourceLegalEntity_ID, false, false, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxAmount_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxAmount", _projInvoiceCost, ProjInvoiceCost.__k_TaxAmount_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxGroupId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxGroupId", _projInvoiceCost, ProjInvoiceCost.__k_TaxGroupId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxItemGroupId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxItemGroupId", _projInvoiceCost, ProjInvoiceCost.__k_TaxItemGroupId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TaxWriteCode_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TaxWriteCode", _projInvoiceCost, ProjInvoiceCost.__k_TaxWriteCode_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TransDate_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TransDate", _projInvoiceCost, ProjInvoiceCost.__k_TransDate_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_TransId_ID, @"ELMEVIO_ProjectInvoiceCostEntity.TransId", _projInvoiceCost, ProjInvoiceCost.__k_TransId_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateMappedDataSourceField(_entityCtx, _dataSourceCtx, @"", @"", ContainerHelper.connull, _elmeVio_ProjectInvoiceCostEntity, ELMEVIO_ProjectInvoiceCostEntity.__k_Txt_ID, @"ELMEVIO_ProjectInvoiceCostEntity.Txt", _projInvoiceCost, ProjInvoiceCost.__k_Txt_ID, true, true, true, 1)
+                            ? false : retVal;
+                        retVal = !this.validateDataSourceExtensions(_entityCtx, _elmeVio_ProjectInvoiceCostEntity, _dataSourceCtx, _projInvoiceCost)
+                            ? false : retVal;
                     }
-                    return retVal__1;
+                    return retVal;
                 }
                 finally
                 {
@@ -1316,24 +1316,24 @@ namespace Dynamics.AX.Application
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool success = false;
-                bool _ = default;
+                bool result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::validateDataSource", 501U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 90, @"SelviZa");
-                    bool retVal__1 = true;
+                    bool retVal = true;
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
-                            retVal__1 = this.validateDataSource_DS1(_entityCtx, (ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), _dataSourceCtx, (ProjInvoiceCost)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
+                            retVal = this.validateDataSource_DS1(_entityCtx, (ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), _dataSourceCtx, (ProjInvoiceCost)(_dataSourceCtx.getBuffer() ?? new Common().SetNullCursor()).GetMapTable());
                             break;
 
                         default:
-                            retVal__1 = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
+                            retVal = this.validateDataSourceExtensions_DSExtensions(_entityCtx, _dataSourceCtx);
                             break;
                     }
-                    _ = retVal__1;
-                    return _;
+                    result = retVal;
+                    return result;
                 }
                 finally
                 {
@@ -1450,20 +1450,20 @@ namespace Dynamics.AX.Application
             protected override bool hasDataSourceRecordChanged([In] int _dataSourceId, [In] Common _originalRecord, [In] Common _updatedRecord)
             {
                 bool success = false;
-                bool _ = default;
+                bool result = default;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceCostEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceCostEntity+__Persister__::hasDataSourceRecordChanged", 587U);
                     success = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.hasDataSourceRecordChanged", 90, @"SelviZa");
-                    bool retVal__1 = true;
+                    bool retVal = true;
                     switch (_dataSourceId)
                     {
                         case 2:
-                            retVal__1 = this.hasDataSourceRecordChanged_DS2((ResourceView)(_originalRecord ?? new Common().SetNullCursor()).GetMapTable(), (ResourceView)(_updatedRecord ?? new Common().SetNullCursor()).GetMapTable());
+                            retVal = this.hasDataSourceRecordChanged_DS2((ResourceView)(_originalRecord ?? new Common().SetNullCursor()).GetMapTable(), (ResourceView)(_updatedRecord ?? new Common().SetNullCursor()).GetMapTable());
                             break;
                     }
-                    _ = retVal__1;
-                    return _;
+                    result = retVal;
+                    return result;
                 }
                 finally
                 {
@@ -1540,17 +1540,17 @@ namespace Dynamics.AX.Application
                     resourceView.SetNullCursor();
                     resourceView.checkInvalidFieldAccess(true);
                     resourceView.Find(resourceView.__tablehandle());
-                    FieldList aggrFieldList__1 = new FieldList();
+                    FieldList aggrFieldList = new FieldList();
                     
-                    int _Name_Id__2 = ResourceView.__k_Name_ID;
-                    aggrFieldList__1.Add(_Name_Id__2, 0);
+                    int nameFieldId = ResourceView.__k_Name_ID;
+                    aggrFieldList.Add(nameFieldId, 0);
                     
-                    int _ResourceCompanyId_Id__3 = ResourceView.__k_ResourceCompanyId_ID;
-                    aggrFieldList__1.Add(_ResourceCompanyId_Id__3, 0);
+                    int resourceCompanyIdFieldId = ResourceView.__k_ResourceCompanyId_ID;
+                    aggrFieldList.Add(resourceCompanyIdFieldId, 0);
                     
-                    int _RecId_Id__4 = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
-                    aggrFieldList__1.Add(_RecId_Id__4, 0);
-                    resourceView.AggregationList(aggrFieldList__1);
+                    int recIdFieldId = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
+                    aggrFieldList.Add(recIdFieldId, 0);
+                    resourceView.AggregationList(aggrFieldList);
                     resourceView.FirstOnly();
                     ResourceView resourceView2 = resourceView;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(resourceView2, PredefinedFunctions.Fieldname2id(resourceView2.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
@@ -1938,18 +1938,18 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    TableSystemFields ret__1 = new TableSystemFields(debuggedObject);
+                    TableSystemFields ret = new TableSystemFields(debuggedObject);
 
-                    return ret__1;
+                    return ret;
                 }
             }
             public object Extension_Fields
             {
                 get
                 {
-                    TableExtensionFields ret__1 = new TableExtensionFields(debuggedObject);
+                    TableExtensionFields ret = new TableExtensionFields(debuggedObject);
 
-                    return ret__1;
+                    return ret;
                 }
             }
 
