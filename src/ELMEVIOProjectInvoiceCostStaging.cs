@@ -158,9 +158,9 @@ namespace Dynamics.AX.Application
         { }
 
 
-        public ELMEVIOProjectInvoiceCostStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _defaultCursor)
+        public ELMEVIOProjectInvoiceCostStaging(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
             :
-            base( _defaultCursor)
+            base( _cursor)
         { }
 
         public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()

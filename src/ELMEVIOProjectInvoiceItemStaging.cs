@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
 		}
 
 
-		public ELMEVIOProjectInvoiceItemStaging(int _objectId) : base(_objectId)
+		public ELMEVIOProjectInvoiceItemStaging(int _tableId) : base(_tableId)
 		{
 		}
 

@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
 		}
 	}
 
-	public ELMEVIOProjectInvoiceJourStaging(int _recordId): base(_recordId)
+	public ELMEVIOProjectInvoiceJourStaging(int _tableId): base(_tableId)
 	{
 	}
 

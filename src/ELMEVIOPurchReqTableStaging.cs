@@ -142,8 +142,8 @@ namespace Dynamics.AX.Application
             }
         }
 	
-        public ELMEVIOPurchReqTableStaging(int _aggregateId) : 
-                base(_aggregateId)
+        public ELMEVIOPurchReqTableStaging(int _tableId) : 
+                base(_tableId)
         {
         }
         

@@ -784,15 +784,15 @@ namespace Dynamics.AX.Application
         /// The method is an accessor method for a record of <c>Dynamics.AX.Application.ELMEVIOSubledgerJournalAccEntryDistributionStaging</c> type and returns the input record.
         ///<para></para>
         /// </summary>
-        /// <param name="_x_x">
+        /// <param name="_source">
         /// Used to set result of methord.
         ///</param>
         /// <returns>
         ///    The current record; or an empty record if the record is not found.
         ///</returns>
-        public ELMEVIOSubledgerJournalAccEntryDistributionStaging data(@Microsoft.Dynamics.Ax.Xpp.Common _x_x)
+        public ELMEVIOSubledgerJournalAccEntryDistributionStaging data(@Microsoft.Dynamics.Ax.Xpp.Common _source)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_x_x);
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_source);
             ELMEVIOSubledgerJournalAccEntryDistributionStaging retValue;
         
             if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) 

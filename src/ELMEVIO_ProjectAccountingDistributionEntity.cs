@@ -422,9 +422,9 @@ namespace Dynamics.AX.Application
             return record;
         }
 
-        public ELMEVIO_ProjectAccountingDistributionEntity data(Common _x)
+        public ELMEVIO_ProjectAccountingDistributionEntity data(Common _source)
         {
-            Common common = base.data(_x);
+            Common common = base.data(_source);
             if (common.GetType() != typeof(Common))
             {
                 return (ELMEVIO_ProjectAccountingDistributionEntity) common.GetMapTable();

@@ -142,8 +142,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 		
-		public ELMEVIO_ProjectInvoiceEmplEntity(int _recId) : 
-				base(_recId)
+		public ELMEVIO_ProjectInvoiceEmplEntity(int _tableId) : 
+				base(_tableId)
 		{
 		}
 		

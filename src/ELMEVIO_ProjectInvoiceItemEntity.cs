@@ -216,12 +216,12 @@ namespace Dynamics.AX.Application
 				base(__k_ELMEVIO_ProjectInvoiceItemEntityId)
 		{
 		}
-		public ELMEVIO_ProjectInvoiceItemEntity(int _cacheRecordCapacity) : 
-				base(_cacheRecordCapacity)
+		public ELMEVIO_ProjectInvoiceItemEntity(int _tableId) : 
+				base(_tableId)
 		{
 		}
-		public ELMEVIO_ProjectInvoiceItemEntity(ICursor _cacheCursor) : 
-				base(_cacheCursor)
+		public ELMEVIO_ProjectInvoiceItemEntity(ICursor _cursor) : 
+				base(_cursor)
 		{
 		}
 		public override Microsoft.Dynamics.Ax.Xpp.Common makeRecord()

@@ -105,8 +105,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 
-		public ELMEVIO_ProjectInvoiceJourEntity(int record)
-			: base(record)
+		public ELMEVIO_ProjectInvoiceJourEntity(int _tableId)
+			: base(_tableId)
 		{
 		}
 

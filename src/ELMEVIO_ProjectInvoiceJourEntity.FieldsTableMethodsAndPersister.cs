@@ -63,9 +63,9 @@ namespace Dynamics.AX.Application
         /// Copies from the given record through the base class. A non-entity result gives a
         /// null-cursor entity rather than an invalid cast.
         /// </summary>
-        public ELMEVIO_ProjectInvoiceJourEntity data(Common _r)
+        public ELMEVIO_ProjectInvoiceJourEntity data(Common _source)
         {
-            Common table = base.data(_r);
+            Common table = base.data(_source);
             if (table.GetType() == typeof(Common))
             {
                 ELMEVIO_ProjectInvoiceJourEntity callTable = new ELMEVIO_ProjectInvoiceJourEntity();

@@ -180,7 +180,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Wraps an existing kernel cursor, so field access goes to that cursor's current row.
         /// </summary>
-        public ELMEVIO_PurchReqTableEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _crs) : base(_crs)
+        public ELMEVIO_PurchReqTableEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : base(_cursor)
         {
         }
         

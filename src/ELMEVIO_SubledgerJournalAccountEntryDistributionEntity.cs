@@ -154,13 +154,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_SubledgerJournalAccountEntryDistributionEntity(System.Int32 _bufferContext) : 
-                base(_bufferContext)
+        public ELMEVIO_SubledgerJournalAccountEntryDistributionEntity(System.Int32 _tableId) : 
+                base(_tableId)
         {
         }
 
-        public ELMEVIO_SubledgerJournalAccountEntryDistributionEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _c) : 
-                base(_c)
+        public ELMEVIO_SubledgerJournalAccountEntryDistributionEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
 
@@ -518,10 +518,10 @@ namespace Dynamics.AX.Application
             return record;
         }
 
-        public Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity data(Microsoft.Dynamics.Ax.Xpp.Common dst)
+        public Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity data(Microsoft.Dynamics.Ax.Xpp.Common _source)
         {
             Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity record;
-            Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data(dst);
+            Microsoft.Dynamics.Ax.Xpp.Common baseRecord = base.data(_source);
             if ((System.Object)baseRecord.GetType() == (System.Object)typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 record = new Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity();

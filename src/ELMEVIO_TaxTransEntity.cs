@@ -282,13 +282,13 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_TaxTransEntity(int _callingContextAndFlags) : 
-                base(_callingContextAndFlags)
+        public ELMEVIO_TaxTransEntity(int _tableId) : 
+                base(_tableId)
         {
         }
 
-        public ELMEVIO_TaxTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _needManualDispose) : 
-                base(_needManualDispose)
+        public ELMEVIO_TaxTransEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : 
+                base(_cursor)
         {
         }
 

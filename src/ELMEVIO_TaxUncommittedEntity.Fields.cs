@@ -101,8 +101,8 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public ELMEVIO_TaxUncommittedEntity(int _ImportAsBlankEntityIfTrue) : 
-                base(_ImportAsBlankEntityIfTrue)
+        public ELMEVIO_TaxUncommittedEntity(int _tableId) : 
+                base(_tableId)
         {
         }
 

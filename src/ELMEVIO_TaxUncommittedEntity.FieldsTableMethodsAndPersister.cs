@@ -91,9 +91,9 @@ namespace Dynamics.AX.Application
         /// The rule for the parameterless overload applies here: a plain Common result becomes an
         /// empty typed record with a null cursor.
         /// </summary>
-        public Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity data(Microsoft.Dynamics.Ax.Xpp.Common param1)
+        public Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity data(Microsoft.Dynamics.Ax.Xpp.Common _source)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common recData = base.data(param1);
+            Microsoft.Dynamics.Ax.Xpp.Common recData = base.data(_source);
             if (recData.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
                 return (Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity)recData.GetMapTable();

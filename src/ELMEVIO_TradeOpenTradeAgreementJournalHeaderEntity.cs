@@ -194,9 +194,9 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        public ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity data(Common _r)
+        public ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity data(Common _source)
         {
-            Common tmpCommon = base.data(_r);
+            Common tmpCommon = base.data(_source);
             ELMEVIO_TradeOpenTradeAgreementJournalHeaderEntity ret;
             if (tmpCommon.GetType() != typeof(Common))
             {
