@@ -15,11 +15,11 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("IsPrepayment");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsPrepayment");
                     // The null check must come before the cast. Unboxing a null object straight to
                     // an enum type throws, so a missing value is mapped to an empty nullable
                     // instead of being unboxed.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -33,10 +33,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("IsPurchaseOrderGenerationManual");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsPurchaseOrderGenerationManual");
                     // An empty nullable is returned for a missing value, and the cast is applied
                     // only otherwise.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -48,10 +48,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("IsSaved");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsSaved");
                     // A null display value becomes an empty nullable, so Yes, No and absent stay
                     // distinct.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -119,10 +119,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("LineComplete");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("LineComplete");
                     // A missing value becomes an empty nullable. The NoYes cast only runs on a
                     // non-null object.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -187,10 +187,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("LineType");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("LineType");
                     // The enum getter follows the NoYes pattern: a null display value becomes an
                     // empty nullable rather than being unboxed.
-                    return tmp != null ? (PurchReqLineType )tmp: default(System.Nullable<PurchReqLineType>);
+                    return displayValue != null ? (PurchReqLineType )displayValue: default(System.Nullable<PurchReqLineType>);
                 }
                 set
                 {
@@ -226,10 +226,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("PriceDiscountTransfer");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PriceDiscountTransfer");
                     // A null display value is turned into an empty nullable first, because
                     // unboxing null to this enum would throw.
-                    return tmp != null ? (PurchReqPriceDiscountTransfer )tmp: default(System.Nullable<PurchReqPriceDiscountTransfer>);
+                    return displayValue != null ? (PurchReqPriceDiscountTransfer )displayValue: default(System.Nullable<PurchReqPriceDiscountTransfer>);
                 }
                 set
                 {
@@ -492,10 +492,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("PurchLineCreated");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PurchLineCreated");
                     // The null check runs before the unboxing cast so that an absent value does
                     // not throw.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -543,10 +543,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("PurchReqConsolidationStatus");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PurchReqConsolidationStatus");
                     // The property name matches its enum type name, so the cast inside the getter
                     // refers to the type. A null value is caught before that cast.
-                    return tmp != null ? (PurchReqConsolidationStatus )tmp: default(System.Nullable<PurchReqConsolidationStatus>);
+                    return displayValue != null ? (PurchReqConsolidationStatus )displayValue: default(System.Nullable<PurchReqConsolidationStatus>);
                 }
                 set
                 {
@@ -658,10 +658,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("RequisitionPurpose");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("RequisitionPurpose");
                     // The property shares its name with its enum type. The null check keeps the
                     // unboxing cast from running on a missing value.
-                    return tmp != null ? (RequisitionPurpose )tmp: default(System.Nullable<RequisitionPurpose>);
+                    return displayValue != null ? (RequisitionPurpose )displayValue: default(System.Nullable<RequisitionPurpose>);
                 }
                 set
                 {
@@ -673,10 +673,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("RequisitionStatus");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("RequisitionStatus");
                     // A null display value becomes an empty nullable, so the enum cast only ever
                     // sees a real boxed value.
-                    return tmp != null ? (PurchReqRequisitionStatus )tmp: default(System.Nullable<PurchReqRequisitionStatus>);
+                    return displayValue != null ? (PurchReqRequisitionStatus )displayValue: default(System.Nullable<PurchReqRequisitionStatus>);
                 }
                 set
                 {
@@ -688,10 +688,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("RFQRequirement");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("RFQRequirement");
                     // A null display value becomes an empty nullable before the enum cast, which
                     // would otherwise throw on null.
-                    return tmp != null ? (PurchReqRFQRequirement )tmp: default(System.Nullable<PurchReqRFQRequirement>);
+                    return displayValue != null ? (PurchReqRFQRequirement )displayValue: default(System.Nullable<PurchReqRFQRequirement>);
                 }
                 set
                 {
@@ -899,9 +899,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("IsWorkflowToBeResubmitted");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("IsWorkflowToBeResubmitted");
                     // Absent values map to an empty nullable, so they stay distinct from No.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -913,9 +913,9 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("OnHold");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("OnHold");
                     // The null check keeps the unboxing cast from running on a missing value.
-                    return tmp != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )tmp: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes )displayValue: default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -963,10 +963,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object tmp = this.debuggedObject.GetDebuggerDisplay("PurchReqType");
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PurchReqType");
                     // The property name matches the enum type used in the cast. A missing value is
                     // returned as an empty nullable instead of being unboxed.
-                    return tmp != null ? (PurchReqType )tmp: default(System.Nullable<PurchReqType>);
+                    return displayValue != null ? (PurchReqType )displayValue: default(System.Nullable<PurchReqType>);
                 }
                 set
                 {

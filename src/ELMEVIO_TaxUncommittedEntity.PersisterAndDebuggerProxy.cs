@@ -156,22 +156,22 @@ namespace Dynamics.AX.Application
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::LookForUniqueKeyMatch_DS1", 759u);
-	 TaxUncommitted l__TaxUncommitted = new TaxUncommitted();
-					l__TaxUncommitted.SetNullCursor();
+	 TaxUncommitted taxUncommittedLookup = new TaxUncommitted();
+					taxUncommittedLookup.SetNullCursor();
 					// The query is built step by step on a null-cursor buffer: first the find,
 					// then for-update, first-only, the where clause and the end of the find. The
 					// where clause has to be attached before EndFind runs the select.
-					l__TaxUncommitted.Find(l__TaxUncommitted.__tablehandle());
-					l__TaxUncommitted.ForUpdate();
+					taxUncommittedLookup.Find(taxUncommittedLookup.__tablehandle());
+					taxUncommittedLookup.ForUpdate();
 					// RecId is unique, so taking only the first row loses nothing and stops after
 					// a single fetch.
-					l__TaxUncommitted.FirstOnly();
-					global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(l__TaxUncommitted, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(l__TaxUncommitted.__tablehandle(), "RecId")), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_taxUncommitted.RecId), 18), l__TaxUncommitted);
-					l__TaxUncommitted.EndFind();
+					taxUncommittedLookup.FirstOnly();
+					global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(taxUncommittedLookup, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(taxUncommittedLookup.__tablehandle(), "RecId")), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_taxUncommitted.RecId), 18), taxUncommittedLookup);
+					taxUncommittedLookup.EndFind();
 					// When nothing matches, the buffer is returned empty and not as null, so
 					// callers should check the RecId of the result rather than testing it for
 					// null.
-					taxUncommitted = l__TaxUncommitted;
+					taxUncommitted = taxUncommittedLookup;
 				}
 				finally
 				{
