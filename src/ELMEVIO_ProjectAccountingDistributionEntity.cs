@@ -436,11 +436,11 @@ namespace Dynamics.AX.Application
 
         public override void __doInsert()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doInsert", 13);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doInsert", 90, "Northwind Works");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doInsert", 90, "Northwind Works");
                 XppPrePostArgs args = null;
                 if ((ib != null) || (ic != null))
                 {
@@ -464,7 +464,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doInsert", 13);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doInsert", 90, "Northwind Works");
                 }
@@ -473,11 +473,11 @@ namespace Dynamics.AX.Application
 
         public override void __doUpdate()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doUpdate", 0x1a);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doUpdate", 90, "Northwind Works");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doUpdate", 90, "Northwind Works");
                 XppPrePostArgs args = null;
                 if ((ie != null) || (ig != null))
                 {
@@ -501,7 +501,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doUpdate", 0x1a);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doUpdate", 90, "Northwind Works");
                 }
@@ -510,11 +510,11 @@ namespace Dynamics.AX.Application
 
         public override void __doDelete()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doDelete", 0x24);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doDelete", 90, "Northwind Works");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doDelete", 90, "Northwind Works");
                 XppPrePostArgs args = null;
                 if ((ih != null) || (ii != null))
                 {
@@ -537,7 +537,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::__doDelete", 0x24);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.__doDelete", 90, "Northwind Works");
                 }
@@ -546,17 +546,17 @@ namespace Dynamics.AX.Application
 
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::getDataEntityWritableDataSourceIds", 0x29);
-                flag = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Works");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Works");
                 return "1";
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectAccountingDistributionEntity.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity::getDataEntityWritableDataSourceIds", 0x29);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_ProjectAccountingDistributionEntity.getDataEntityWritableDataSourceIds", 90, "Northwind Works");
                 }
@@ -608,11 +608,11 @@ namespace Dynamics.AX.Application
 
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::mapEntityToDataSources", 0x13);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Works");
                     this.validateFieldFailed = false;
                     ((DataEntityPersister) this).mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName("ProjectAccountingDistribution"));
                     this.mapEntityToDataSourcesExtensions(_entityCtx);
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::mapEntityToDataSources", 0x13);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Northwind Works");
                     }
@@ -634,11 +634,11 @@ namespace Dynamics.AX.Application
             protected override bool saveDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 bool flag = false;
-                bool flag2 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::saveDataSources", 0x2d);
-                    flag2 = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Works");
                     bool flag3 = true;
                     DataEntityDataSourceRuntimeContext runtimeContextByName = null;
                     if (!this.preSaveDataSource(_entityCtx, "ProjectAccountingDistribution"))
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::saveDataSources", 0x2d);
-                    if (flag2)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.saveDataSources", 90, "Northwind Works");
                     }
@@ -675,11 +675,11 @@ namespace Dynamics.AX.Application
             protected override bool deleteDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
                 bool flag = false;
-                bool flag2 = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::deleteDataSources", 0x45);
-                    flag2 = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Works");
                     bool flag3 = true;
                     DataEntityDataSourceRuntimeContext runtimeContextByName = null;
                     if (!this.preSaveDataSource(_entityCtx, "ProjectAccountingDistribution"))
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::deleteDataSources", 0x45);
-                    if (flag2)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.deleteDataSources", 90, "Northwind Works");
                     }
@@ -746,11 +746,11 @@ namespace Dynamics.AX.Application
 
             protected override void doMapEntityToDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doMapEntityToDataSource", 0x69);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Northwind Works");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doMapEntityToDataSource", 0x69);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Northwind Works");
                     }
@@ -809,11 +809,11 @@ namespace Dynamics.AX.Application
 
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doMapDataSourceToEntity", 0x90);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Northwind Works");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -828,7 +828,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doMapDataSourceToEntity", 0x90);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Northwind Works");
                     }
@@ -837,11 +837,11 @@ namespace Dynamics.AX.Application
 
             protected override Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doFindDataSource", 0x9e);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Northwind Works");
                     Common common = new Common();
                     common.SetNullCursor();
                     switch (_dataSourceCtx.id())
@@ -859,7 +859,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::doFindDataSource", 0x9e);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Northwind Works");
                     }
@@ -869,11 +869,11 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_ProjectAccountingDistributionEntity _elmeVio_ProjectAccountingDistributionEntity, [In] string disabledConfigKey = null, [In] bool _passDefaultParmsToExtensions = true)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0xf8);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Northwind Works");
                     if (_passDefaultParmsToExtensions)
                     {
                         disabledConfigKey = null;
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 0xf8);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Northwind Works");
                     }
@@ -978,11 +978,11 @@ namespace Dynamics.AX.Application
 
             protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 0x106);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Works");
                     bool flag2 = false;
                     switch (_dataSourceCtx.id())
                     {
@@ -999,7 +999,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 0x106);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Works");
                     }
@@ -1041,11 +1041,11 @@ namespace Dynamics.AX.Application
 
             protected override bool validateDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::validateDataSource", 300);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Works");
                     bool flag2 = true;
                     switch (_dataSourceCtx.id())
                     {
@@ -1062,7 +1062,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::validateDataSource", 300);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Works");
                     }
@@ -1102,11 +1102,11 @@ namespace Dynamics.AX.Application
 
             protected override void mapDataSourceToMatchingRecord([In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [In] Common _matchingRecord)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 0x14f);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Works");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -1121,7 +1121,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 0x14f);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Works");
                     }
@@ -1130,11 +1130,11 @@ namespace Dynamics.AX.Application
 
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::validateConfigurationKeys", 0x158);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Works");
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("Project")))
                     {
                         string label = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled");
@@ -1144,7 +1144,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::validateConfigurationKeys", 0x158);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Works");
                     }
@@ -1153,18 +1153,18 @@ namespace Dynamics.AX.Application
 
             protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::initializeDataSources", 0x15d);
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Works");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Works");
                     ((DataEntityPersister) this).initializeDataSource(_entityCtx, "ProjectAccountingDistribution", this.m_ProjectAccountingDistribution, this.getDataSourceId("ProjectAccountingDistribution"), this.getDataSourceRuntimeId("ProjectAccountingDistribution"), false, false, false, false, false);
                     this.initializeDataSourcesExtensions(_entityCtx);
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectAccountingDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectAccountingDistributionEntity+__Persister__::initializeDataSources", 0x15d);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Works");
                     }

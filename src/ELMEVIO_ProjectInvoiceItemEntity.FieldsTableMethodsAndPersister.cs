@@ -750,11 +750,11 @@ namespace Dynamics.AX.Application
 		{
 			XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doInsert", 13U);
 
-			bool  __dispatchPost = false;
+			bool  publisherScopeEntered = false;
 
 			try
 			{
-				__dispatchPost = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doInsert", 90, "SelviZa");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doInsert", 90, "SelviZa");
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
@@ -799,7 +799,7 @@ namespace Dynamics.AX.Application
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doInsert", 13U);
 				// The publisher scope is left only if it was entered, so an exception before or
 				// during entry never unbalances the scope.
-				if (__dispatchPost)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doInsert", 90, "SelviZa");
 				}
@@ -814,11 +814,11 @@ namespace Dynamics.AX.Application
 		{
 			XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doUpdate", 26U);
 
-			bool  __dispatchPost = false;
+			bool  publisherScopeEntered = false;
 
 			try
 			{
-				__dispatchPost = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doUpdate", 90, "SelviZa");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doUpdate", 90, "SelviZa");
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
@@ -849,7 +849,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doUpdate", 26U);
-				if (__dispatchPost)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doUpdate", 90, "SelviZa");
 				}
@@ -864,11 +864,11 @@ namespace Dynamics.AX.Application
 		{
 			XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doDelete", 36U);
 
-			bool  __dispatchPost = false;
+			bool  publisherScopeEntered = false;
 
 			try
 			{
-				__dispatchPost = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doDelete", 90, "SelviZa");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doDelete", 90, "SelviZa");
 
 				XppPrePostArgs __eventArgs = default(XppPrePostArgs);
 
@@ -897,7 +897,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::__doDelete", 36U);
-				if (__dispatchPost)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.__doDelete", 90, "SelviZa");
 				}
@@ -941,11 +941,11 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::mapEntityToDataSources", 20U);
 
-				bool  __dispatchPost = false;
+				bool  publisherScopeEntered = false;
 
 				try
 				{
-					__dispatchPost = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, "SelviZa");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, "SelviZa");
 
 					// The flag is cleared before mapping so a failure left from an earlier call
 					// cannot abort this one.
@@ -966,7 +966,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::mapEntityToDataSources", 20U);
-					if (__dispatchPost)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, "SelviZa");
 					}
@@ -980,11 +980,11 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::saveDataSources", 46U);
 
-				bool  __dispatchPost = false;
+				bool  publisherScopeEntered = false;
 
 				try
 				{
-					__dispatchPost = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, "SelviZa");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, "SelviZa");
 
 					bool returnSuccess = true;
 					DataEntityDataSourceRuntimeContext currentDataSourceCtx;
@@ -1012,7 +1012,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::saveDataSources", 46U);
-					if (__dispatchPost)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.saveDataSources", 90, "SelviZa");
 					}
@@ -1026,11 +1026,11 @@ namespace Dynamics.AX.Application
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::deleteDataSources", 70U);
 
-				bool  __dispatchPost = false;
+				bool  publisherScopeEntered = false;
 
 				try
 				{
-					__dispatchPost = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, "SelviZa");
+					publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 90, "SelviZa");
 
 					bool returnSuccess = true;
 					DataEntityDataSourceRuntimeContext currentDataSourceCtx;
@@ -1052,7 +1052,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::deleteDataSources", 70U);
-					if (__dispatchPost)
+					if (publisherScopeEntered)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.deleteDataSources", 90, "SelviZa");
 					}
@@ -1064,11 +1064,11 @@ namespace Dynamics.AX.Application
 		{
 			XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::getDataEntityWritableDataSourceIds", 41U);
 
-			bool  __dispatchPost = false;
+			bool  publisherScopeEntered = false;
 
 			try
 			{
-				__dispatchPost = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.getDataEntityWritableDataSourceIds", 90, "SelviZa");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.getDataEntityWritableDataSourceIds", 90, "SelviZa");
 
 				// Names the writable data sources by id; ProjInvoiceItem is the only data source
 				// the persister saves, so the list holds one entry.
@@ -1077,7 +1077,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_ProjectInvoiceItemEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity::getDataEntityWritableDataSourceIds", 41U);
-				if (__dispatchPost)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_ProjectInvoiceItemEntity.getDataEntityWritableDataSourceIds", 90, "SelviZa");
 				}

@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
             {
                 // Starts false so the finally block can tell whether EnterPublisherScope ran
                 // before an exception.
-                bool __highFidelityScoped_ManagedSession_state = false;
+                bool publisherScopeEntered = false;
                 
                 try
                 {
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                     // The finally block leaves the scope only when it is true, so an exception
                     // thrown before this assignment finishes never triggers a Leave without a
                     // matching Enter.
-                    __highFidelityScoped_ManagedSession_state = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
                     {
                         // Dispatches on the runtime data source id. Ids other than 1 fall through
                         // to the extension hook instead of raising an error.
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
                     // The Leave call must use the same name, number and publisher as the Enter
                     // call above. If they drift apart, the scope that was entered is not the one
                     // that is left.
-                    if(__highFidelityScoped_ManagedSession_state)                {
+                    if(publisherScopeEntered)                {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope( "class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
                     }
                 }

@@ -101,12 +101,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource( DataEntityRuntimeContext _entityCtx,  DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool blockScope = false;
+                bool publisherScopeEntered = false;
                 try{Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::doMapEntityToDataSource", 145u);
                     // The scope is entered inside the try so that the finally block can close it;
-                    // blockScope stays false if entering fails or is refused, and then the finally
+                    // publisherScopeEntered stays false if entering fails or is refused, and then the finally
                     // block does not try to leave a scope that was never entered.
-                    blockScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Insight Software");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Insight Software");
                     #region Context fixup for specific data source
                     int _dataSourceId = _dataSourceCtx.id();
                     // Data source id 1 is the only one this persister maps field by field; the
@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                     // LeavePublisherScope gets the same scope name, number and publisher string
                     // that EnterPublisherScope got, so the pair matches; change either call and
                     // the other must change with it.
-                    if (blockScope)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapEntityToDataSource", 90, @"Insight Software");
                     }

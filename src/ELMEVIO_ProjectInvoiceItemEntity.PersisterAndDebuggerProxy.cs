@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     // The enter trace and the exit trace in the finally block use the same method
@@ -22,7 +22,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::validateConfigurationKeys", 659);
                     // The scope is entered inside the try block, and its result is kept so that
                     // the finally block leaves the scope only if it was actually entered.
-                    Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"SelviZa");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"SelviZa");
 
                     // The entity as a whole depends on the project feature. With it disabled,
                     // every read and write fails here before any data source is touched.
@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::validateConfigurationKeys", 659);
                     // Leaves the scope only when entering it succeeded. An unconditional leave
                     // after a failed enter would unbalance the session state.
-                    if (Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, @"SelviZa");
                     }
@@ -60,13 +60,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::initializeDataSources", 664);
                     // Same scope handling as in the configuration key check: leave only if the
                     // enter succeeded.
-                    Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"SelviZa");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, @"SelviZa");
 
                     // ProjInvoiceItem is the only data source, so each entity row maps to exactly
                     // one stored invoice line. The five false flags are passed as they stand.
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceItemEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_ProjectInvoiceItemEntity+__Persister__::initializeDataSources", 664);
-                    if (Microsoft_Dynamics_Ax_Xpp_ManagedSessionState_IsManagedSessionEnabled_Result)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 90, @"SelviZa");
                     }

@@ -194,13 +194,13 @@ namespace Dynamics.AX.Application
 			{
 			    // This flag starts false so that an exception thrown by the enter-trace call,
 			    // before the scope is entered, does not trigger a leave call.
-			    bool instrumentationEnfOfScopeActive = false;
+			    bool publisherScopeEntered = false;
 			    try {
 				    Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::doMapDataSourceToEntity", 789);
 				    // Only a scope that was actually entered is left in the finally block; if
 				    // EnterPublisherScope throws or returns false, LeavePublisherScope is skipped
 				    // so the scope stack stays balanced.
-				    instrumentationEnfOfScopeActive = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", (System.Byte)90, "Northwind Extensions" );
+				    publisherScopeEntered = ManagedSessionState.EnterPublisherScope( "class:__Persister__.doMapDataSourceToEntity", (System.Byte)90, "Northwind Extensions" );
 				    switch (_dataSourceCtx.id())
 				    {
 				    case 1: mapFromDataSource_DS1(_dataSourceCtx, tableFromBuffer<ProjInvoiceJour>(_dataSourceCtx.getBuffer(), false), tableFromBuffer<ELMEVIO_ProjectInvoiceJourEntity>(_entityCtx.getEntityRecord(), false)); break;
@@ -218,7 +218,7 @@ namespace Dynamics.AX.Application
                 }
                 finally {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::doMapDataSourceToEntity", 789);
-                    if( instrumentationEnfOfScopeActive )
+                    if( publisherScopeEntered )
                     {
                         // The scope name, the byte value and the publisher string must match the
                         // enter call exactly, so that the same scope is left.

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapDataSourceToMatchingRecord(DataEntityDataSourceRuntimeContext _dataSourceCtx, Common _matchingRecord)
             {
-                bool optimMaster = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     // Enter and exit trace events share the same method id, 1665, so the two can
@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::mapDataSourceToMatchingRecord", 1665U);
                     // The scope is left in finally only if entering it returned true. This keeps
                     // enter and leave paired even when the body throws.
-                    optimMaster = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Contoso Apps");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Contoso Apps");
                     // Ids 1 to 5 follow the data source order, with ProjInvoiceJour first, then
                     // the customer, its party, the order account customer and its party. Any other
                     // id, such as a data source added by an extension, is passed to the extension
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::mapDataSourceToMatchingRecord", 1665U);
                     // Skips the leave call when the enter call did not open a scope, so a scope
                     // that was never opened is not closed.
-                    if (optimMaster)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Contoso Apps");
                     }
@@ -70,11 +70,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void validateConfigurationKeys(DataEntityRuntimeContext _entityCtx)
             {
-                bool optimMaster = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::validateConfigurationKeys", 1689U);
-                    optimMaster = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Contoso Apps");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Contoso Apps");
                     // The checks are nested, so each one runs only after the one before it has
                     // passed. When several keys are off, the error reports only the outermost one.
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("ProjBasic")))
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::validateConfigurationKeys", 1689U);
-                    if (optimMaster)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Contoso Apps");
                     }
@@ -137,12 +137,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool hasDataSourceRecordChanged(int _dataSourceId, Common _originalRecord, Common _updatedRecord)
             {
-                bool optimMaster = false;
+                bool publisherScopeEntered = false;
                 bool xppReturnCache;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::hasDataSourceRecordChanged", 1712U);
-                    optimMaster = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Contoso Apps");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Contoso Apps");
                     // Any id not listed below is reported as changed. This includes data source 1,
                     // ProjInvoiceJour, which is never compared field by field. Adding a case here
                     // narrows what counts as a change for that data source.
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::hasDataSourceRecordChanged", 1712U);
-                    if (optimMaster)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Contoso Apps");
                     }
@@ -190,11 +190,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void initializeDataSources(DataEntityRuntimeContext _entityCtx)
             {
-                bool optimMaster = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::initializeDataSources", 1721U);
-                    optimMaster = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Contoso Apps");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Contoso Apps");
                     // ProjInvoiceJour is the only data source registered with every flag false.
                     // The four joined data sources set the third flag to true.
                     this.initializeDataSource(_entityCtx, "ProjInvoiceJour", this.m_ProjInvoiceJour, this.getDataSourceId("ProjInvoiceJour"), this.getDataSourceRuntimeId("ProjInvoiceJour"), false, false, false, false, false);
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_ProjectInvoiceJourEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_ProjectInvoiceJourEntity+__Persister__::initializeDataSources", 1721U);
-                    if (optimMaster)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Contoso Apps");
                     }

@@ -921,14 +921,14 @@ namespace Dynamics.AX.Application
         
         public override void __doInsert()
         {
-            bool __tracing = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs _d = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doInsert", 13);
                 // The publisher scope is left in the finally block only when entering it returned
                 // true, so that enter and leave stay paired even when an exception is thrown.
-                __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doInsert", 90, "Contoso Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doInsert", 90, "Contoso Extensions");
                 // The event argument object is built only when a pre or post handler is
                 // subscribed. The post-write branch below relies on this: if a post handler
                 // exists, _d is never null by the time that branch runs.
@@ -969,7 +969,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doInsert", 13);
-                if (__tracing)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqLineEntity.__doInsert", 90, "Contoso Extensions");
                 }
@@ -978,12 +978,12 @@ namespace Dynamics.AX.Application
         
         public override void __doUpdate()
         {
-            bool __tracing = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs _d = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doUpdate", 26);
-                __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doUpdate", 90, "Contoso Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doUpdate", 90, "Contoso Extensions");
                 if (gn != null
                      || go != null)
                 {
@@ -1010,7 +1010,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doUpdate", 26);
-                if (__tracing)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqLineEntity.__doUpdate", 90, "Contoso Extensions");
                 }
@@ -1019,12 +1019,12 @@ namespace Dynamics.AX.Application
         
         public override void __doDelete()
         {
-            bool __tracing = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs _d = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doDelete", 36);
-                __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doDelete", 90, "Contoso Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.__doDelete", 90, "Contoso Extensions");
                 if (gp != null
                      || gq != null)
                 {
@@ -1049,7 +1049,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::__doDelete", 36);
-                if (__tracing)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqLineEntity.__doDelete", 90, "Contoso Extensions");
                 }
@@ -1062,11 +1062,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool __tracing = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::getDataEntityWritableDataSourceIds", 41);
-                __tracing = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.getDataEntityWritableDataSourceIds", 90, "Contoso Extensions");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqLineEntity.getDataEntityWritableDataSourceIds", 90, "Contoso Extensions");
                 // The value is a list of data source identifiers, returned as a string. Widening
                 // write access means adding identifiers here, and the persister must also be able
                 // to save those sources.
@@ -1075,7 +1075,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_PurchReqLineEntity.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity::getDataEntityWritableDataSourceIds", 41);
-                if (__tracing)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqLineEntity.getDataEntityWritableDataSourceIds", 90, "Contoso Extensions");
                 }
@@ -1133,11 +1133,11 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void mapEntityToDataSources([In] DataEntityRuntimeContext _entityCtx)
             {
-                bool __tracing = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::mapEntityToDataSources", 29);
-                    __tracing = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Contoso Extensions");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Contoso Extensions");
                     // Cleared at the start of each mapping pass so that a failure left over from
                     // an earlier insert, update or delete cannot abort this one.
                     validateFieldFailed = false;
@@ -1161,7 +1161,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::mapEntityToDataSources", 29);
-                    if (__tracing)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, "Contoso Extensions");
                     }

@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
                         [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
                         [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
-                bool created = false;
+                bool publisherScopeEntered = false;
                 bool returnValue;
                 try
                 {
@@ -26,9 +26,9 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 1142);
                     // Records whether a publisher scope was entered here. The finally block leaves
                     // the scope only when this is true, so it never leaves a scope this call did
-                    // not enter. If EnterPublisherScope throws, created stays false and nothing is
+                    // not enter. If EnterPublisherScope throws, publisherScopeEntered stays false and nothing is
                     // left.
-                    created = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Example Vendor");
                     // asSet defaults to true. In that case the config key is dropped and the
                     // extension check runs with null, whatever the caller passed. Only an explicit
                     // false lets the caller's disabledConfigKey reach
@@ -437,7 +437,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 1142);
-                    if (created)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, @"Example Vendor");
                     }
@@ -458,14 +458,14 @@ namespace Dynamics.AX.Application
                         [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
                         [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
-                bool created = false;
+                bool publisherScopeEntered = false;
                 bool returnValue;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 1152);
                     // Only a scope actually entered is left in the finally block, as in the other
                     // checks.
-                    created = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Example Vendor");
                     // As above, the default asSet of true sends null as the config key to the
                     // extension check.
                     if (asSet)
@@ -487,7 +487,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2", 1152);
-                    if (created)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, @"Example Vendor");
                     }
@@ -507,12 +507,12 @@ namespace Dynamics.AX.Application
                         [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
                         [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
-                bool created = false;
+                bool publisherScopeEntered = false;
                 bool returnValue;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 1158);
-                    created = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, @"Example Vendor");
                     // asSet is still honoured here, even without field checks: with the default
                     // true, the extension check gets a null config key.
                     if (asSet)
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3", 1158);
-                    if (created)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, @"Example Vendor");
                     }
@@ -551,13 +551,13 @@ namespace Dynamics.AX.Application
                         [System.Runtime.InteropServices.InAttribute()] string disabledConfigKey = null, 
                         [System.Runtime.InteropServices.InAttribute()] bool asSet = true)
             {
-                bool created = false;
+                bool publisherScopeEntered = false;
                 bool returnValue;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 1204);
                     // The scope is left in finally only if it was entered here.
-                    created = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, @"Example Vendor");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, @"Example Vendor");
                     // As in the other checks, the default asSet of true means the extension check
                     // always gets a null config key.
                     if (asSet)
@@ -620,7 +620,7 @@ namespace Dynamics.AX.Application
                     // Runs on early returns as well, so every enter event for this method gets its
                     // exit event.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4", 1204);
-                    if (created)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, @"Example Vendor");
                     }

@@ -19,11 +19,11 @@ namespace Dynamics.AX.Application
                 bool RetVal;
                 // Stays false unless the publisher scope was really entered, so the finally block
                 // only leaves a scope it opened.
-                bool enteredScope = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1227);
-                    enteredScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
                     // Starts as false, so a data source id with no branch that sets it yields "no
                     // field set".
                     bool _RetVal = false;
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
                     // The exit trace runs in finally, so every enter event gets a matching exit
                     // even when a check throws.
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::isAnyMappedDataSourceFieldSet", 1227);
-                    if (enteredScope)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
                     }

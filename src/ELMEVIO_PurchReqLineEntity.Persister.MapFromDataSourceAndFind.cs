@@ -144,14 +144,14 @@ namespace Dynamics.AX.Application
             /// <param name="_dataSourceCtx">The _dataSourceCtx value.</param>
             protected override void doMapDataSourceToEntity([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool managedMethodEmitted = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::doMapDataSourceToEntity", 741u);
                     // The flag records whether the scope was entered, so the finally block leaves
                     // only a scope that was actually entered. The name, the number and the
                     // publisher must match the values passed to the leave call.
-                    managedMethodEmitted = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
                     // Ids 1 to 4 must map to the same tables here and in doFindDataSource: 1 line,
                     // 2 category, 3 hierarchy, 4 header. Any other id goes to the extension hook,
                     // so added data sources are handled there.
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::doMapDataSourceToEntity", 741u);
                     // The leave call stays in finally, so the scope is closed even when a mapper
                     // throws.
-                    if (managedMethodEmitted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
                     }
@@ -201,14 +201,14 @@ namespace Dynamics.AX.Application
             /// </returns>
             protected override Common doFindDataSource([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool managedMethodEmitted = false;
+                bool publisherScopeEntered = false;
                 // Every switch branch assigns result, including the default. Adding a case without
                 // assigning result would not compile.
                 Common result;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::doFindDataSource", 764u);
-                    managedMethodEmitted = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     int id = _dataSourceCtx.id();
                     switch (id)
                     {
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqLineEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqLineEntity+__Persister__::doFindDataSource", 764u);
-                    if (managedMethodEmitted)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     }

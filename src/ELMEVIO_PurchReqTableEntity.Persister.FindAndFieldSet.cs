@@ -21,7 +21,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override Common doFindDataSource([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
                     // The scope name, the 90 and the publisher must stay identical to the
                     // LeavePublisherScope call in the finally block, or the scopes will not pair
                     // up.
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
 
                     // The result starts as an empty null-cursor buffer rather than null. Every
                     // case reassigns it, so this value is only what exists before the switch.
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
 
                     // The scope is left only if entering it returned true. That keeps enter and
                     // leave balanced when entry reported no active scope.
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     }
@@ -289,12 +289,12 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual Boolean isAnyMappedDataSourceFieldSet_DS1([In]ELMEVIO_PurchReqTableEntity _elmeVio_PurchReqTableEntity, [In]String disabledConfigKey = null)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1"), 635);
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
 
                     Boolean _anyMappedDataSourceFieldSetExtensionResult  = false;
 
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1"), 635);
 
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
                     }
@@ -459,12 +459,12 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual Boolean isAnyMappedDataSourceFieldSet_DS2([In]ELMEVIO_PurchReqTableEntity _elmeVio_PurchReqTableEntity, [In]String disabledConfigKey = null)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2"), 649);
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Example Publisher");
 
                     Boolean _anyMappedDataSourceFieldSetExtensionResult  = false;
 
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS2"), 649);
 
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Example Publisher");
                     }
@@ -505,12 +505,12 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual Boolean isAnyMappedDataSourceFieldSet_DS3([In]ELMEVIO_PurchReqTableEntity _elmeVio_PurchReqTableEntity, [In]String disabledConfigKey = null)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3"), 659);
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Example Publisher");
 
                     Boolean _anyMappedDataSourceFieldSetExtensionResult  = false;
 
@@ -529,7 +529,7 @@ namespace Dynamics.AX.Application
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS3"), 659);
 
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS3", 90, "Example Publisher");
                     }
@@ -543,12 +543,12 @@ namespace Dynamics.AX.Application
             [EditorBrowsable(EditorBrowsableState.Never)]
             protected virtual Boolean isAnyMappedDataSourceFieldSet_DS4([In]ELMEVIO_PurchReqTableEntity _elmeVio_PurchReqTableEntity, [In]String disabledConfigKey = null)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4"), 669);
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Example Publisher");
 
                     Boolean _anyMappedDataSourceFieldSetExtensionResult  = false;
 
@@ -567,7 +567,7 @@ namespace Dynamics.AX.Application
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS4"), 669);
 
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS4", 90, "Example Publisher");
                     }
@@ -581,12 +581,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override Boolean isAnyMappedDataSourceFieldSet([In]DataEntityRuntimeContext _entityCtx, [In]DataEntityDataSourceRuntimeContext _dataSourceCtx)
             { 
-                Boolean  _loggingActivator = false;
+                Boolean  publisherScopeEntered = false;
 
                 try
                 { 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet"), 692);
-                    _loggingActivator = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
 
                     // Every case assigns the result, so this false is never returned by itself.
                     Boolean _result  = false;
@@ -722,7 +722,7 @@ namespace Dynamics.AX.Application
 
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", (@"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::isAnyMappedDataSourceFieldSet"), 692);
 
-                    if(_loggingActivator)
+                    if(publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
                     }

@@ -146,13 +146,13 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool msclsscope = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::doMapDataSourceToEntity", 518U);
                     // The publisher scope is entered inside the try so the finally can leave it;
-                    // msclsscope records whether entry happened, so a failed entry is never left.
-                    msclsscope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
+                    // publisherScopeEntered records whether entry happened, so a failed entry is never left.
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
                     switch (_dataSourceCtx.id())
                     {
                         case 1:
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::doMapDataSourceToEntity", 518U);
                     // Leaves the scope only if it was entered, and still runs when mapping throws,
                     // keeping enter and leave paired.
-                    if (msclsscope) ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
+                    if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "SelviZa");
                 }
             }
 

@@ -182,14 +182,14 @@ namespace Dynamics.AX.Application
                 [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
                 bool
-                    @as = false;
+                    publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::doMapEntityToDataSource", 447U);
                     // The publisher scope is entered only if the call returns true, and the
                     // finally block leaves it only in that case, so the scope stays balanced even
                     // when a mapping throws.
-                    @as = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "SelviZa");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "SelviZa");
                     // Data source ids 1 to 4 are the requisition header, the default company, the
                     // originating worker and the business justification code, in that order.
                     switch (_dataSourceCtx.id())
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::doMapEntityToDataSource", 447U);
-                    if (@as)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "SelviZa");
                     }

@@ -40,14 +40,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::mapDataSourceToMatchingRecord", 792U);
 
-                bool _scopeEntered = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     // The scope result is kept so the finally block leaves only a scope that was
                     // actually entered. An unconditional leave would unbalance the session's scope
                     // stack.
-                    _scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Publisher");
 
 
 
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::mapDataSourceToMatchingRecord", 792U);
 
 
-                    if(_scopeEntered)
+                    if(publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Example Publisher");
                     }
@@ -113,13 +113,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::validateConfigurationKeys", 801U);
 
-                bool _scopeEntered = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     // Same pattern as in the other methods: the scope is entered inside the try,
                     // and the leave is guarded by the returned flag.
-                    _scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Publisher");
 
 
 
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::validateConfigurationKeys", 801U);
 
 
-                    if(_scopeEntered)
+                    if(publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Example Publisher");
                     }
@@ -156,11 +156,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::hasDataSourceRecordChanged", 821U);
 
-                bool _scopeEntered = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
-                    _scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Publisher");
 
 
                     // Starts as true, so any data source id not listed below, including the
@@ -200,7 +200,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::hasDataSourceRecordChanged", 821U);
 
 
-                    if(_scopeEntered)
+                    if(publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Example Publisher");
                     }
@@ -217,11 +217,11 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::initializeDataSources", 829U);
 
-                bool _scopeEntered = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
-                    _scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Example Publisher");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Example Publisher");
 
 
 
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::initializeDataSources", 829U);
 
 
-                    if(_scopeEntered)
+                    if(publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Example Publisher");
                     }

@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             /// </returns>
             protected override bool validateDataSource([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool __leaveScopeId = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::validateDataSource", 728u);
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                     // never returns, the finally block sees false and does not leave a scope that
                     // was never entered. Only a true return from the enter call causes the
                     // matching LeavePublisherScope.
-                    __leaveScopeId = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "SelviZa");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "SelviZa");
                     bool _result = true;
                     // Only data source id 1, PurchReqTable, gets the field-level checks in this
                     // class. Every other id goes to the extension hook, whose result is returned
@@ -166,7 +166,7 @@ namespace Dynamics.AX.Application
                     // The name, number and code here must match the EnterPublisherScope call
                     // exactly, or the leave will not pair with the enter. The flag check skips the
                     // leave when no scope was entered.
-                    if (__leaveScopeId) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "SelviZa");
+                    if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "SelviZa");
                 }
             }
             #endregion

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 
             protected override void mapEntityToDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
-                bool mysessionScope = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
@@ -41,7 +41,7 @@ namespace Dynamics.AX.Application
                     // The publisher scope is entered here and left in the finally block only if it
                     // was actually entered, so an exception during mapping still restores the
                     // session state.
-                    mysessionScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Example Publisher");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Example Publisher");
 
                     // Cleared before mapping so a failure left over from an earlier call cannot
                     // abort this one; mapping any data source may set it again.
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
                         @"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_PurchReqTableEntity+__Persister__.xpp",
                         @"Dynamics.AX.Application.ELMEVIO_PurchReqTableEntity+__Persister__::mapEntityToDataSources", 28U);
 
-                    if (mysessionScope)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.mapEntityToDataSources", 90, @"Example Publisher");
                     }

@@ -590,11 +590,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doInsert()
         {
-            bool __mcrPublisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __pparms = null;
             try
             {
-                __mcrPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doInsert", 90, "Insight Software");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doInsert", 90, "Insight Software");
                 
                 // The args object is built only when a pre or post handler exists. The post call
                 // below reuses it, so it is created even when only the post handler is set.
@@ -632,7 +632,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (__mcrPublisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqTableEntity.__doInsert", 90, "Insight Software");
                 }
@@ -645,11 +645,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doUpdate()
         {
-            bool __mcrPublisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __pparms = null;
             try
             {
-                __mcrPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doUpdate", 90, "Insight Software");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doUpdate", 90, "Insight Software");
                 
                 // Args are created when either handler is set, because the post call reuses them.
                 if (il != null || im != null)
@@ -676,7 +676,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (__mcrPublisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqTableEntity.__doUpdate", 90, "Insight Software");
                 }
@@ -689,11 +689,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public override void __doDelete()
         {
-            bool __mcrPublisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs __pparms = null;
             try
             {
-                __mcrPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doDelete", 90, "Insight Software");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.__doDelete", 90, "Insight Software");
                 
                 // Args are created when either handler is set, because the post call reuses them.
                 if (io != null || ip != null)
@@ -719,7 +719,7 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                if (__mcrPublisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqTableEntity.__doDelete", 90, "Insight Software");
                 }
@@ -732,16 +732,16 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool __mcrPublisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
-                __mcrPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.getDataEntityWritableDataSourceIds", 90, "Insight Software");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("table:ELMEVIO_PurchReqTableEntity.getDataEntityWritableDataSourceIds", 90, "Insight Software");
                 
                 return "1";
             }
             finally
             {
-                if (__mcrPublisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("table:ELMEVIO_PurchReqTableEntity.getDataEntityWritableDataSourceIds", 90, "Insight Software");
                 }

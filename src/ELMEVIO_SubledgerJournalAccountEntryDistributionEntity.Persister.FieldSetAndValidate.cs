@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
 			]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS2([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] System.String disabledConfigKey = null, [In] bool _setupXppPrePostArgs = true)
 			{
-				bool Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs = default;
+				bool publisherScopeEntered = default;
 				bool _result;
 				
 				try
@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
 					// The publisher scope entered here must be left in the finally block; the flag
 					// records whether entry happened so that leave is only called for a scope that
 					// was actually entered.
-					Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Northwind Traders");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Northwind Traders");
 					
 					// When the caller asks for the pre/post scope setup, any passed
 					// disabledConfigKey is dropped, so extension fields are then checked with a
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
 					
 					// Leaving the scope only when entry returned true keeps enter and leave paired
 					// even if an exception is thrown before or during the field checks.
-					if (Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS2", 90, "Northwind Traders");
 					}
@@ -199,13 +199,13 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override bool isAnyMappedDataSourceFieldSet([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs = default;
+				bool publisherScopeEntered = default;
 				bool _result;
 				
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 479u);
-					Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Traders");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Traders");
 					
 					switch (_dataSourceCtx.id())
 					{
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
 					// enter trace so the two events can be matched.
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet", 479u);
 					
-					if (Microsoft_Dynamics_Ax_Xpp_XppPrePostArgs_setupXppPrePostArgs)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Northwind Traders");
 					}

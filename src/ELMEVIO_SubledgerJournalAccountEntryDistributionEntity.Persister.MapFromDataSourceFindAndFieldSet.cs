@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
             }
             protected override void doMapDataSourceToEntity([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool elmevioCODECOVERAGESetVariable = false;
+                bool publisherScopeEntered = false;
                 #region Execution Tracing
                 try
                 {
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
                 // The flag records whether the publisher scope was actually entered; the finally
                 // block leaves the scope only when this returned true, so enter and leave stay
                 // paired.
-                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", (int)90, @"Example Publisher");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", (int)90, @"Example Publisher");
                 #endregion
                 // Data source ids 1 and 2 are handled here; any other id is passed to the
                 // extension hook, so data sources added by extensions still get mapped.
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::doMapDataSourceToEntity", 333);
                 // Leaving the scope is conditional on the flag, so a failure before or during
                 // entry never releases a scope that was not entered.
-                if (elmevioCODECOVERAGESetVariable)
+                if (publisherScopeEntered)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapDataSourceToEntity", (int)90, @"Example Publisher");
                 }
@@ -199,12 +199,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override Microsoft.Dynamics.Ax.Xpp.Common doFindDataSource([In] DataEntityRuntimeContext _entityCtx, [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool elmevioCODECOVERAGESetVariable = false;
+                bool publisherScopeEntered = false;
                 #region Execution Tracing
                 try
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::doFindDataSource", 350);
-                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", (int)90, @"Example Publisher");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", (int)90, @"Example Publisher");
                 #endregion
                 // The return value starts as an empty record with a null cursor, so a caller never
                 // gets null back from this method.
@@ -302,7 +302,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::doFindDataSource", 350);
-                if (elmevioCODECOVERAGESetVariable)
+                if (publisherScopeEntered)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doFindDataSource", (int)90, @"Example Publisher");
                 }
@@ -316,13 +316,13 @@ namespace Dynamics.AX.Application
             [EditorBrowsableAttribute(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] string disabledConfigKey = null, [In] bool __GENERATED_DEFAULT_PARAM = true)
             {
-                bool elmevioCODECOVERAGESetVariable = false;
+                bool publisherScopeEntered = false;
                 bool ret_val = false;
                 #region Execution Tracing
                 try
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 384);
-                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", (int)90, @"Example Publisher");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", (int)90, @"Example Publisher");
                 #endregion
                 // When the generated flag is true the caller left out disabledConfigKey, so it is
                 // reset to null and the parameter behaves as optional.
@@ -382,7 +382,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 384);
-                if (elmevioCODECOVERAGESetVariable)
+                if (publisherScopeEntered)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", (int)90, @"Example Publisher");
                 }
@@ -395,12 +395,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             private SubledgerJournalAccountEntryDistribution LookForUniqueKeyMatch_DS1([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] SubledgerJournalAccountEntryDistribution _subledgerJournalAccountEntryDistribution)
             {
-                bool elmevioCODECOVERAGESetVariable = false;
+                bool publisherScopeEntered = false;
                 #region Execution Tracing
                 try
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 362);
-                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS1", (int)90, @"Example Publisher");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS1", (int)90, @"Example Publisher");
                 #endregion
                 SubledgerJournalAccountEntryDistribution _subledgerJournalAccountEntryDistributionUK = new SubledgerJournalAccountEntryDistribution();
                 _subledgerJournalAccountEntryDistributionUK.SetNullCursor();
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS1", 362);
-                if (elmevioCODECOVERAGESetVariable)
+                if (publisherScopeEntered)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS1", (int)90, @"Example Publisher");
                 }
@@ -428,12 +428,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             private SubledgerJournalAccountEntry LookForUniqueKeyMatch_DS2([In] ELMEVIO_SubledgerJournalAccountEntryDistributionEntity _elmeVio_SubledgerJournalAccountEntryDistributionEntity, [In] SubledgerJournalAccountEntry _subledgerjournalaccountentry)
             {
-                bool elmevioCODECOVERAGESetVariable = false;
+                bool publisherScopeEntered = false;
                 #region Execution Tracing
                 try
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 372);
-                elmevioCODECOVERAGESetVariable = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS2", (int)90, @"Example Publisher");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS2", (int)90, @"Example Publisher");
                 #endregion
                 SubledgerJournalAccountEntry _subledgerjournalaccountentryUK = new SubledgerJournalAccountEntry();
                 _subledgerjournalaccountentryUK.SetNullCursor();
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::LookForUniqueKeyMatch_DS2", 372);
-                if (elmevioCODECOVERAGESetVariable)
+                if (publisherScopeEntered)
                 {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.LookForUniqueKeyMatch_DS2", (int)90, @"Example Publisher");
                 }

@@ -170,11 +170,11 @@
                     // The flag starts as false so that, if anything throws before
                     // EnterPublisherScope returns, the finally block does not leave a scope that
                     // was never entered.
-                    bool scope = false;
+                    bool publisherScopeEntered = false;
                     try
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 581u);
-                        scope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
                             switch (_dataSourceCtx.id())
                             {
                                 case 1:
@@ -199,7 +199,7 @@
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::mapDataSourceToMatchingRecord", 581u);
                         // Leave is called only when Enter reported that it opened the scope, so
                         // enter and leave stay paired.
-                        if (scope)
+                        if (publisherScopeEntered)
                         {
                             Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.mapDataSourceToMatchingRecord", 90, "Northwind Labs");
                         }
@@ -214,11 +214,11 @@
                 /// </summary>
                 protected override void validateConfigurationKeys(DataEntityRuntimeContext _entityCtx)
                 {
-                    bool scope = false;
+                    bool publisherScopeEntered = false;
                     try
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::validateConfigurationKeys", 592u);
-                        scope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
                             // The key is looked up by name on every call. A name the configuration
                             // does not know makes the check depend on how the lookup treats an
                             // unknown name.
@@ -240,7 +240,7 @@
                     finally
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::validateConfigurationKeys", 592u);
-                        if (scope)
+                        if (publisherScopeEntered)
                         {
                             Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.validateConfigurationKeys", 90, "Northwind Labs");
                         }
@@ -254,11 +254,11 @@
                 /// </summary>
                 protected override bool hasDataSourceRecordChanged(int _dataSourceId, Microsoft.Dynamics.Ax.Xpp.Common _originalRecord, Microsoft.Dynamics.Ax.Xpp.Common _updatedRecord)
                 {
-                    bool scope = false;
+                    bool publisherScopeEntered = false;
                     try
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::hasDataSourceRecordChanged", 606u);
-                        scope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Labs");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Labs");
                             // Both records go through toTable without the null check. Null here
                             // throws before any comparison runs, unlike the mapping path, which
                             // substitutes a placeholder.
@@ -269,7 +269,7 @@
                     finally
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::hasDataSourceRecordChanged", 606u);
-                        if (scope)
+                        if (publisherScopeEntered)
                         {
                             Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.hasDataSourceRecordChanged", 90, "Northwind Labs");
                         }
@@ -283,11 +283,11 @@
                 /// </summary>
                 protected override void initializeDataSources(DataEntityRuntimeContext _entityCtx)
                 {
-                    bool scope = false;
+                    bool publisherScopeEntered = false;
                     try
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::initializeDataSources", 612u);
-                        scope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
+                        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
                             // The name passed here must match the data source name exactly. It is
                             // used to look up both the data source id and the runtime id.
                             initializeDataSource(_entityCtx, "SubledgerJournalAccountEntryDistribution", m_SubledgerJournalAccountEntryDistribution, getDataSourceId("SubledgerJournalAccountEntryDistribution"), getDataSourceRuntimeId("SubledgerJournalAccountEntryDistribution"), false, false, false, false, false);
@@ -297,7 +297,7 @@
                     finally
                     {
                         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::initializeDataSources", 612u);
-                        if (scope)
+                        if (publisherScopeEntered)
                         {
                             Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:__Persister__.initializeDataSources", 90, "Northwind Labs");
                         }

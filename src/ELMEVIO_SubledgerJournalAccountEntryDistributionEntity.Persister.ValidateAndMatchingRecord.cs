@@ -87,14 +87,14 @@ namespace Dynamics.AX.Application
             {
                 // This is set to false before the try block because the finally block reads it. If
                 // an exception is thrown before the scope is entered, the scope is not left.
-                bool flag = false;
+                bool publisherScopeEntered = false;
                 bool flag2;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::validateDataSource", 533);
                     // This records whether the publisher scope was actually entered. The finally
                     // block leaves the scope only when this is true.
-                    flag = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Fabrikam Labs");
                     bool flag3 = true;
                     // Each data source id is sent to the overload typed for its table: 1 goes to
                     // the distribution table and 2 goes to the account entry table. Any other id
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::validateDataSource", 533);
-                    if (flag)
+                    if (publisherScopeEntered)
                     {
                         // The scope is left with the same name, number and publisher it was
                         // entered with. If these differ from the values used on entry, the scope

@@ -18,12 +18,12 @@ namespace Dynamics.AX.Application
         {
             // Set only when the publisher scope was actually entered, so the finally block leaves
             // exactly the scopes it entered, even if entering throws.
-            bool callSuper = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::__doUpdate", 40);
-                callSuper = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doUpdate", 90, @"Northwind Traders");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doUpdate", 90, @"Northwind Traders");
                 // The shared pre/post argument object is built only when at least one handler is
                 // attached. The post handler reuses it, so anything a pre handler stores there is
                 // visible after the save.
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::__doUpdate", 40);
-                if (callSuper)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doUpdate", 90, @"Northwind Traders");
                 }
@@ -80,12 +80,12 @@ namespace Dynamics.AX.Application
         {
             // Same scope guard as in update. LeavePublisherScope runs only when
             // EnterPublisherScope returned true.
-            bool callSuper = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::__doDelete", 50);
-                callSuper = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doDelete", 90, @"Northwind Traders");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doDelete", 90, @"Northwind Traders");
                 if (hh != null
                     || hi != null)
                 {
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::__doDelete", 50);
-                if (callSuper)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.__doDelete", 90, @"Northwind Traders");
                 }
@@ -127,12 +127,12 @@ namespace Dynamics.AX.Application
         /// <returns>A collection of all writable data sources.</returns>
         protected override string getDataEntityWritableDataSourceIds()
         {
-            bool callSuper = false;
+            bool publisherScopeEntered = false;
             string ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::getDataEntityWritableDataSourceIds", 55);
-                callSuper = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.getDataEntityWritableDataSourceIds", 90, @"Northwind Traders");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.getDataEntityWritableDataSourceIds", 90, @"Northwind Traders");
                 // Both data sources of the entity are listed as writable, so changes can reach the
                 // account entry as well as the distribution. Removing an id here would make that
                 // table read-only through this entity.
@@ -144,7 +144,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ELMEVIO\AxDataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity::getDataEntityWritableDataSourceIds", 55);
-                if (callSuper)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:ELMEVIO_SubledgerJournalAccountEntryDistributionEntity.getDataEntityWritableDataSourceIds", 90, @"Northwind Traders");
                 }
@@ -227,11 +227,11 @@ namespace Dynamics.AX.Application
             /// </param>
             protected override void mapEntityToDataSources( [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
-                bool callSuper = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::mapEntityToDataSources", 22);
-                    callSuper = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Northwind Traders");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Northwind Traders");
                     // Initialize the mapped ValidateField flag
                     validateFieldFailed = false;
                     // Both tables are mapped before the flag is checked. Field validation errors
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::mapEntityToDataSources", 22);
-                    if (callSuper)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapEntityToDataSources", 90, @"Northwind Traders");
                     }
@@ -529,12 +529,12 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override bool saveDataSources( [System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
             {
-                bool callSuper = false;
+                bool publisherScopeEntered = false;
                 bool __ret;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::saveDataSources", 188);
-                    callSuper = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Northwind Traders");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 90, @"Northwind Traders");
                     bool __completed = true;
                     DataEntityDataSourceRuntimeContext __currentRuntimeContext = null;
                     
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_SubledgerJournalAccountEntryDistributionEntity+__Persister__::saveDataSources", 188);
-                    if (callSuper)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:__Persister__.saveDataSources", 90, @"Northwind Traders");
                     }

@@ -120,14 +120,14 @@ namespace Dynamics.AX.Application
             {
                 const string methodName = "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::doMapDataSourceToEntity";
                 const string scopeName = "class:__Persister__.doMapDataSourceToEntity";
-                bool inPublisherScope = false;
+                bool publisherScopeEntered = false;
                 try
                     {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSourceFile, methodName, 218u);
                     // The publisher scope is entered before any mapping work. The flag it returns
                     // tells the finally block whether to leave the scope, so a failure while
                     // entering does not lead to an unmatched leave.
-                    inPublisherScope = ManagedSessionState.EnterPublisherScope(scopeName, 90, PublisherName);
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(scopeName, 90, PublisherName);
                     // Only data source 1, TaxTrans, is mapped here. Any other data source id is
                     // handed to the extension hook, so a data source added later has to be handled
                     // there.
@@ -176,7 +176,7 @@ namespace Dynamics.AX.Application
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSourceFile, methodName, 218u);
                     // The scope is left only if it was actually entered. The name, level and
                     // publisher must match those used on entry.
-                    if (inPublisherScope)
+                    if (publisherScopeEntered)
                     {
                     ManagedSessionState.LeavePublisherScope(scopeName, 90, PublisherName);
                     }
@@ -191,11 +191,11 @@ namespace Dynamics.AX.Application
             {
                 const string methodName = "Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::doFindDataSource";
                 const string scopeName = "class:__Persister__.doFindDataSource";
-                bool inPublisherScope = false;
+                bool publisherScopeEntered = false;
                 try
                     {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(TraceSourceFile, methodName, 232u);
-                    inPublisherScope = ManagedSessionState.EnterPublisherScope(scopeName, 90, PublisherName);
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope(scopeName, 90, PublisherName);
                     // The default result is a null-cursor Common rather than null. Callers receive
                     // an empty record when no branch assigns a match.
                     Common _recordFound = new Common();
@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application
                 finally
                     {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(TraceSourceFile, methodName, 232u);
-                    if (inPublisherScope)
+                    if (publisherScopeEntered)
                     {
                     ManagedSessionState.LeavePublisherScope(scopeName, 90, PublisherName);
                     }

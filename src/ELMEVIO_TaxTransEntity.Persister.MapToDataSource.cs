@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             protected override void doMapEntityToDataSource([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool _publisherWouldLikeMoreInformation = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     // Paired with the exit trace in finally by method name and tag 142.
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     // The return value records whether a publisher scope was entered. The finally
                     // block leaves the scope only when this flag is true, which keeps enter and
                     // leave paired even if an exception is thrown.
-                    _publisherWouldLikeMoreInformation = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 0x5a, @"Fabrikam Labs");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 0x5a, @"Fabrikam Labs");
                     // The context id is cast to int so it can be compared with the literal data
                     // source id below.
                     int id = (int)(_dataSourceCtx.id());
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxTransEntity+__Persister__.xpp", @"Dynamics.AX.Application.ELMEVIO_TaxTransEntity+__Persister__::doMapEntityToDataSource", 142U);
                     // If EnterPublisherScope throws before assigning, the flag stays false and no
                     // leave is attempted.
-                    if (_publisherWouldLikeMoreInformation)
+                    if (publisherScopeEntered)
                     {
                         // The scope name, the numeric argument and the publisher string must match
                         // the EnterPublisherScope call exactly so the right scope is closed.

@@ -22,14 +22,14 @@ namespace Dynamics.AX.Application
                 // Starts false so that the finally block leaves the publisher scope only if it was
                 // actually entered. If EnterPublisherScope throws or returns false, no leave call
                 // is made.
-                bool publisherScopeEntered = false;
+                bool inPublisherScope = false;
                 try
                 {
                     // This enter event must pair with the exit event in the finally block. Both
                     // use the same method name and the same number 241u, so change them together
                     // or the trace will not match up.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doMapDataSourceToEntity", 241u);
-                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
                     // Data source 1 is the TaxUncommitted table that this entity maps directly.
                     // Every other id belongs to extensions and must go through
                     // doMapDataSourceToEntityExtensions.
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                     // left. This keeps the trace exit inside the same publisher scope as the
                     // enter.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doMapDataSourceToEntity", 241u);
-                    if (publisherScopeEntered)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapDataSourceToEntity", 90, "Example Publisher");
                     }
@@ -111,14 +111,14 @@ namespace Dynamics.AX.Application
             [In] DataEntityRuntimeContext _entityCtx,
             [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool publisherScopeEntered = false;
+                bool inPublisherScope = false;
                 // Assigned inside the try block. If anything there throws, the exception
                 // propagates and the return below is never reached.
                 Common returnValue;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doFindDataSource", 255u);
-                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     // Seeded with an empty null-cursor Common so that returnValue always holds a
                     // usable buffer. Both branches below overwrite it.
                     returnValue = new Common();
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doFindDataSource", 255u);
-                    if (publisherScopeEntered)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doFindDataSource", 90, "Example Publisher");
                     }
@@ -192,11 +192,11 @@ namespace Dynamics.AX.Application
             [OptionalParameterGeneratedMethodAttribute]
             protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] ELMEVIO_TaxUncommittedEntity _elmeVio_TaxUncommittedEntity, [In] string disabledConfigKey = null, [In] bool disabledConfigKeyIsDefault = true)
             {
-                bool publisherScopeEntered = false;
+                bool inPublisherScope = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 545u);
-                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
                     // When disabledConfigKeyIsDefault is true, any key the caller passed is
                     // discarded and null is forwarded instead. A caller must pass false as well as
                     // a key for the key to reach the extension check.
@@ -514,7 +514,7 @@ namespace Dynamics.AX.Application
                     // Runs on every return path, including the many early returns above. Each of
                     // them still writes the exit trace with 545u and leaves the scope it entered.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 545u);
-                    if (publisherScopeEntered)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 90, "Example Publisher");
                     }
@@ -528,12 +528,12 @@ namespace Dynamics.AX.Application
             [In] DataEntityRuntimeContext _entityCtx,
             [In] DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool publisherScopeEntered = false;
+                bool inPublisherScope = false;
                 bool returnValue;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::isAnyMappedDataSourceFieldSet", 559u);
-                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
                     // Default for the try block. Both branches below overwrite it, and an
                     // exception skips the return entirely.
                     returnValue = false;
@@ -573,7 +573,7 @@ namespace Dynamics.AX.Application
                     // Uses the same name and number 559u as the enter event, so the two trace
                     // events pair up.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::isAnyMappedDataSourceFieldSet", 559u);
-                    if (publisherScopeEntered)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.isAnyMappedDataSourceFieldSet", 90, "Example Publisher");
                     }

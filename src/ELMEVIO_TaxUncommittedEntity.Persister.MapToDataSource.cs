@@ -11,14 +11,14 @@ namespace Dynamics.AX.Application
         {
             protected override void doMapEntityToDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
             {
-                bool isValueTypeIndirectionClassOrInterface = false;
+                bool inPublisherScope = false;
 
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doMapEntityToDataSource", 152);
                     // The scope is left in finally only when entering returned true, so a failed
                     // or declined entry is never paired with a leave call.
-                    isValueTypeIndirectionClassOrInterface = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Labs");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Labs");
 
                     // Only data source 1 is mapped here; every other id goes to the extension
                     // hook, so a new data source needs handling there.
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::doMapEntityToDataSource", 152);
-                    if (isValueTypeIndirectionClassOrInterface)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.doMapEntityToDataSource", 90, "Contoso Labs");
                     }

@@ -12,11 +12,11 @@ namespace Dynamics.AX.Application
             {
                 // The flag starts false so the finally block leaves the publisher scope only when
                 // entering it succeeded.
-                bool returnValue, enterPublisherScope = false;
+                bool returnValue, inPublisherScope = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::validateDataSource", 644U);
-                    enterPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Labs");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Labs");
                     bool ok = true;
 
                     var dataSourceId = _dataSourceCtx.id();
@@ -38,7 +38,7 @@ namespace Dynamics.AX.Application
                     // The exit trace runs even when a check throws, so each enter trace gets a
                     // matching exit. The exception still propagates, and nothing is returned.
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::validateDataSource", 644U);
-                    if (enterPublisherScope)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("class:__Persister__.validateDataSource", 90, "Northwind Labs");
                     }

@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override void mapDataSourceToMatchingRecord([System.Runtime.InteropServices.In] DataEntityDataSourceRuntimeContext _dataSourceCtx, [System.Runtime.InteropServices.In] global::Microsoft.Dynamics.Ax.Xpp.Common _matchingRecord)
 			{
-				bool xppMethodTracingOn = false;
+				bool inPublisherScope = false;
 				try
 				{
 					// The enter and exit trace events are written in pairs. The exit is in finally
@@ -29,7 +29,7 @@ namespace Dynamics.AX.Application
 					// The publisher scope is left in the finally block only when this call reports
 					// that it was entered. Keeping this flag and that check in step stops a scope
 					// from being left that was never entered.
-					xppMethodTracingOn = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
+					inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
 					int ___dataSourceId = _dataSourceCtx.id();
 					if(EqualHelper.Equal(___dataSourceId, 1))
 					{
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::mapDataSourceToMatchingRecord", 726u);
-					if (xppMethodTracingOn)
+					if (inPublisherScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 90, "Fabrikam Labs");
 					}
@@ -94,11 +94,11 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override void validateConfigurationKeys([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
 			{
-				bool xppMethodTracingOn = false;
+				bool inPublisherScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::validateConfigurationKeys", 735u);
-					xppMethodTracingOn = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
+					inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
 					if(!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LedgerBasicSalesTax")))
 					{
 						// The key name is passed into the platform label as its format argument,
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::validateConfigurationKeys", 735u);
-					if (xppMethodTracingOn)
+					if (inPublisherScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 90, "Fabrikam Labs");
 					}
@@ -123,11 +123,11 @@ namespace Dynamics.AX.Application
 			/// </summary>
 			protected override void initializeDataSources([System.Runtime.InteropServices.In] DataEntityRuntimeContext _entityCtx)
 			{
-				bool xppMethodTracingOn = false;
+				bool inPublisherScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::initializeDataSources", 740u);
-					xppMethodTracingOn = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
+					inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
 					// The name given here must stay the same as the one used for the id lookups,
 					// or the data source id will not match the value 1 that
 					// mapDataSourceToMatchingRecord tests for.
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/GeneratedXppSource/ELMEVIO/bin/GeneratedXppSource/DataEntityView_ELMEVIO_TaxUncommittedEntity+__Persister__.xpp", "Dynamics.AX.Application.ELMEVIO_TaxUncommittedEntity+__Persister__::initializeDataSources", 740u);
-					if (xppMethodTracingOn)
+					if (inPublisherScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 90, "Fabrikam Labs");
 					}
