@@ -1669,12 +1669,12 @@ namespace Dynamics.AX.Application
 					resourceView.checkInvalidFieldAccess(true);
 					resourceView.Find(resourceView.__tablehandle());
 					FieldList _flist = new FieldList();
-					int _f1 = ResourceView.__k_Name_ID;
-					_flist.Add(_f1, 0);
-					int _f2 = ResourceView.__k_ResourceCompanyId_ID;
-					_flist.Add(_f2, 0);
-					int _f3 = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
-					_flist.Add(_f3, 0);
+					int nameFieldId = ResourceView.__k_Name_ID;
+					_flist.Add(nameFieldId, 0);
+					int resourceCompanyIdFieldId = ResourceView.__k_ResourceCompanyId_ID;
+					_flist.Add(resourceCompanyIdFieldId, 0);
+					int recIdFieldId = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
+					_flist.Add(recIdFieldId, 0);
 					resourceView.AggregationList(_flist);
 					resourceView.FirstOnly();
 					ResourceView q = resourceView;

@@ -256,11 +256,11 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue0 = (System.Object)debuggedObject.GetDebuggerDisplay("IsModified");
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("IsModified");
                     // The display value comes back boxed as int. A null stays null, and anything
                     // else is cast to the enum, so an out-of-range integer shows as a bare number
                     // rather than failing.
-                    return tmpValue0 != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)tmpValue0 : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -271,8 +271,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue1 = (System.Object)debuggedObject.GetDebuggerDisplay("IsWorkflowToBeResubmitted");
-                    return tmpValue1 != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)tmpValue1 : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("IsWorkflowToBeResubmitted");
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -283,8 +283,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue2 = (System.Object)debuggedObject.GetDebuggerDisplay("OnHold");
-                    return tmpValue2 != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)tmpValue2 : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("OnHold");
+                    return displayValue != null ? (Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue : default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
                 }
                 set
                 {
@@ -350,10 +350,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue3 = (System.Object)debuggedObject.GetDebuggerDisplay("PurchReqType");
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("PurchReqType");
                     // Same boxed-int handling as the NoYes fields: a null stays null, and any
                     // other value is cast to PurchReqType without a range check.
-                    return tmpValue3 != null ? (PurchReqType)(int)tmpValue3 : default(System.Nullable<PurchReqType>);
+                    return displayValue != null ? (PurchReqType)(int)displayValue : default(System.Nullable<PurchReqType>);
                 }
                 set
                 {
@@ -377,10 +377,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue4 = (System.Object)debuggedObject.GetDebuggerDisplay("RequisitionPurpose");
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("RequisitionPurpose");
                     // A null display value maps to null, and any other integer is cast to
                     // RequisitionPurpose unchecked.
-                    return tmpValue4 != null ? (RequisitionPurpose)(int)tmpValue4 : default(System.Nullable<RequisitionPurpose>);
+                    return displayValue != null ? (RequisitionPurpose)(int)displayValue : default(System.Nullable<RequisitionPurpose>);
                 }
                 set
                 {
@@ -391,10 +391,10 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    System.Object tmpValue5 = (System.Object)debuggedObject.GetDebuggerDisplay("RequisitionStatus");
+                    System.Object displayValue = (System.Object)debuggedObject.GetDebuggerDisplay("RequisitionStatus");
                     // A null display value maps to null, and any other integer is cast to
                     // PurchReqRequisitionStatus unchecked.
-                    return tmpValue5 != null ? (PurchReqRequisitionStatus)(int)tmpValue5 : default(System.Nullable<PurchReqRequisitionStatus>);
+                    return displayValue != null ? (PurchReqRequisitionStatus)(int)displayValue : default(System.Nullable<PurchReqRequisitionStatus>);
                 }
                 set
                 {
