@@ -2824,9 +2824,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				TableSystemFields _ = new TableSystemFields(this.debuggedObject);
-
-				return _;
+				return new TableSystemFields(this.debuggedObject);
 			}
 		}
 
@@ -2834,9 +2832,7 @@ namespace Dynamics.AX.Application
 		{
 			get
 			{
-				TableExtensionFields _ = new TableExtensionFields(this.debuggedObject);
-
-				return _;
+				return new TableExtensionFields(this.debuggedObject);
 			}
 		}
 

@@ -503,20 +503,17 @@ namespace Dynamics.AX.Application
         public ELMEVIO_ProjectInvoiceCostEntity orig()
         {
             Common common = base.orig();
-            ELMEVIO_ProjectInvoiceCostEntity ELMEVIOProjectInvoiceCostEntity = (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
-            return ELMEVIOProjectInvoiceCostEntity;
+            return (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
         }
         public ELMEVIO_ProjectInvoiceCostEntity data()
         {
             Common common = base.data();
-            ELMEVIO_ProjectInvoiceCostEntity ELMEVIOProjectInvoiceCostEntity = (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
-            return ELMEVIOProjectInvoiceCostEntity;
+            return (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
         }
         public ELMEVIO_ProjectInvoiceCostEntity data(Common _source)
         {
             Common common = base.data(_source);
-            ELMEVIO_ProjectInvoiceCostEntity ELMEVIOProjectInvoiceCostEntity = (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
-            return ELMEVIOProjectInvoiceCostEntity;
+            return (!(common.GetType() == typeof(Common)) ? (ELMEVIO_ProjectInvoiceCostEntity)common.GetMapTable() : (ELMEVIO_ProjectInvoiceCostEntity)(new ELMEVIO_ProjectInvoiceCostEntity()).SetNullCursor());
         }
 
         public override void __doInsert()
@@ -1552,8 +1549,7 @@ namespace Dynamics.AX.Application
                     aggrFieldList.Add(recIdFieldId, 0);
                     resourceView.AggregationList(aggrFieldList);
                     resourceView.FirstOnly();
-                    ResourceView resourceView2 = resourceView;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(resourceView2, PredefinedFunctions.Fieldname2id(resourceView2.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(resourceView, PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
                     resourceView.EndFind();
                     if (TrueFalseHelper.TrueFalse(resourceView))
                     {

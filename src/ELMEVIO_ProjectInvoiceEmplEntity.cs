@@ -1643,8 +1643,7 @@ namespace Dynamics.AX.Application
 					projInvoiceEmpl.Find(projInvoiceEmpl.__tablehandle());
 					projInvoiceEmpl.ForUpdate();
 					projInvoiceEmpl.FirstOnly();
-					ProjInvoiceEmpl q = projInvoiceEmpl;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(q, PredefinedFunctions.Fieldname2id(q.__tablehandle(), "RecId")), new valueNode(_projInvoiceEmpl.RecId), 18), projInvoiceEmpl);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(projInvoiceEmpl, PredefinedFunctions.Fieldname2id(projInvoiceEmpl.__tablehandle(), "RecId")), new valueNode(_projInvoiceEmpl.RecId), 18), projInvoiceEmpl);
 					projInvoiceEmpl.EndFind();
 					if (TrueFalseHelper.TrueFalse(projInvoiceEmpl))
 					{
@@ -1677,8 +1676,7 @@ namespace Dynamics.AX.Application
 					_flist.Add(recIdFieldId, 0);
 					resourceView.AggregationList(_flist);
 					resourceView.FirstOnly();
-					ResourceView q = resourceView;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(q, PredefinedFunctions.Fieldname2id(q.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(resourceView, PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
 					resourceView.EndFind();
 					if (TrueFalseHelper.TrueFalse(resourceView))
 					{

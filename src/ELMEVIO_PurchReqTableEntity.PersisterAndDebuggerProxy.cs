@@ -35,9 +35,8 @@ namespace Dynamics.AX.Application
                 {
                     // The buffer starts as a null cursor. If both lookups miss, it is returned
                     // with no record and tests false, rather than carrying stale data.
-                    CompanyInfo __DisposeHelper0 = new CompanyInfo();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper0).SetNullCursor();
-                    CompanyInfo curr_CompanyInfo = __DisposeHelper0;
+                    CompanyInfo curr_CompanyInfo = new CompanyInfo();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).SetNullCursor();
                     ((Microsoft.Dynamics.Ax.Xpp.Common)(CompanyInfo)((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).GetConcreteTable()).checkInvalidFieldAccess(true);
                     {
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).Find(curr_CompanyInfo.__tablehandle());
@@ -52,11 +51,10 @@ namespace Dynamics.AX.Application
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).AggregationList(__systemCreatedFieldList0);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).FirstOnly();
                         {
-                            CompanyInfo __DisposeHelper1 = curr_CompanyInfo;
                             // The first lookup filters on DataArea. A row found this way is
                             // returned even if its PartyNumber differs from the one on
                             // _companyInfoDefault.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper1, CompanyInfo.__k_DataArea_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_companyInfoDefault.DataArea), 18), curr_CompanyInfo);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo, CompanyInfo.__k_DataArea_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_companyInfoDefault.DataArea), 18), curr_CompanyInfo);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).EndFind();
                         // On a hit, the method returns at once and the PartyNumber lookup never
@@ -78,11 +76,10 @@ namespace Dynamics.AX.Application
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).AggregationList(__systemCreatedFieldList1);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).FirstOnly();
                         {
-                            CompanyInfo __DisposeHelper2 = curr_CompanyInfo;
                             // The fallback filters on PartyNumber, read through the DirPartyTable
                             // view of _companyInfoDefault because PartyNumber is a DirPartyTable
                             // field.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper2, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((DirPartyTable)_companyInfoDefault).PartyNumber), 18), curr_CompanyInfo);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo, DirPartyTable.__k_PartyNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(((DirPartyTable)_companyInfoDefault).PartyNumber), 18), curr_CompanyInfo);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_CompanyInfo))
@@ -108,9 +105,8 @@ namespace Dynamics.AX.Application
                 {
                     // The buffer starts as a null cursor, so a miss returns an empty buffer that
                     // tests false.
-                    HcmWorker __DisposeHelper3 = new HcmWorker();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper3).SetNullCursor();
-                    HcmWorker curr_HcmWorker = __DisposeHelper3;
+                    HcmWorker curr_HcmWorker = new HcmWorker();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).SetNullCursor();
                     ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).checkInvalidFieldAccess(true);
                     {
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).Find(curr_HcmWorker.__tablehandle());
@@ -122,11 +118,10 @@ namespace Dynamics.AX.Application
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).AggregationList(__systemCreatedFieldList2);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).FirstOnly();
                         {
-                            HcmWorker __DisposeHelper4 = curr_HcmWorker;
                             // FirstOnly is set above, so if several workers share the
                             // PersonnelNumber, only one is returned. Which one is not fixed by
                             // this code.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper4, HcmWorker.__k_PersonnelNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_originator.PersonnelNumber), 18), curr_HcmWorker);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker, HcmWorker.__k_PersonnelNumber_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_originator.PersonnelNumber), 18), curr_HcmWorker);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_HcmWorker))
@@ -152,9 +147,8 @@ namespace Dynamics.AX.Application
                 {
                     // The buffer starts as a null cursor so that a miss yields an empty buffer
                     // rather than leftover data.
-                    PurchReqBusinessJustificationCodes __DisposeHelper5 = new PurchReqBusinessJustificationCodes();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper5).SetNullCursor();
-                    PurchReqBusinessJustificationCodes curr_PurchReqBusinessJustificationCodes = __DisposeHelper5;
+                    PurchReqBusinessJustificationCodes curr_PurchReqBusinessJustificationCodes = new PurchReqBusinessJustificationCodes();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).SetNullCursor();
                     ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).checkInvalidFieldAccess(true);
                     {
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).Find(curr_PurchReqBusinessJustificationCodes.__tablehandle());
@@ -166,11 +160,10 @@ namespace Dynamics.AX.Application
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).AggregationList(__systemCreatedFieldList3);
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).FirstOnly();
                         {
-                            PurchReqBusinessJustificationCodes __DisposeHelper6 = curr_PurchReqBusinessJustificationCodes;
                             // FirstOnly limits the result to one row. Duplicate Reason values
                             // would resolve to a single record, and which one is not fixed by this
                             // code.
-                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)__DisposeHelper6, PurchReqBusinessJustificationCodes.__k_Reason_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_purchReqBusinessJustificationCodes.Reason), 18), curr_PurchReqBusinessJustificationCodes);
+                            Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes, PurchReqBusinessJustificationCodes.__k_Reason_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_purchReqBusinessJustificationCodes.Reason), 18), curr_PurchReqBusinessJustificationCodes);
                         }
                         ((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes).EndFind();
                         if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.Common)curr_PurchReqBusinessJustificationCodes))

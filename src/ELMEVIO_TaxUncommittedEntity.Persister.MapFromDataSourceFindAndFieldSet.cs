@@ -35,8 +35,6 @@ namespace Dynamics.AX.Application
                     // doMapDataSourceToEntityExtensions.
                     if (1 == _dataSourceCtx.id())
                     {
-                        ELMEVIO_TaxUncommittedEntity.__Persister__ __dsUniqueTableHacker = this;
-                        DataEntityDataSourceRuntimeContext id = _dataSourceCtx;
                         // The context may hand back null here. It is replaced with an empty
                         // null-cursor Common so that the GetType check below never dereferences
                         // null.
@@ -82,7 +80,7 @@ namespace Dynamics.AX.Application
                         // Argument order is context, then source buffer, then entity buffer. The
                         // context is passed along with the buffers, so the mapping step can still
                         // reach the runtime data-source state.
-                        __dsUniqueTableHacker.mapFromDataSource_DS1(id, gbuf, _dsEntityBuffer);
+                        mapFromDataSource_DS1(_dataSourceCtx, gbuf, _dsEntityBuffer);
                     }
                     else
                     {
@@ -539,7 +537,6 @@ namespace Dynamics.AX.Application
                     returnValue = false;
                     if (1 == _dataSourceCtx.id())
                     {
-                        ELMEVIO_TaxUncommittedEntity.__Persister__ __dsUniqueTableHacker = this;
                         // A missing entity record is replaced with an empty null-cursor buffer.
                         // The field check then runs on an empty buffer, which yields false unless
                         // an extension reports a set field.
@@ -561,7 +558,7 @@ namespace Dynamics.AX.Application
                         }
                         // Called with the default optional arguments, so disabledConfigKey is
                         // forwarded as null to the extension check.
-                        returnValue = __dsUniqueTableHacker.isAnyMappedDataSourceFieldSet_DS1(_dsEntityBuffer);
+                        returnValue = isAnyMappedDataSourceFieldSet_DS1(_dsEntityBuffer);
                     }
                     else
                     {
