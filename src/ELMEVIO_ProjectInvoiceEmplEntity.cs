@@ -142,8 +142,8 @@ namespace Dynamics.AX.Application
 			}
 		}
 		
-		public ELMEVIO_ProjectInvoiceEmplEntity(int _recId) : 
-				base(_recId)
+		public ELMEVIO_ProjectInvoiceEmplEntity(int _tableId) : 
+				base(_tableId)
 		{
 		}
 		
@@ -1643,8 +1643,7 @@ namespace Dynamics.AX.Application
 					projInvoiceEmpl.Find(projInvoiceEmpl.__tablehandle());
 					projInvoiceEmpl.ForUpdate();
 					projInvoiceEmpl.FirstOnly();
-					ProjInvoiceEmpl q = projInvoiceEmpl;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(q, PredefinedFunctions.Fieldname2id(q.__tablehandle(), "RecId")), new valueNode(_projInvoiceEmpl.RecId), 18), projInvoiceEmpl);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(projInvoiceEmpl, PredefinedFunctions.Fieldname2id(projInvoiceEmpl.__tablehandle(), "RecId")), new valueNode(_projInvoiceEmpl.RecId), 18), projInvoiceEmpl);
 					projInvoiceEmpl.EndFind();
 					if (TrueFalseHelper.TrueFalse(projInvoiceEmpl))
 					{
@@ -1669,16 +1668,15 @@ namespace Dynamics.AX.Application
 					resourceView.checkInvalidFieldAccess(true);
 					resourceView.Find(resourceView.__tablehandle());
 					FieldList _flist = new FieldList();
-					int _f1 = ResourceView.__k_Name_ID;
-					_flist.Add(_f1, 0);
-					int _f2 = ResourceView.__k_ResourceCompanyId_ID;
-					_flist.Add(_f2, 0);
-					int _f3 = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
-					_flist.Add(_f3, 0);
+					int nameFieldId = ResourceView.__k_Name_ID;
+					_flist.Add(nameFieldId, 0);
+					int resourceCompanyIdFieldId = ResourceView.__k_ResourceCompanyId_ID;
+					_flist.Add(resourceCompanyIdFieldId, 0);
+					int recIdFieldId = PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId");
+					_flist.Add(recIdFieldId, 0);
 					resourceView.AggregationList(_flist);
 					resourceView.FirstOnly();
-					ResourceView q = resourceView;
-					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(q, PredefinedFunctions.Fieldname2id(q.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
+					PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(resourceView, PredefinedFunctions.Fieldname2id(resourceView.__tablehandle(), "RecId")), new valueNode(_resourceView.RecId), 18), resourceView);
 					resourceView.EndFind();
 					if (TrueFalseHelper.TrueFalse(resourceView))
 					{
