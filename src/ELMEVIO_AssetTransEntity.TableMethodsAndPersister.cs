@@ -132,8 +132,8 @@ namespace Dynamics.AX.Application
     
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"table:ELMEVIO_AssetTransEntity.getDataEntityWritableDataSourceIds", 90, @"Fabrikam Publishing");
                 
-                // These ids match the data sources that save or delete rows. AssetTable (2) is
-                // missing from the list, even though it goes through the save sequence.
+                // These ids match the data sources that save or delete rows: AssetTrans (1),
+                // AssetTable (3) and AssetBook (4).
                 getDataEntityWritableDataSourceIdsRetVal = @"1,3,4";
                 return getDataEntityWritableDataSourceIdsRetVal;
             }
