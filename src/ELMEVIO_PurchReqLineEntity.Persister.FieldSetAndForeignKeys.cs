@@ -48,8 +48,8 @@ namespace Dynamics.AX.Application
                 {
                 {
                     // The hierarchy comes from its own data source context; when that buffer is
-                    // missing or only the base Common type, a null-cursor hierarchy is used and
-                    // its RecId of zero is written into the category.
+                    // missing or only the base Common type, a null-cursor hierarchy is used. Its
+                    // RecId goes into the category only when a hierarchy row is held or was looked up.
                     Common categoryHierarchyBuffer = _entityCtx.getRuntimeContextByName("EcoResCategoryHierarchy").getBuffer();
                     EcoResCategoryHierarchy categoryHierarchy;
                     if ((object)categoryHierarchyBuffer != null && categoryHierarchyBuffer.GetType() != typeof(Common))
@@ -63,9 +63,13 @@ namespace Dynamics.AX.Application
                     }
 
                     // propagate down to the reference field
-                    if(_ecoResCategory.CategoryHierarchy != categoryHierarchy.RecId)
+                    if(!_entityCtx.getRuntimeContextByName("EcoResCategoryHierarchy").conflictDetectionInvoked() ? TrueFalseHelper.TrueFalse(categoryHierarchy) : true)
                     {
-                        _ecoResCategory.CategoryHierarchy = categoryHierarchy.RecId;
+                        if(_ecoResCategory.CategoryHierarchy != categoryHierarchy.RecId)
+                        {
+                            _ecoResCategory.CategoryHierarchy = categoryHierarchy.RecId;
+                        }
+                    
                     }
                 
                     #pragma warning disable BP1003
