@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
                 // The LogisticsBasic check fails only when some field mapped from SalesTable is
                 // actually set, so an entity record that leaves every sales order field empty
                 // still passes with the key off.
-                if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")) && this.isAnyMappedDataSourceFieldSet_DS4(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), "LogisticsBasic"))
+                if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")) && this.isAnyMappedDataSourceFieldSet_DS4(asTableBuffer<ELMEVIO_CustInvoiceJourEntity>(_entityCtx.getEntityRecord(), false), "LogisticsBasic", false))
                 {
                     throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled"), new object[] { "SalesTable", "LogisticsBasic" })));
                 }

@@ -27,7 +27,7 @@ namespace Dynamics.AX.Application
                 {
                     // This check and the next two re-test the same key, but each looks at a
                     // different data source, so every source is reported by its own name.
-                    if (this.isAnyMappedDataSourceFieldSet_DS5(entityRecord(_entityCtx), "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS5(entityRecord(_entityCtx), "LogisticsBasic", false))
                     {
                         throwDataSourceConfigKeyDisabled("SalesTable", "LogisticsBasic");
                     }
@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
-                    if (this.isAnyMappedDataSourceFieldSet_DS9(entityRecord(_entityCtx), "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS9(entityRecord(_entityCtx), "LogisticsBasic", false))
                     {
                         throwDataSourceConfigKeyDisabled("EcoResCategory", "LogisticsBasic");
                     }
@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
-                    if (this.isAnyMappedDataSourceFieldSet_DS10(entityRecord(_entityCtx), "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS10(entityRecord(_entityCtx), "LogisticsBasic", false))
                     {
                         throwDataSourceConfigKeyDisabled("InventTable", "LogisticsBasic");
                     }

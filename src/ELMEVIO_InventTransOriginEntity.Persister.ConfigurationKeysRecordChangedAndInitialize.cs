@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
                     // cast.
                     ELMEVIO_InventTransOriginEntity entity = (entityRecord != null && entityRecord.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)) ? (ELMEVIO_InventTransOriginEntity)entityRecord.GetMapTable() : nullCursor<ELMEVIO_InventTransOriginEntity>();
 
-                    if (this.isAnyMappedDataSourceFieldSet_DS3(entity, @"LedgerBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS3(entity, @"LedgerBasic", false))
                     {
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityDataSourceConfigKeyDisabled"), new object [] {@"InventDim", @"LedgerBasic"})));
                     }

@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application
                         // The error text names InventDim as the data source and LedgerBasic as the
                         // key, so both strings must change if this mapping moves to another
                         // source.
-                        if (this.isAnyMappedDataSourceFieldSet_DS3(entity, "LedgerBasic"))
+                        if (this.isAnyMappedDataSourceFieldSet_DS3(entity, "LedgerBasic", false))
                         {
                             throw XppExceptions.Throw(((int)(Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyD" +
                                             "isabled"), new object[2] {

@@ -1432,7 +1432,7 @@ namespace Dynamics.AX.Application
                     }
                     if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id(@"Project")))
                     {
-                        if (this.isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), @"Project"))
+                        if (this.isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceCostEntity)(_entityCtx.getEntityRecord() ?? new Common().SetNullCursor()).GetMapTable(), @"Project", false))
                         {
                             throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityDataSourceConfigKeyDisabled"), @"ResourceView", @"Project")));
                         }

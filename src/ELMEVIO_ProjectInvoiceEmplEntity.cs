@@ -1542,7 +1542,7 @@ namespace Dynamics.AX.Application
 					}
 					else if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("Project")))
 					{
-						if (isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceEmplEntity)_entityCtx.getEntityRecord(), "Project"))
+						if (isAnyMappedDataSourceFieldSet_DS2((ELMEVIO_ProjectInvoiceEmplEntity)_entityCtx.getEntityRecord(), "Project", false))
 						{
 							object[] _arguments = new object[2];
 							_arguments[0] = "ResourceView";

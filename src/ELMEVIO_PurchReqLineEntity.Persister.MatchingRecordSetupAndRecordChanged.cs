@@ -139,7 +139,7 @@ namespace Dynamics.AX.Application
                 // field mapped to EcoResCategory. The message names that data source and key.
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id(@"LogisticsBasic")))
                 {
-                    if (this.isAnyMappedDataSourceFieldSet_DS2(castRecord<ELMEVIO_PurchReqLineEntity>(_entityCtx.getEntityRecord(), false), "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS2(castRecord<ELMEVIO_PurchReqLineEntity>(_entityCtx.getEntityRecord(), false), "LogisticsBasic", false))
                     {
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled"), new object[] { "EcoResCategory", "LogisticsBasic" })));
                     }

@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
 									entity = new ELMEVIO_VendInvoiceTransEntity();
 									entity.SetNullCursor();
 								}
-								if (persister.isAnyMappedDataSourceFieldSet_DS2(entity, "LogisticsBasic"))
+								if (persister.isAnyMappedDataSourceFieldSet_DS2(entity, "LogisticsBasic", false))
 								{
 									string message = LabelHelper.GetLabel(@"ApplicationPlatform", @"DataEntityDataSourceConfigKeyDisabled");
 									throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(message, new object[] { @"EcoResCategory", @"LogisticsBasic" })));

@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
                     ELMEVIO_VendPackingSlipTransEntity entity = typedRecord<ELMEVIO_VendPackingSlipTransEntity>(bufferOrNullCursor(_entityCtx.getEntityRecord()), false);
-                    if (this.isAnyMappedDataSourceFieldSet_DS2(entity, "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS2(entity, "LogisticsBasic", false))
                     {
                         string message = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled");
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(message, new object[] { "EcoResCategory", "LogisticsBasic" })));
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("LogisticsBasic")))
                 {
                     ELMEVIO_VendPackingSlipTransEntity entity = typedRecord<ELMEVIO_VendPackingSlipTransEntity>(bufferOrNullCursor(_entityCtx.getEntityRecord()), false);
-                    if (this.isAnyMappedDataSourceFieldSet_DS5(entity, "LogisticsBasic"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS5(entity, "LogisticsBasic", false))
                     {
                         string message = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled");
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(message, new object[] { "PurchTable", "LogisticsBasic" })));
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
                 if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id("Project")))
                 {
                     ELMEVIO_VendPackingSlipTransEntity entity = typedRecord<ELMEVIO_VendPackingSlipTransEntity>(bufferOrNullCursor(_entityCtx.getEntityRecord()), false);
-                    if (this.isAnyMappedDataSourceFieldSet_DS6(entity, "Project"))
+                    if (this.isAnyMappedDataSourceFieldSet_DS6(entity, "Project", false))
                     {
                         string message = LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled");
                         throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(message, new object[] { "RESOURCEVIEW", "Project" })));

@@ -227,7 +227,7 @@ namespace Dynamics.AX.Application
                 // earlier unconditional check were removed, and then only when a PurchTable-mapped
                 // field on the entity record is set.
                 if (!Global.isConfigurationkeyEnabled( Global.configurationKeyName2Id( "LogisticsBasic" )) &&
-                    this.isAnyMappedDataSourceFieldSet_DS4(getMapTableOrEmpty<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord() ?? new Microsoft.Dynamics.Ax.Xpp.Common()), "LogisticsBasic"))
+                    this.isAnyMappedDataSourceFieldSet_DS4(getMapTableOrEmpty<ELMEVIO_VendPackingSlipTransV2Entity>(_entityCtx.getEntityRecord() ?? new Microsoft.Dynamics.Ax.Xpp.Common()), "LogisticsBasic", false))
                 {
                     throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityDataSourceConfigKeyDisabled"), new object[] { "PurchTable", "LogisticsBasic" })));
                 }
